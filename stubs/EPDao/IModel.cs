@@ -1,0 +1,1 @@
+namespace com.obvolor.EPDao { public interface IModel { } }
