@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using System.Reflection;
 using com.obvolor.easydata.Common.Config;
 
@@ -18,17 +18,17 @@ namespace com.obvolor.easydata.Common
         /// <summary>
         /// 获取数据库连接
         /// </summary>
-        public static OleDbConnection getConnection()
+        public static OdbcConnection getConnection()
         {
-            return new OleDbConnection(Constants.DbStr);
+            return new OdbcConnection(Constants.DbStr);
         }
 
         /// <summary>
         /// 获取海关用户数据库连接
         /// </summary>
-        public static OleDbConnection getConnection2()
+        public static OdbcConnection getConnection2()
         {
-            return new OleDbConnection(Constants.Hbook_DbStrConn);
+            return new OdbcConnection(Constants.Hbook_DbStrConn);
         }
         #endregion
 
@@ -89,7 +89,7 @@ namespace com.obvolor.easydata.Common
         /// <summary>
         /// 设置对象属性
         /// </summary>
-        public static void SetValue(object obj, string name, OleDbDataReader rd, int col)
+        public static void SetValue(object obj, string name, OdbcDataReader rd, int col)
         {
             PropertyInfo info = obj.GetType().GetProperty(name);
             System.Type type = info.PropertyType;
@@ -207,9 +207,9 @@ namespace com.obvolor.easydata.Common
             try
             {
                 string wstrSql = "select " + ValueField + " from " + TableName + " where " + Condition;
-                OleDbConnection wobjConn = getConnection();
+                OdbcConnection wobjConn = getConnection();
                 wobjConn.Open();
-                OleDbDataAdapter wobjda = new OleDbDataAdapter(wstrSql, wobjConn);
+                OdbcDataAdapter wobjda = new OdbcDataAdapter(wstrSql, wobjConn);
                 DataSet wobjdTable = new DataSet();
                 wobjda.Fill(wobjdTable, TableName);
                 if (wobjdTable.Tables[TableName].Rows.Count != 0)

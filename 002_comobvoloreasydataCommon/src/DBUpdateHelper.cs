@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using com.obvolor.easydata.Common.Config;
 using System.IO;
 
@@ -28,7 +28,7 @@ namespace com.obvolor.easydata.Common
             string sqlFile = Constants.Application_Path + @"\PlugIn\EASYDATA\" + UnitList.Name["EasyDataDBUpdate"].ToString();
             try
             {
-                OleDbConnection cn = new OleDbConnection(Constants.paraDbStrConn);
+                OdbcConnection cn = new OdbcConnection(Constants.paraDbStrConn);
 
                 string dbVersion = DBUpdateHelper.GetDBVersion(cn);
 
@@ -67,14 +67,14 @@ namespace com.obvolor.easydata.Common
                         cmdList.Add(string.Format("UPDATE DB_INFO SET DB_INFO_VALUE='{0}' WHERE DB_INFO_ID='DB_LASTUPDATETIME'", DateTime.Now.ToString("yyyy-MM-dd")));
                     }
 
-                    using (OleDbConnection conn = cn)
+                    using (OdbcConnection conn = cn)
                     {
-                        OleDbTransaction tran = null;
+                        OdbcTransaction tran = null;
                         {
                             try
                             {
                                 conn.Open();
-                                OleDbCommand comm = conn.CreateCommand();
+                                OdbcCommand comm = conn.CreateCommand();
                                 tran = conn.BeginTransaction();
                                 comm.Transaction = tran;
                                 foreach (string cmdText in cmdList)
@@ -120,9 +120,9 @@ namespace com.obvolor.easydata.Common
         /// <summary>
         /// 获取数据库版本
         /// </summary>
-        public static string GetDBVersion(OleDbConnection dbConn)
+        public static string GetDBVersion(OdbcConnection dbConn)
         {
-            OleDbConnection conn = null;
+            OdbcConnection conn = null;
             string ret = "0";
             try
             {
@@ -130,8 +130,8 @@ namespace com.obvolor.easydata.Common
                 string sql = @"SELECT DB_INFO_VALUE FROM DB_INFO WHERE DB_INFO_ID='DB_VERSION'";
                 
                 DataSet ds = new DataSet();
-                OleDbDataAdapter myAd = null;
-                myAd = new OleDbDataAdapter(sql, conn);
+                OdbcDataAdapter myAd = null;
+                myAd = new OdbcDataAdapter(sql, conn);
                 myAd.Fill(ds);
                 
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
@@ -160,9 +160,9 @@ namespace com.obvolor.easydata.Common
         /// <summary>
         /// 获取数据库上一次更新时间
         /// </summary>
-        public static string GetDBLastUpdateTime(OleDbConnection dbConn)
+        public static string GetDBLastUpdateTime(OdbcConnection dbConn)
         {
-            OleDbConnection conn = null;
+            OdbcConnection conn = null;
             string ret = DateTime.Now.ToString("yyyy-MM-dd");
             try
             {
@@ -170,8 +170,8 @@ namespace com.obvolor.easydata.Common
                 string sql = @"SELECT DB_INFO_VALUE FROM DB_INFO WHERE DB_INFO_ID='DB_LASTUPDATETIME'";
 
                 DataSet ds = new DataSet();
-                OleDbDataAdapter myAd = null;
-                myAd = new OleDbDataAdapter(sql, conn);
+                OdbcDataAdapter myAd = null;
+                myAd = new OdbcDataAdapter(sql, conn);
                 myAd.Fill(ds);
 
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)

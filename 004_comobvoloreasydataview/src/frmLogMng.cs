@@ -3,7 +3,7 @@ namespace com.obvolor.easydata.view
     using com.obvolor.easydata.Common.Config;
     using System;
     using System.ComponentModel;
-    using System.Data.OleDb;
+    using System.Data.Odbc;
     using System.Drawing;
     using System.IO;
     using System.Text;
@@ -24,9 +24,9 @@ namespace com.obvolor.easydata.view
         private ColumnHeader columnHeader3;
         private LinkLabel lkLblHelp;
         private ListView listView1;
-        private OleDbCommand oleDbInsertCommand1;
-        private OleDbCommand oleDbSelectCommand1;
-        private OleDbDataAdapter oleDbDataAdapter1;
+        private OdbcCommand oleDbInsertCommand1;
+        private OdbcCommand oleDbSelectCommand1;
+        private OdbcDataAdapter oleDbDataAdapter1;
         private RichTextBox richTextBox1;
 
         public frmLogMng()
@@ -118,9 +118,9 @@ namespace com.obvolor.easydata.view
             this.columnHeader1 = new ColumnHeader();
             this.columnHeader2 = new ColumnHeader();
             this.columnHeader3 = new ColumnHeader();
-            this.oleDbDataAdapter1 = new OleDbDataAdapter();
-            this.oleDbInsertCommand1 = new OleDbCommand();
-            this.oleDbSelectCommand1 = new OleDbCommand();
+            this.oleDbDataAdapter1 = new OdbcDataAdapter();
+            this.oleDbInsertCommand1 = new OdbcCommand();
+            this.oleDbSelectCommand1 = new OdbcCommand();
             this.groupBox3 = new GroupBox();
             this.richTextBox1 = new RichTextBox();
             this.btnDel = new Button();
@@ -171,11 +171,11 @@ namespace com.obvolor.easydata.view
             this.oleDbDataAdapter1.SelectCommand = this.oleDbSelectCommand1;
             this.oleDbDataAdapter1.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] { new System.Data.Common.DataTableMapping("Table", "Log", new System.Data.Common.DataColumnMapping[] { new System.Data.Common.DataColumnMapping("Id", "Id"), new System.Data.Common.DataColumnMapping("Date", "Date"), new System.Data.Common.DataColumnMapping("Level", "Level"), new System.Data.Common.DataColumnMapping("Logger", "Logger"), new System.Data.Common.DataColumnMapping("Message", "Message"), new System.Data.Common.DataColumnMapping("Exception", "Exception") }) });
             this.oleDbInsertCommand1.CommandText = "INSERT INTO [Log] (Date, [Level], Logger, Message, Exception) VALUES (?, ?, ?, ?, ?); SELECT Id, Date, [Level], Logger, Message, Exception FROM [Log]";
-            this.oleDbInsertCommand1.Parameters.Add(new OleDbParameter("Date", OleDbType.Date, 8, "Date"));
-            this.oleDbInsertCommand1.Parameters.Add(new OleDbParameter("Level", OleDbType.VarChar, 50, "Level"));
-            this.oleDbInsertCommand1.Parameters.Add(new OleDbParameter("Logger", OleDbType.VarChar, 0xff, "Logger"));
-            this.oleDbInsertCommand1.Parameters.Add(new OleDbParameter("Message", OleDbType.VarChar, 0xfa0, "Message"));
-            this.oleDbInsertCommand1.Parameters.Add(new OleDbParameter("Exception", OleDbType.VarChar, 0x7d0, "Exception"));
+            this.oleDbInsertCommand1.Parameters.Add(new OdbcParameter("Date", OdbcType.Date, 8, "Date"));
+            this.oleDbInsertCommand1.Parameters.Add(new OdbcParameter("Level", OdbcType.VarChar, 50, "Level"));
+            this.oleDbInsertCommand1.Parameters.Add(new OdbcParameter("Logger", OdbcType.VarChar, 0xff, "Logger"));
+            this.oleDbInsertCommand1.Parameters.Add(new OdbcParameter("Message", OdbcType.VarChar, 0xfa0, "Message"));
+            this.oleDbInsertCommand1.Parameters.Add(new OdbcParameter("Exception", OdbcType.VarChar, 0x7d0, "Exception"));
             this.oleDbSelectCommand1.CommandText = "SELECT Id, Date, [Level], Logger, Message, Exception FROM [Log]";
             this.groupBox3.Controls.Add(this.richTextBox1);
             this.groupBox3.Location = new Point(0x170, 0);

@@ -4,7 +4,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 {
     using System;
     using System.Data;
-    using System.Data.OleDb;
+    using System.Data.Odbc;
     using System.Web.Services;
     using com.obvolor.easydata.Common;
     using com.obvolor.easydata.Common.Config;
@@ -22,14 +22,14 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         /// <returns></returns>
         public bool NeedUpCert()
         {
-            OleDbConnection conn = DBHelper.getConnection();
+            OdbcConnection conn = DBHelper.getConnection();
 
             try
             {
                 bool blnNeedUp = false;
 
                 string strsql = "select * from xUserInfo where epcfId=? and sysCusId=? and sysEntId=?";
-                System.Data.OleDb.OleDbDataAdapter da = new System.Data.OleDb.OleDbDataAdapter(strsql, conn);
+                System.Data.Odbc.OdbcDataAdapter da = new System.Data.Odbc.OdbcDataAdapter(strsql, conn);
                 da.SelectCommand.Parameters.AddWithValue("?", Constants.EPCFID ?? "");
                 da.SelectCommand.Parameters.AddWithValue("?", Constants.SysCusId ?? "");
                 da.SelectCommand.Parameters.AddWithValue("?", Constants.SysEntId ?? "");
@@ -97,8 +97,8 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         public bool UpCert(out string errdesc)
         {
             errdesc = "";
-            OleDbConnection conn = DBHelper.getConnection();
-            OleDbTransaction tran = null;
+            OdbcConnection conn = DBHelper.getConnection();
+            OdbcTransaction tran = null;
             try
             {
                 conn.Open();
@@ -106,14 +106,14 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 
                 int i = 0;
                 string strsql = "";
-                OleDbCommand cmm = conn.CreateCommand();
+                OdbcCommand cmm = conn.CreateCommand();
                 cmm.Connection = conn;
                 cmm.Transaction = tran;
 
                 int cerid = 24;
 
                 strsql = "select * from xUserInfo";
-                System.Data.OleDb.OleDbDataAdapter dda = new System.Data.OleDb.OleDbDataAdapter(strsql, conn);
+                System.Data.Odbc.OdbcDataAdapter dda = new System.Data.Odbc.OdbcDataAdapter(strsql, conn);
                 dda.SelectCommand.Transaction = tran;
                 DataSet sds = new DataSet();
                 dda.Fill(sds, "sds");
@@ -159,9 +159,9 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                 Constants.m_CusBroker = false;
 
                 strsql = "Select * from xUserInfo";
-                dda = new System.Data.OleDb.OleDbDataAdapter(strsql, conn);
+                dda = new System.Data.Odbc.OdbcDataAdapter(strsql, conn);
                 dda.SelectCommand.Transaction = tran;
-                OleDbCommandBuilder clm = new OleDbCommandBuilder(dda);
+                OdbcCommandBuilder clm = new OdbcCommandBuilder(dda);
                 DataSet ds = new DataSet();
                 dda.Fill(ds, "xUserInfo");
 
@@ -227,7 +227,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         /// <returns></returns>
         public DataSet GetCert(string Condition)
         {
-            OleDbConnection conn = DBHelper.getConnection();
+            OdbcConnection conn = DBHelper.getConnection();
 
             try
             {
@@ -242,7 +242,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                 }
 
                 DataSet ds = new DataSet();
-                System.Data.OleDb.OleDbDataAdapter da = new System.Data.OleDb.OleDbDataAdapter(sql, conn);
+                System.Data.Odbc.OdbcDataAdapter da = new System.Data.Odbc.OdbcDataAdapter(sql, conn);
                 da.Fill(ds, "xUserInfo");
                 return ds;
             }
@@ -267,7 +267,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         /// <returns>0 证书有效 1没有该证书 2证书已过期</returns>
         public int CheckCert(string sysid)
         {
-            OleDbConnection conn = DBHelper.getConnection();
+            OdbcConnection conn = DBHelper.getConnection();
             try
             {
                 conn.Open();
@@ -277,7 +277,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                 int ret = 0;
                 strsql = "select * from xUserInfo where epcfId=? and functionunitid=?";
                 DataSet ds = new DataSet();
-                System.Data.OleDb.OleDbDataAdapter da = new System.Data.OleDb.OleDbDataAdapter(strsql, conn);
+                System.Data.Odbc.OdbcDataAdapter da = new System.Data.Odbc.OdbcDataAdapter(strsql, conn);
                 da.SelectCommand.Parameters.AddWithValue("?", epcfId ?? "");
                 da.SelectCommand.Parameters.AddWithValue("?", sysid ?? "");
                 da.Fill(ds, "xUserInfo");

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using System.IO;
 using System.Text;
 using com.obvolor.EPCF.CommonTool;
@@ -758,9 +758,9 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         ShowInfo("更新发送记录...");
                         // The connection is closed only when both statements succeed. An exception
                         // here leaves it open and goes to the per-file catch.
-                        OleDbConnection conn = DBHelper.getConnection();
+                        OdbcConnection conn = DBHelper.getConnection();
                         conn.Open();
-                        OleDbCommand cmd = conn.CreateCommand();
+                        OdbcCommand cmd = conn.CreateCommand();
                         cmd.CommandType = CommandType.Text;
                         // Deletes any earlier row for this id before inserting, so the log keeps
                         // at most one row per entry with the latest count.
@@ -863,7 +863,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         private IList GetSendLog()
         {
             IList sendLogList = new ArrayList();
-            OleDbConnection conn = null;
+            OdbcConnection conn = null;
             try
             {
                 try
@@ -871,7 +871,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                     string sql = "select PRE_ENTRY_ID, ITEM_COUNT from CUSDECI_SENDLOG";
                     conn = DBHelper.getConnection();
                     conn.Open();
-                    OleDbDataAdapter adapter = new OleDbDataAdapter(sql, conn);
+                    OdbcDataAdapter adapter = new OdbcDataAdapter(sql, conn);
                     DataSet ds = new DataSet();
                     adapter.Fill(ds, "SENDLOG");
                     for (int i = 0; i < ds.Tables["SENDLOG"].Rows.Count; i++)
@@ -945,9 +945,8 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 
                 string ss = Constants.FtpStrong;
                 // With FtpStrong "1", the method tries each configured server in order and makes
-                // the first one that connects the default. It then sends through the row that
-                // GetData returns first, after that default is set. Which row comes first depends
-                // on the order GetData returns. The move-and-send path below is skipped entirely.
+                // the first one that connects the default. It then sends through that default
+                // row. The move-and-send path below is skipped entirely.
                 if (ss == "1")
                 {
                     string sendIp = "";
@@ -963,7 +962,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         DataRow drV = ds.Tables[0].Rows[i];
                         try
                         {
-                            DataExchangeMgr objDateMag = new DataExchangeMgr(drV["Ftp_ip"].ToString(), drV["user_name"].ToString(), drV["Passwd"].ToString(), drV["Ftp_path"].ToString(), sendIp, sendUser, sendExtra);
+                            DataExchangeMgr objDateMag = new DataExchangeMgr(drV["ftpurl"].ToString(), drV["ftpport"].ToString(), drV["ftpuser"].ToString(), drV["ftppwd"].ToString(), drV["realdir"].ToString(), drV["fsmldir"].ToString(), drV["hqmldir"].ToString());
 
                             objDateMag.ConnectFTP();
                             defaultId = drV["id"].ToString();
@@ -986,15 +985,10 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                             Setdefalut(defaultId);
                         }
 
-                        ds = mFTPManage.GetData("");
+                        ds = mFTPManage.GetData("DEFAULTFLAG = '1'");
 
-                        // Sender ip and user are taken from the same row as the target server, so
-                        // sender and receiver identity match. sendExtra stays empty.
-                        sendIp = ds.Tables[0].Rows[0]["FTP_IP"].ToString();
-
-                        sendUser = ds.Tables[0].Rows[0]["user_name"].ToString();
-
-                        DataExchangeMgr objDateMag = new DataExchangeMgr(ds.Tables[0].Rows[0]["FTP_IP"].ToString(), ds.Tables[0].Rows[0]["user_name"].ToString(), ds.Tables[0].Rows[0]["Passwd"].ToString(), ds.Tables[0].Rows[0]["Ftp_path"].ToString(), sendIp, sendUser, sendExtra);
+                        DataRow drDefault = ds.Tables[0].Rows[0];
+                        DataExchangeMgr objDateMag = new DataExchangeMgr(drDefault["ftpurl"].ToString(), drDefault["ftpport"].ToString(), drDefault["ftpuser"].ToString(), drDefault["ftppwd"].ToString(), drDefault["realdir"].ToString(), drDefault["fsmldir"].ToString(), drDefault["hqmldir"].ToString());
 
                         objDateMag.ShowInfo = this.ShowInfo;
                         objDateMag.ShowErrInfo = this.ShowErrInfo;
@@ -1059,12 +1053,12 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                     {
                         try
                         {
-                            ftpIP = drV["Ftp_ip"].ToString();
-                            ftpUser = drV["user_name"].ToString();
-                            ftpPWD = drV["Passwd"].ToString();
-                            ftpPath = drV["Ftp_path"].ToString();
-                            ftpSendPath = drV["Send_path"].ToString();
-                            ftpBackPath = drV["Recv_path"].ToString();
+                            ftpIP = drV["ftpurl"].ToString();
+                            ftpUser = drV["ftpuser"].ToString();
+                            ftpPWD = drV["ftppwd"].ToString();
+                            ftpPath = drV["realdir"].ToString();
+                            ftpSendPath = drV["fsmldir"].ToString();
+                            ftpBackPath = drV["hqmldir"].ToString();
 
                             commPara.FTPPassword = ftpPWD;
                             commPara.FTPUserName = ftpUser;
@@ -1243,7 +1237,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         #region 设置默认FTP
         public void Setdefalut(string defaultip)
         {
-            OleDbConnection conn = DBHelper.getConnection();
+            OdbcConnection conn = DBHelper.getConnection();
             try
             {
                 try
@@ -1251,13 +1245,13 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                     conn.Open();
                     // Clears the flag on every other row, then sets it on the chosen id, so at
                     // most one row is default. The two updates do not run in a transaction.
-                    string sql = "update ERP_FTP_NEW set DEFAULTFLAG = '0' where id <> ?";
-                    OleDbCommand cmd = conn.CreateCommand();
+                    string sql = "update ftpinfo set DEFAULTFLAG = '0' where id <> ?";
+                    OdbcCommand cmd = conn.CreateCommand();
                     cmd.CommandType = CommandType.Text;
                     cmd.CommandText = sql;
                     cmd.Parameters.AddWithValue("@id", defaultip);
                     cmd.ExecuteNonQuery();
-                    sql = "update ERP_FTP_NEW set DEFAULTFLAG = '1' where id = ?";
+                    sql = "update ftpinfo set DEFAULTFLAG = '1' where id = ?";
                     cmd = conn.CreateCommand();
                     cmd.CommandType = CommandType.Text;
                     cmd.CommandText = sql;

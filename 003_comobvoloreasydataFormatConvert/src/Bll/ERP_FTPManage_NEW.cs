@@ -4,7 +4,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 {
     using System;
     using System.Data;
-    using System.Data.OleDb;
+    using System.Data.Odbc;
     using System.Web.Services;
     using com.obvolor.easydata.Common;
     using com.obvolor.easydata.Common.Config;
@@ -21,7 +21,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         /// <returns></returns>
         public DataSet GetData(String Condition)
         {
-            OleDbConnection conn = DBHelper.getConnection();
+            OdbcConnection conn = DBHelper.getConnection();
             try
             {
                 conn.Open();
@@ -34,7 +34,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                 }
 
                 DataSet ds = new DataSet();
-                System.Data.OleDb.OleDbDataAdapter da = new System.Data.OleDb.OleDbDataAdapter(sql, conn);
+                System.Data.Odbc.OdbcDataAdapter da = new System.Data.Odbc.OdbcDataAdapter(sql, conn);
                 da.Fill(ds,"ftpinfo");
                 return ds;
             }
@@ -59,7 +59,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         /// <returns></returns>
         public Boolean NeedUpFTP()
         {
-            OleDbConnection conn = DBHelper.getConnection();
+            OdbcConnection conn = DBHelper.getConnection();
 
             try
             {
@@ -67,8 +67,8 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                 Boolean blnNeedUp = false;
 
                 String strsql = "select * from xSysType where mYazt='BGJTLXX'";
-                OleDbDataAdapter da = new OleDbDataAdapter(strsql, conn);
-                OleDbCommandBuilder cb = new OleDbCommandBuilder(da);
+                OdbcDataAdapter da = new OdbcDataAdapter(strsql, conn);
+                OdbcCommandBuilder cb = new OdbcCommandBuilder(da);
                 DataSet ds = new DataSet();
                 da.Fill(ds,"xSysType");
                 if (ds.Tables["xSysType"].Rows.Count == 0)
@@ -135,12 +135,12 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         public Boolean UpFTP(out string errdesc)
         {
             errdesc = "";
-            OleDbConnection conn = DBHelper.getConnection();
+            OdbcConnection conn = DBHelper.getConnection();
             try
             {
                  string strsql = "";
                 conn.Open();
-                OleDbCommand cmm = conn.CreateCommand();
+                OdbcCommand cmm = conn.CreateCommand();
                  cmm.Connection = conn;
 
             EmvsWs upserj = new EmvsWs();
@@ -174,8 +174,8 @@ namespace com.obvolor.easydata.FormatConvert.Bll
             string ftpXmlCode = "";
 
                  strsql = "select * from xSysType where mYazt='FTPXMLType'";
-                OleDbDataAdapter da = new OleDbDataAdapter(strsql, conn);
-                OleDbCommandBuilder cb = new OleDbCommandBuilder(da);
+                OdbcDataAdapter da = new OdbcDataAdapter(strsql, conn);
+                OdbcCommandBuilder cb = new OdbcCommandBuilder(da);
                 DataSet ds = new DataSet();
                 da.Fill(ds,"xSysType");
                 if (ds.Tables["xSysType"].Rows.Count > 0)
@@ -188,12 +188,12 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                 cmm.ExecuteNonQuery();
 
                 strsql = "select * from ftpinfo";
-                 da = new OleDbDataAdapter(strsql, conn);
-                cb = new OleDbCommandBuilder(da);
+                 da = new OdbcDataAdapter(strsql, conn);
+                cb = new OdbcCommandBuilder(da);
                  ds = new DataSet();
 
-                da = new OleDbDataAdapter(strsql, conn);
-                cb = new OleDbCommandBuilder(da);
+                da = new OdbcDataAdapter(strsql, conn);
+                cb = new OdbcCommandBuilder(da);
                 ds = new DataSet();
                 da.Fill(ds,"ftpinfo");
 
@@ -261,12 +261,12 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         public Boolean UpRelation(out string errdesc)
         {
             errdesc = "";
-            OleDbConnection conn = DBHelper.getConnection();
+            OdbcConnection conn = DBHelper.getConnection();
             try
             {
                 conn.Open();
                 string strsql = "";
-                OleDbCommand cmm = conn.CreateCommand();
+                OdbcCommand cmm = conn.CreateCommand();
                 cmm.Connection = conn;
 
                 EmvsWs upserj = new EmvsWs();
@@ -296,8 +296,8 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                 cmm.ExecuteNonQuery();
 
                strsql = "Select * from xTradeReg";
-                System.Data.OleDb.OleDbDataAdapter dda = new System.Data.OleDb.OleDbDataAdapter(strsql, conn);
-                OleDbCommandBuilder clm = new OleDbCommandBuilder(dda);
+                System.Data.Odbc.OdbcDataAdapter dda = new System.Data.Odbc.OdbcDataAdapter(strsql, conn);
+                OdbcCommandBuilder clm = new OdbcCommandBuilder(dda);
                 DataSet ds = new DataSet();
                 dda.Fill(ds,"xTradeReg");
 

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using System.Xml;
 using System.IO;
 using com.obvolor.easydata.Common;
@@ -40,8 +40,8 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         /// can roll back and close whatever the current file opened. Their values always belong to
         /// the file being processed.
         /// </summary>
-        private OleDbConnection m_objCon = null;
-        private OleDbTransaction m_objTransaction = null;
+        private OdbcConnection m_objCon = null;
+        private OdbcTransaction m_objTransaction = null;
 
         /// <summary>
         /// ShowInfo and ShowErrInfo are invoked without null checks, so the caller must assign both
@@ -183,7 +183,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                     if (Constants.Cus_OverCopy == true)
                         {
                             string clearOldCmdString = "delete from EXPORT_FORM_HEAD_REL where pre_entry_id=?";
-                            OleDbCommand tmpOleCommand = m_objCon.CreateCommand();
+                            OdbcCommand tmpOleCommand = m_objCon.CreateCommand();
                             // OLE DB parameters are positional: the "?" is bound by order and the
                             // "@pre_entry_id" name is ignored. One command object is reused for
                             // all five deletes because each statement has exactly one "?" bound to
@@ -212,18 +212,18 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 
                         //报关单表头
                         String tpmSqlString = "select * from EXPORT_FORM_HEAD_REL where pre_entry_id=?";
-                        OleDbDataAdapter tmpOleDbDataAdapter = new OleDbDataAdapter(tpmSqlString, m_objCon);
-                        tmpOleDbDataAdapter.SelectCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
+                        OdbcDataAdapter tmpOdbcDataAdapter = new OdbcDataAdapter(tpmSqlString, m_objCon);
+                        tmpOdbcDataAdapter.SelectCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
                         // The command builder generates the INSERT from the select's table and
                         // columns when Update runs. Only one table may be named in the select, and
                         // the builder must stay attached to the adapter until Update.
-                        OleDbCommandBuilder tmpOleCommandBuilder = new OleDbCommandBuilder(tmpOleDbDataAdapter);
+                        OdbcCommandBuilder tmpOleCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
                         // On a connection with an open transaction, OLE DB rejects commands that
                         // are not enlisted in it. For that reason the transaction is set before
                         // Fill and Update.
-                        tmpOleDbDataAdapter.SelectCommand.Transaction = m_objTransaction;
+                        tmpOdbcDataAdapter.SelectCommand.Transaction = m_objTransaction;
                         DataSet tmpDataSet = new DataSet();
-                        tmpOleDbDataAdapter.Fill(tmpDataSet, "EXPORT_FORM_HEAD_REL");
+                        tmpOdbcDataAdapter.Fill(tmpDataSet, "EXPORT_FORM_HEAD_REL");
                         // Without overwrite mode, a declaration key that is already stored rejects
                         // the whole file.
                         if (tmpDataSet.Tables["EXPORT_FORM_HEAD_REL"].Rows.Count != 0)
@@ -411,18 +411,18 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         tmpDataSet.Tables["EXPORT_FORM_HEAD_REL"].Rows.Add(myRow);
                         // The generated INSERT runs inside the transaction. Nothing is visible to
                         // other connections until Commit.
-                        tmpOleDbDataAdapter.Update(tmpDataSet, "EXPORT_FORM_HEAD_REL");
+                        tmpOdbcDataAdapter.Update(tmpDataSet, "EXPORT_FORM_HEAD_REL");
                         // Clear empties the head table's rows so they are not carried into the
                         // next sections. The DataSet is shared by all five sections.
                         tmpDataSet.Clear();
 
                         //报关单表体
                         tpmSqlString = "select * from EXPORT_FORM_LIST_REL where pre_entry_id=?";
-                        tmpOleDbDataAdapter = new OleDbDataAdapter(tpmSqlString, m_objCon);
-                        tmpOleDbDataAdapter.SelectCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
-                        tmpOleCommandBuilder = new OleDbCommandBuilder(tmpOleDbDataAdapter);
-                        tmpOleDbDataAdapter.SelectCommand.Transaction = m_objTransaction;
-                        tmpOleDbDataAdapter.Fill(tmpDataSet, "EXPORT_FORM_LIST_REL");
+                        tmpOdbcDataAdapter = new OdbcDataAdapter(tpmSqlString, m_objCon);
+                        tmpOdbcDataAdapter.SelectCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
+                        tmpOleCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
+                        tmpOdbcDataAdapter.SelectCommand.Transaction = m_objTransaction;
+                        tmpOdbcDataAdapter.Fill(tmpDataSet, "EXPORT_FORM_LIST_REL");
                         XmlNode Bodys = root_Node.SelectSingleNode("EP_DEC_LIST");
                         // Each child of EP_DEC_LIST becomes one goods row. A list with no children
                         // inserts no rows but still succeeds.
@@ -517,15 +517,15 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         }
                         // Update writes only the named table. Other tables in the DataSet are not
                         // sent.
-                        tmpOleDbDataAdapter.Update(tmpDataSet, "EXPORT_FORM_LIST_REL");
+                        tmpOdbcDataAdapter.Update(tmpDataSet, "EXPORT_FORM_LIST_REL");
 
                         //报关单集装箱表
                         tpmSqlString = "select * from EXPORT_FORM_CONTAINER_REL where pre_entry_id=?";
-                        tmpOleDbDataAdapter = new OleDbDataAdapter(tpmSqlString, m_objCon);
-                        tmpOleDbDataAdapter.SelectCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
-                        tmpOleCommandBuilder = new OleDbCommandBuilder(tmpOleDbDataAdapter);
-                        tmpOleDbDataAdapter.SelectCommand.Transaction = m_objTransaction;
-                        tmpOleDbDataAdapter.Fill(tmpDataSet, "EXPORT_FORM_CONTAINER_REL");
+                        tmpOdbcDataAdapter = new OdbcDataAdapter(tpmSqlString, m_objCon);
+                        tmpOdbcDataAdapter.SelectCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
+                        tmpOleCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
+                        tmpOdbcDataAdapter.SelectCommand.Transaction = m_objTransaction;
+                        tmpOdbcDataAdapter.Fill(tmpDataSet, "EXPORT_FORM_CONTAINER_REL");
                         XmlNode Containers = root_Node.SelectSingleNode("EP_DEC_CONTAINER_LIST");
                         // Each child of EP_DEC_CONTAINER_LIST becomes one container row. A
                         // PRE_ENTRY_ID inside the item is ignored, and the key from the head is
@@ -560,16 +560,16 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                             }
                             tmpDataSet.Tables["EXPORT_FORM_CONTAINER_REL"].Rows.Add(tmpRow);
                         }
-                        tmpOleDbDataAdapter.Update(tmpDataSet, "EXPORT_FORM_CONTAINER_REL");
+                        tmpOdbcDataAdapter.Update(tmpDataSet, "EXPORT_FORM_CONTAINER_REL");
                         tmpDataSet.Clear();
 
                         //随附单证 
                         tpmSqlString = "select * from EXPORT_FORM_CERT_REL where pre_entry_id=?";
-                        tmpOleDbDataAdapter = new OleDbDataAdapter(tpmSqlString, m_objCon);
-                        tmpOleDbDataAdapter.SelectCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
-                        tmpOleCommandBuilder = new OleDbCommandBuilder(tmpOleDbDataAdapter);
-                        tmpOleDbDataAdapter.SelectCommand.Transaction = m_objTransaction;
-                        tmpOleDbDataAdapter.Fill(tmpDataSet, "EXPORT_FORM_CERT_REL");
+                        tmpOdbcDataAdapter = new OdbcDataAdapter(tpmSqlString, m_objCon);
+                        tmpOdbcDataAdapter.SelectCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
+                        tmpOleCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
+                        tmpOdbcDataAdapter.SelectCommand.Transaction = m_objTransaction;
+                        tmpOdbcDataAdapter.Fill(tmpDataSet, "EXPORT_FORM_CERT_REL");
                         XmlNode Certs = root_Node.SelectSingleNode("EP_DEC_CERT_LIST");
                         // Each child of EP_DEC_CERT_LIST becomes one attached-document row, keyed
                         // by the head's PRE_ENTRY_ID.
@@ -600,16 +600,16 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                             }
                             tmpDataSet.Tables["EXPORT_FORM_CERT_REL"].Rows.Add(tmpRow);
                         }
-                        tmpOleDbDataAdapter.Update(tmpDataSet, "EXPORT_FORM_CERT_REL");
+                        tmpOdbcDataAdapter.Update(tmpDataSet, "EXPORT_FORM_CERT_REL");
                         tmpDataSet.Clear();
 
                         //审核结果回执
                         tpmSqlString = "select * from EXPORT_FORM_RESULT_REL where pre_entry_id=?";
-                        tmpOleDbDataAdapter = new OleDbDataAdapter(tpmSqlString, m_objCon);
-                        tmpOleDbDataAdapter.SelectCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
-                        tmpOleCommandBuilder = new OleDbCommandBuilder(tmpOleDbDataAdapter);
-                        tmpOleDbDataAdapter.SelectCommand.Transaction = m_objTransaction;
-                        tmpOleDbDataAdapter.Fill(tmpDataSet, "EXPORT_FORM_RESULT_REL");
+                        tmpOdbcDataAdapter = new OdbcDataAdapter(tpmSqlString, m_objCon);
+                        tmpOdbcDataAdapter.SelectCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
+                        tmpOleCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
+                        tmpOdbcDataAdapter.SelectCommand.Transaction = m_objTransaction;
+                        tmpOdbcDataAdapter.Fill(tmpDataSet, "EXPORT_FORM_RESULT_REL");
                         XmlNode Results = root_Node.SelectSingleNode("EP_DEC_RESULT_LIST");
                         // Each child of EP_DEC_RESULT_LIST becomes one review-result row.
                         foreach (XmlNode Result in Results.ChildNodes)
@@ -651,7 +651,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                             }
                             tmpDataSet.Tables["EXPORT_FORM_RESULT_REL"].Rows.Add(tmpRow);
                         }
-                        tmpOleDbDataAdapter.Update(tmpDataSet, "EXPORT_FORM_RESULT_REL");
+                        tmpOdbcDataAdapter.Update(tmpDataSet, "EXPORT_FORM_RESULT_REL");
                         tmpDataSet.Clear();
 
                         // The commit comes only after all five tables are written, so a

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using com.obvolor.easydata.Common;
 using com.obvolor.easydata.Common.Config;
 using com.obvolor.easydata.Common.ftp;
@@ -90,7 +90,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         Type _type = _dll.GetType(Constants.DllSelName);
                         object _object = Activator.CreateInstance(_type);
                         //根据传送类型判断是Ftp还是Http
-                        MethodInfo m = _type.GetMethod("SelTransType");
+                        MethodInfo m = _type.GetMethod("convertERPCus");
                         m.Invoke(_object, new object[] { filen.FullName, Constants.TempPath, "" }).ToString();
                     }
                     catch (Exception e)
@@ -166,7 +166,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         Assembly _dll = Assembly.LoadFrom(Constants.DllSel);
                         Type _type = _dll.GetType(Constants.DllSelName);
                         object _object = Activator.CreateInstance(_type);
-                        MethodInfo m = _type.GetMethod("SelTransType");
+                        MethodInfo m = _type.GetMethod("convertERPReply");
                         // Receipts pass EntRecvDir as the second argument, while sends pass
                         // TempPath. The plug-in's return value is shown as the receipt name.
                         string recv = m.Invoke(_object, new object[] { filen.FullName, Constants.EntRecvDir, "" }).ToString();
@@ -196,14 +196,14 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         ///
         public void Setdefalut(string defaultip)
         {
-            OleDbConnection oleCon = DBHelper.getConnection();
+            OdbcConnection oleCon = DBHelper.getConnection();
             try
             {
                 oleCon.Open();
 
                 //更新web_server
                 string str = " update web_server set flag = '1',recoveryupdatetime= getdate() where sn = (select sn from (select sn from web_server where host = ?) t)  ";
-                OleDbCommand oleCmd = oleCon.CreateCommand();
+                OdbcCommand oleCmd = oleCon.CreateCommand();
                 oleCmd.CommandType = CommandType.Text;
                 oleCmd.CommandText = str;
                 oleCmd.Parameters.AddWithValue("?", defaultip);

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using System.Collections;
 
 //经营企业和生产企业关系表
@@ -19,14 +19,14 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         public ArrayList GetCo1Data(string EPCFID)
         {
             ArrayList list = new ArrayList();
-            OleDbConnection conn = com.obvolor.easydata.Common.DBHelper.getConnection();
+            OdbcConnection conn = com.obvolor.easydata.Common.DBHelper.getConnection();
             try
             {
                 conn.Open();
                 string sql;
                 sql = "SELECT FTP_ENTERPRISE.CUST_CO,FTP_ENTERPRISE.CUSTOM_MASTER FROM FTP_TRADE_RELATION,FTP_ENTERPRISE WHERE FTP_TRADE_RELATION.TRADE_CO2=? and FTP_TRADE_RELATION.TRADE_CO1 = FTP_ENTERPRISE.CUST_CO";
                 DataSet Src_DataSet = new DataSet();
-                OleDbDataAdapter Src_DataAdapter = new OleDbDataAdapter(sql, conn);
+                OdbcDataAdapter Src_DataAdapter = new OdbcDataAdapter(sql, conn);
                 Src_DataAdapter.SelectCommand.Parameters.AddWithValue("?", EPCFID ?? "");
                 Src_DataAdapter.Fill(Src_DataSet, "FTP_E1");
                 for (int i = 0; i < Src_DataSet.Tables["FTP_E1"].Rows.Count; i++)
@@ -53,14 +53,14 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         public bool ExitRelation(string trade_code)
         {
             bool retvalue = false;
-            OleDbConnection conn = com.obvolor.easydata.Common.DBHelper.getConnection();
+            OdbcConnection conn = com.obvolor.easydata.Common.DBHelper.getConnection();
             try
             {
                 conn.Open();
                 string sql;
                 sql = "select trade_co1 from ftp_trade_relation where  trade_co1 = ? ";
                 DataSet Src_DataSet = new DataSet();
-                OleDbDataAdapter Src_DataAdapter = new OleDbDataAdapter(sql, conn);
+                OdbcDataAdapter Src_DataAdapter = new OdbcDataAdapter(sql, conn);
                 Src_DataAdapter.SelectCommand.Parameters.AddWithValue("?", trade_code ?? "");
                 Src_DataAdapter.Fill(Src_DataSet, "FTP_E1");
                 if(Src_DataSet.Tables["FTP_E1"].Rows.Count !=0)
@@ -89,7 +89,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 		public ArrayList GetEDIList(string EPCFID)
 		{
             ArrayList list = new ArrayList();
-			OleDbConnection conn			= com.obvolor.easydata.Common.DBHelper.getConnection();
+			OdbcConnection conn			= com.obvolor.easydata.Common.DBHelper.getConnection();
 			try
 			{
 				
@@ -97,7 +97,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 				string sql;
 				sql	= "SELECT FTP_ENTERPRISE.EPCFID FROM FTP_TRADE_RELATION,FTP_ENTERPRISE WHERE FTP_TRADE_RELATION.TRADE_CO1=? and FTP_TRADE_RELATION.TRADE_CO2 = FTP_ENTERPRISE.EPCFID";
 				DataSet	Src_DataSet				= new DataSet();
-				OleDbDataAdapter Src_DataAdapter= new OleDbDataAdapter(sql,conn);
+				OdbcDataAdapter Src_DataAdapter= new OdbcDataAdapter(sql,conn);
 				Src_DataAdapter.SelectCommand.Parameters.AddWithValue("?", EPCFID ?? "");
 				Src_DataAdapter.Fill(Src_DataSet,"FTP_E1");
 				for(int i=0;i<Src_DataSet.Tables["FTP_E1"].Rows.Count;i++)
@@ -127,7 +127,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 		/// <returns>返回记录集</returns>
 		public DataSet GetData(String Condition)
 		{
-			OleDbConnection conn	 = com.obvolor.easydata.Common.DBHelper.getConnection();
+			OdbcConnection conn	 = com.obvolor.easydata.Common.DBHelper.getConnection();
 			try
 			{
 				conn.Open();
@@ -141,7 +141,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 					sql	= "Select * From FTP_TRADE_RELATION " + Condition ;
 				}
 				DataSet Src_DataSet	= new DataSet();
-				OleDbDataAdapter Src_DataAdapter= new OleDbDataAdapter(sql,conn);
+				OdbcDataAdapter Src_DataAdapter= new OdbcDataAdapter(sql,conn);
 				Src_DataAdapter.Fill(Src_DataSet,"FTP_TRADE_RELATION");
 				return	Src_DataSet;
 			}
@@ -163,7 +163,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 		/// <returns>返回记录集</returns>
 		public DataSet QueryData(String Condition)
 		{
-			OleDbConnection conn	 = com.obvolor.easydata.Common.DBHelper.getConnection();
+			OdbcConnection conn	 = com.obvolor.easydata.Common.DBHelper.getConnection();
 			try
 			{
 				conn.Open();
@@ -177,7 +177,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 					sql	= "Select * From FTP_TRADE_RELATION,FTP_ENTERPRISE WHERE " + Condition + " AND (FTP_TRADE_RELATION.TRADE_CO1=FTP_ENTERPRISE.CUST_CO) OR (FTP_TRADE_RELATION.TRADE_CO2=FTP_ENTERPRISE.CUST_CO)";
 				}
 				DataSet Src_DataSet	= new DataSet();
-				OleDbDataAdapter Src_DataAdapter= new OleDbDataAdapter(sql,conn);
+				OdbcDataAdapter Src_DataAdapter= new OdbcDataAdapter(sql,conn);
 				Src_DataAdapter.Fill(Src_DataSet,"FTP_TRADE_RELATION");
 				return	Src_DataSet;
 			}
@@ -197,13 +197,13 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 		/// <returns>void</returns>
 		public void Add(com.obvolor.easydata.FormatConvert.Model.FTP_TRADE_RELATIONDb model)
 		{
-			OleDbConnection conn	= com.obvolor.easydata.Common.DBHelper.getConnection();
+			OdbcConnection conn	= com.obvolor.easydata.Common.DBHelper.getConnection();
 			try
 			{
 				string sql				="SELECT * FROM FTP_TRADE_RELATION";
 				conn.Open();
-				OleDbDataAdapter	oda_Opt	= new OleDbDataAdapter(sql,conn);
-				OleDbCommandBuilder OleDbCommandBuilder1 = new OleDbCommandBuilder(oda_Opt);
+				OdbcDataAdapter	oda_Opt	= new OdbcDataAdapter(sql,conn);
+				OdbcCommandBuilder OdbcCommandBuilder1 = new OdbcCommandBuilder(oda_Opt);
 				DataSet				ds_Opt	= new DataSet();
 				oda_Opt.Fill(ds_Opt,"FTP_TRADE_RELATION");
 				DataRow	dr_Opt				= ds_Opt.Tables["FTP_TRADE_RELATION"].NewRow();
@@ -231,15 +231,15 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 		/// <returns> 	void</returns>
 		public	void Edit(com.obvolor.easydata.FormatConvert.Model.FTP_TRADE_RELATIONDb model)
 		{
-			  OleDbConnection conn	 = com.obvolor.easydata.Common.DBHelper.getConnection();
+			  OdbcConnection conn	 = com.obvolor.easydata.Common.DBHelper.getConnection();
 			try
 			{
 			    string strSql  = "SELECT * FROM FTP_TRADE_RELATION WHERE TRADE_CO1 =? AND TRADE_CO2 =?";
 				conn.Open();
-				OleDbDataAdapter oda_Opt=new OleDbDataAdapter(strSql,conn);
+				OdbcDataAdapter oda_Opt=new OdbcDataAdapter(strSql,conn);
 				oda_Opt.SelectCommand.Parameters.AddWithValue("?", model.Trade_Co1 ?? "");
 				oda_Opt.SelectCommand.Parameters.AddWithValue("?", model.Trade_Co2 ?? "");
-				OleDbCommandBuilder OleDbCommandBuilder1 = new OleDbCommandBuilder(oda_Opt);
+				OdbcCommandBuilder OdbcCommandBuilder1 = new OdbcCommandBuilder(oda_Opt);
 				DataSet ds_Opt = new DataSet();
 				oda_Opt.Fill(ds_Opt,"FTP_TRADE_RELATION");
 				if(ds_Opt.Tables["FTP_TRADE_RELATION"].Rows.Count != 0)
@@ -269,15 +269,15 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 		/// <returns>void</returns>
 		public	void Del(com.obvolor.easydata.FormatConvert.Model.FTP_TRADE_RELATIONDb model)
 		{
-		    OleDbConnection conn	 = com.obvolor.easydata.Common.DBHelper.getConnection();
+		    OdbcConnection conn	 = com.obvolor.easydata.Common.DBHelper.getConnection();
 		    string strSql		 = "SELECT * FROM FTP_TRADE_RELATION WHERE TRADE_CO1 =? AND TRADE_CO2 =?" ;
 			try
 			{
 				conn.Open();
-				OleDbDataAdapter oda_Opt	= new OleDbDataAdapter(strSql,conn);
+				OdbcDataAdapter oda_Opt	= new OdbcDataAdapter(strSql,conn);
 				oda_Opt.SelectCommand.Parameters.AddWithValue("?", model.Trade_Co1 ?? "");
 				oda_Opt.SelectCommand.Parameters.AddWithValue("?", model.Trade_Co2 ?? "");
-				OleDbCommandBuilder OleDbCommandBuilder1= new OleDbCommandBuilder(oda_Opt);
+				OdbcCommandBuilder OdbcCommandBuilder1= new OdbcCommandBuilder(oda_Opt);
 				DataSet ds_Opt 				= new DataSet();
 				oda_Opt.Fill(ds_Opt,"FTP_TRADE_RELATION");
 				if(ds_Opt.Tables["FTP_TRADE_RELATION"].Rows.Count != 0)

@@ -6,7 +6,7 @@ using System.Collections;
 using System.Data;
 using System.Xml;
 using System.IO;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using com.obvolor.EPCF.EPUIM.Adapter.EPTransDataAdapter.InterfacceDef;
 using com.obvolor.easydata.Common.Config;
 using com.obvolor.easydata.Common;
@@ -512,9 +512,9 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         if (Msgbl.Equals(true))
                         {
                             ShowInfo("[Trn]报文发送正常");
-                            OleDbConnection TradePor = DBHelper.getConnection();
+                            OdbcConnection TradePor = DBHelper.getConnection();
                             TradePor.Open();
-                            OleDbCommand myDBCmd = TradePor.CreateCommand();
+                            OdbcCommand myDBCmd = TradePor.CreateCommand();
                             myDBCmd.CommandType = CommandType.Text;
                             string mySql = @"Update tb_EP_BLL_BROKER_HEAD_OUT Set sendflag = 1 Where Trans_Pre_Id=?";
                             myDBCmd.CommandText = mySql;
@@ -578,14 +578,14 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         {
             //此方法为查询报关审批下传的数据还存在未回复的报文，在没有回复的情况下数据是不允许下传的
             IList BrokerIDList = new ArrayList();
-            OleDbConnection TradePos = null;
+            OdbcConnection TradePos = null;
             try
             {
                 string sql = @" Select distinct InputerId from tb_EP_B_BROKER_HEAD where status = 0 ";
                 TradePos = DBHelper.getConnection();
   
                 TradePos.Open();
-                OleDbDataAdapter da = new OleDbDataAdapter(sql, TradePos);
+                OdbcDataAdapter da = new OdbcDataAdapter(sql, TradePos);
                 DataSet ds = new DataSet();
                 da.Fill(ds, "LOCKBROKERID");
                 for (int i = 0; i < ds.Tables["LOCKBROKERID"].Rows.Count; i++)
@@ -723,7 +723,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         /// </summary>
         public void Setdefalut(string defaultip)
         {
-            OleDbConnection cfsTradePo = DBHelper.getConnection();
+            OdbcConnection cfsTradePo = DBHelper.getConnection();
             try
             {
 
@@ -731,7 +731,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                 // The value written into defaultflag here is the ip string, not '0'. Only rows
                 // whose flag was '1' are touched.
                 string mySql = "UPDATE ERP_FTP SET defaultflag=? where defaultflag='1'";
-                OleDbCommand myDBCmd = cfsTradePo.CreateCommand();
+                OdbcCommand myDBCmd = cfsTradePo.CreateCommand();
                 myDBCmd.CommandType = CommandType.Text;
                 myDBCmd.CommandText = mySql;
                 myDBCmd.Parameters.AddWithValue("@defaultflag", (object)defaultip ?? "");

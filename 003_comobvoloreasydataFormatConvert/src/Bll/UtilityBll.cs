@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 
 using com.obvolor.easydata.Common;
 
@@ -17,17 +17,17 @@ namespace com.obvolor.easydata.FormatConvert.Bll
         /// <returns></returns>
         public static string GetTrade_Code()
         {
-            OleDbConnection conn = null;
+            OdbcConnection conn = null;
             try
             {
                 // Any failure to open or read is rewrapped into a plain Exception carrying only
-                // the inner message, so callers see no OleDbException type.
+                // the inner message, so callers see no OdbcException type.
                 conn = DBHelper.getConnection();
                 conn.Open();
 
                 string tradeCode = "";
                 string qry = "SELECT * FROM SYSPARAM";
-                OleDbDataAdapter adp = new OleDbDataAdapter(qry, conn);
+                OdbcDataAdapter adp = new OdbcDataAdapter(qry, conn);
 
                 DataSet ds = new DataSet();
                 adp.Fill(ds, "SYSPARAM");

@@ -3,7 +3,7 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Reflection;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using System.Windows.Forms;
 namespace com.obvolor.common.ui
 {
@@ -227,7 +227,7 @@ namespace com.obvolor.common.ui
 		/// A database NULL becomes "0.0000" for Double columns, "0" for Decimal, and empty
 		/// otherwise. Non-null values are trimmed.
 		/// </summary>
-		public static string getValue(OleDbDataReader rd,string colname)
+		public static string getValue(OdbcDataReader rd,string colname)
 		{
 			object obj = rd.GetValue(rd.GetOrdinal(colname));
 			if (rd.IsDBNull(rd.GetOrdinal(colname)) )

@@ -3,18 +3,18 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using com.obvolor.common.ui;
 using com.obvolor.mianform.mianform;
 
 namespace com.obvolor.common.ui
 {
 	/// <summary>
-	/// 2004 03 08 新增 数字框,参数库,OleDb连接传入方式,有代码自动返回名称功能
+	/// 2004 03 08 新增 数字框,参数库,Odbc连接传入方式,有代码自动返回名称功能
 	/// </summary>
 	public class ParamTextBox : System.Windows.Forms.TextBox
 	{
-		private System.Data.OleDb.OleDbConnection mConnection;
+		private System.Data.Odbc.OdbcConnection mConnection;
 		private System.ComponentModel.Container components = null;
 		private string msqlString = null;
 		private string mcodeField =null;
@@ -79,10 +79,10 @@ namespace com.obvolor.common.ui
 		}
 	
 		/// <summary>
-		/// 设置参数库的OleDbConnection对象
+		/// 设置参数库的OdbcConnection对象
 		/// </summary>
 		[Category("ParamTextBox"), Description("参数库的connection对象")]
-		public System.Data.OleDb.OleDbConnection OleConnection
+		public System.Data.Odbc.OdbcConnection OleConnection
 		{
 			get
 			{
@@ -257,8 +257,8 @@ namespace com.obvolor.common.ui
 				if(mConnection.State == ConnectionState.Closed) 
 					mConnection.Open();
 				//初始化控件
-				System.Data.OleDb.OleDbCommand oc =null;
-				System.Data.OleDb.OleDbDataReader dr = null;
+				System.Data.Odbc.OdbcCommand oc =null;
+				System.Data.Odbc.OdbcDataReader dr = null;
 				string where_str = " where ";
 				try
 				{
@@ -275,7 +275,7 @@ namespace com.obvolor.common.ui
 
 					//创建命令
 					string str_Sql = this.SqlString + where_str + this.PhysicalCodeField + "=?";
-					oc = new System.Data.OleDb.OleDbCommand(str_Sql,mConnection);
+					oc = new System.Data.Odbc.OdbcCommand(str_Sql,mConnection);
 					// Tag holds the stored code and Text the displayed name; the lookup runs on
 					// Tag, so a Text that was typed while Tag still held an older code is matched
 					// against that older code.
@@ -326,8 +326,8 @@ namespace com.obvolor.common.ui
 				if(mConnection.State == ConnectionState.Closed) 
 					mConnection.Open();
 				//初始化控件
-				System.Data.OleDb.OleDbCommand oc =null;
-				System.Data.OleDb.OleDbDataReader dr = null;
+				System.Data.Odbc.OdbcCommand oc =null;
+				System.Data.Odbc.OdbcDataReader dr = null;
 				string where_str = " where ";
 				try
 				{
@@ -350,7 +350,7 @@ namespace com.obvolor.common.ui
 					
 					//创建命令
 					string str_Sql = this.SqlString + where_str + this.PhysicalCodeField + "=?";
-					oc = new System.Data.OleDb.OleDbCommand(str_Sql,mConnection);
+					oc = new System.Data.Odbc.OdbcCommand(str_Sql,mConnection);
 					oc.Parameters.AddWithValue("?", this.Tag.ToString());
 					//创建记录集
 					dr = oc.ExecuteReader();
@@ -445,8 +445,8 @@ namespace com.obvolor.common.ui
 				if(mConnection.State == ConnectionState.Closed) 
 					mConnection.Open();
 				//初始化控件
-				System.Data.OleDb.OleDbCommand oc =null;
-				System.Data.OleDb.OleDbDataReader dr = null;
+				System.Data.Odbc.OdbcCommand oc =null;
+				System.Data.Odbc.OdbcDataReader dr = null;
 				string where_str = " where ";
 				try
 				{
@@ -456,7 +456,7 @@ namespace com.obvolor.common.ui
 
 					//创建命令
 					string str_Sql = this.SqlString + where_str + this.PhysicalCodeField + "=?";
-					oc = new System.Data.OleDb.OleDbCommand(str_Sql,mConnection);
+					oc = new System.Data.Odbc.OdbcCommand(str_Sql,mConnection);
 					// A null code is passed as DBNull, so the lookup finds nothing and Text and
 					// Tag are both set to null.
 					oc.Parameters.AddWithValue("?", (object)codeValue ?? DBNull.Value);

@@ -1,0 +1,7 @@
+#!/usr/bin/env bash
+# Builds every part and runs all tests under mono (windows under Xvfb).
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build EasyData.slnx -nologo -v q
+cd build/Tests
+MONO_IOMAP=all xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" EasyData.Tests.dll "$@"
