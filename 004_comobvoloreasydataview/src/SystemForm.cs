@@ -1545,23 +1545,23 @@ namespace com.obvolor.easydata.view
 				CertManage cert = new CertManage();
 				DataSet dst_ftp = ftp.GetData("");
 				DataRow dr_ftp;
-				// Only the first FTP_CONFIG_NEW row is displayed. If the table has no rows, the
+				// Only the first ftpinfo row is displayed. If the table has no rows, the
 				// interval and last-update boxes stay empty.
-				if(dst_ftp.Tables["FTP_CONFIG_NEW"].Rows.Count>0)
+				if(dst_ftp.Tables["ftpinfo"].Rows.Count>0)
 				{
-					dr_ftp = dst_ftp.Tables["FTP_CONFIG_NEW"].Rows[0];
-					this.txtINTERVAL_TIME.Text=dr_ftp["INTERVAL_TIME"].ToString();
-					this.txtLASTUP_TIME.Text = dr_ftp["LASTUP_TIME"].ToString();
+					dr_ftp = dst_ftp.Tables["ftpinfo"].Rows[0];
+					this.txtINTERVAL_TIME.Text=dr_ftp["ftpschedule"].ToString();
+					this.txtLASTUP_TIME.Text = dr_ftp["lasttime"].ToString();
 				}
 				// Single quotes in EPCFID are doubled so the ID stays one literal inside the
 				// filter text.
-				dst_ftp = cert.GetCert("USERID='"+Constants.EPCFID.ToString().Replace("'", "''")+"'");
-				// Only the first CERT row for this user is shown.
-				if(dst_ftp.Tables["CERT"].Rows.Count>0)
+				dst_ftp = cert.GetCert("epcfId='"+Constants.EPCFID.ToString().Replace("'", "''")+"'");
+				// Only the first licence row for this user is shown.
+				if(dst_ftp.Tables["xUserInfo"].Rows.Count>0)
 				{
-					dr_ftp = dst_ftp.Tables["CERT"].Rows[0];
-					this.txtCERT_INTERVAL.Text=dr_ftp["CERT_INTERVAL"].ToString();
-					this.txtCERT_TIME.Text = dr_ftp["CERT_UPDATE"].ToString();
+					dr_ftp = dst_ftp.Tables["xUserInfo"].Rows[0];
+					this.txtCERT_INTERVAL.Text=dr_ftp["updatespace"].ToString();
+					this.txtCERT_TIME.Text = dr_ftp["lasttime"].ToString();
 				}
 			}
 			catch(Exception ex)

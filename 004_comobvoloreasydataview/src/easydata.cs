@@ -258,7 +258,7 @@ namespace com.obvolor.easydata.view
 
 		#region Settings and versions
         /// <summary>
-        /// Writes the Jet connection string and the interface DLL path into AppSetting.xml. Each
+        /// Writes the ODBC connection string and the interface DLL path into AppSetting.xml. Each
         /// node is created when absent and overwritten when present, so the file always ends with
         /// exactly these values in the first matching node.
         /// </summary>
@@ -266,8 +266,8 @@ namespace com.obvolor.easydata.view
         {
             try
             {
-                string dbPath = Constants.Application_Path + "\\PlugIn\\EasyData\\AppSetting\\DataBase\\paradb.mdb";
-                Constants.paraDbStrConn = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbPath + ";Persist Security Info=False";
+                string dbPath = (Constants.Application_Path + "\\PlugIn\\EasyData\\AppSetting\\DataBase\\paradb.db").Replace('\\', '/');
+                Constants.paraDbStrConn = @"Driver=SQLite3;Database=" + dbPath;
                 Constants.DbStr = Constants.paraDbStrConn; 
 
                 string xmlDllSel_Path = Constants.Application_Path + "\\PlugIn\\EasyData\\EASYInterface.dll";
@@ -365,9 +365,9 @@ namespace com.obvolor.easydata.view
                     dir.Create();
 
                 // The connection string is set again after Constants.GetAppSetting, so a DbStr
-                // value read from the file is always replaced by the local paradb.mdb path.
-                string dbPath = Constants.Application_Path + "\\PlugIn\\EasyData\\AppSetting\\DataBase\\paradb.mdb";
-                Constants.paraDbStrConn = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbPath + ";Persist Security Info=False";
+                // value read from the file is always replaced by the local paradb.db path.
+                string dbPath = (Constants.Application_Path + "\\PlugIn\\EasyData\\AppSetting\\DataBase\\paradb.db").Replace('\\', '/');
+                Constants.paraDbStrConn = @"Driver=SQLite3;Database=" + dbPath;
                 Constants.DbStr = Constants.paraDbStrConn; 
             }
             catch (Exception e)
@@ -1043,7 +1043,9 @@ namespace com.obvolor.easydata.view
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                this.timer1.Enabled = true;
+                // With Auto, later passes come from timer2, inside the Begin_Time-End_Time window.
+                this.timer1.Enabled = !Constants.Auto;
+                this.timer2.Enabled = Constants.Auto;
                 Constants.StartService = true;
                 ManuUnable();
                 

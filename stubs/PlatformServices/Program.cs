@@ -113,6 +113,7 @@ namespace PlatformServices
                 w.WriteStartElement("soap", "Fault", SoapNs);
                 w.WriteElementString("faultcode", "soap:Server");
                 w.WriteElementString("faultstring", message);
+                w.WriteElementString("detail", "");
                 w.WriteEndElement();
             });
         }

@@ -169,6 +169,9 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                 {
                     DataRow dr = ds.Tables["xUserInfo"].NewRow();
                     dr["certificationid"] = cerid;
+                    dr["epcfId"] = Constants.EPCFID;
+                    dr["sysCusId"] = Constants.SysCusId;
+                    dr["sysEntId"] = Constants.SysEntId;
                     dr["lasttime"] = DateTime.Now;
                     if (backbean[i].empiredDate.ToString() != "")
                     {

@@ -155,7 +155,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                 bool needAdd;
                 DataSet ds_GetFormHeadPre = objCUSDECIAdapter.GetFormHead(condition, accessKey);
                 DataRow preDr;
-                DataSet ds_CheckWaitDoc = mFTP_TRADE_RELATIONManage.QueryData("select * from ftp_yixincmsdoc where downFlag=1  and epid='" + Constants.EPCFID + "'");
+                DataSet ds_CheckWaitDoc = mFTP_TRADE_RELATIONManage.QueryData("select * from ftp_yixincmsdoc where downFlag=1  and epid='" + Constants.EPCFID + "'", "Table");
 
                 for (int i = 0; i < ds_GetFormHeadPre.Tables["Table"].Rows.Count; i++)
                 {
@@ -408,7 +408,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 
                 step = "查询已上传单据";
 
-                DataSet dsCheckSend = mFTP_TRADE_RELATIONManage.QueryData("select * from ftp_yixincmsdoc where downFlag=1  and epid='" + Constants.EPCFID + "'");
+                DataSet dsCheckSend = mFTP_TRADE_RELATIONManage.QueryData("select * from ftp_yixincmsdoc where downFlag=1  and epid='" + Constants.EPCFID + "'", "Table");
 
                 //合并服务器已上传的单据
                 for (int i = 0; i < dsCUSData.Tables["Table"].Rows.Count; i++)

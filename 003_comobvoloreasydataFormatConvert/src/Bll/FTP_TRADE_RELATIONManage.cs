@@ -191,6 +191,27 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 			}
 		}
 		/// <summary>
+		/// 执行查询语句,结果填入指定表
+		/// </summary>
+		/// <param name="Sql">完整的查询语句</param>
+		/// <param name="TableName">结果表名</param>
+		/// <returns>返回记录集</returns>
+		public DataSet QueryData(String Sql, String TableName)
+		{
+			OdbcConnection conn	 = com.obvolor.easydata.Common.DBHelper.getConnection();
+			try
+			{
+				DataSet Src_DataSet	= new DataSet();
+				OdbcDataAdapter Src_DataAdapter= new OdbcDataAdapter(Sql,conn);
+				Src_DataAdapter.Fill(Src_DataSet,TableName);
+				return	Src_DataSet;
+			}
+			finally
+			{
+				conn.Close();
+			}
+		}
+		/// <summary>
 		/// 根据条件,增加一条新纪录
 		/// </summary>
 		/// <param name="model">企业对应表模型类</param>

@@ -79,7 +79,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                  DataSet dsFtpList = this.objTrnIAdapter.GetEpTransHead(status, "", UpdBegin_Time, UpdEnd_Time, Trans_Pre_Id);
                  DataRow dr;
 
-                 DataSet dsQueryData = ftpManager.QueryData("Select BGD_UNI,BGD_PASSWORD From tb_ERP_BGD Where BGD_UNI = '" + Constants.EPCFID + "'");
+                 DataSet dsQueryData = ftpManager.QueryData("Select BGD_UNI,BGD_PASSWORD From tb_ERP_BGD Where BGD_UNI = '" + Constants.EPCFID + "'", "RESULTS");
 
                  // A row passes the filter when its EntryId is a listed company with BrokerFlag
                  // "1". Failing that, it passes when this broker's own code is such a company.
@@ -230,7 +230,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                    {
                        dsTrnHead = this.objTrnIAdapter.GetEpTransData(status, "", UpdBegin_Time,UpdEnd_Time, Trans_Pre_Id);
 
-                       dsQueryData = ftpManager.QueryData("Select BGD_UNI,BGD_PASSWORD From tb_ERP_BGD Where BGD_UNI = '" + Constants.EPCFID + "'");
+                       dsQueryData = ftpManager.QueryData("Select BGD_UNI,BGD_PASSWORD From tb_ERP_BGD Where BGD_UNI = '" + Constants.EPCFID + "'", "RESULTS");
                        ShowInfo("过滤不需要上传的单据...");
                        for (int i = 0; i <= dsTrnHead.Tables["EP_TRN_HEAD"].Rows.Count - 1; i++)
                        {
@@ -658,10 +658,10 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                     DataRow drip = Co1Data.Tables[0].Rows[a];
                     try
                     {
-                        DataExchangeMgr defaultdem = new DataExchangeMgr(drip["FTPADD"].ToString(), drip["FTPUSER"].ToString(), drip["FTPPASSWORD"].ToString(), drip["ip"].ToString(), MsgName, key, PasswordERP);
+                        DataExchangeMgr defaultdem = new DataExchangeMgr(drip["ftpurl"].ToString(), drip["ftpport"].ToString(), drip["ftpuser"].ToString(), drip["ftppwd"].ToString(), drip["realdir"].ToString(), drip["fsmldir"].ToString(), drip["hqmldir"].ToString());
                         defaultdem.ConnectFTP();
-                        newludanid = drip["ip"].ToString();
-                        string ip = drip["ip"].ToString();
+                        newludanid = drip["ftpurl"].ToString();
+                        string ip = drip["ftpurl"].ToString();
                         falg = true;
                         defaultdem.DisConnectFTP();
                         break;
@@ -672,17 +672,16 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 
                 }
                 // The working server is recorded as the default before the data is reloaded. The
-                // send then uses the first row of the reloaded data, not the probed row.
+                // send then uses that default row.
                 if (falg)
                 {
                     if (newludanid != "")
                     {
                         Setdefalut(newludanid);
                     }
-                    Co1Data = ds_IP.GetData("");
-                    MsgName = Co1Data.Tables[0].Rows[0]["FTPADD"].ToString();
-                    key = Co1Data.Tables[0].Rows[0]["BGD_UNI"].ToString();
-                    DataExchangeMgr dem = new DataExchangeMgr( Co1Data.Tables[0].Rows[0]["FTPADD"].ToString(),Co1Data.Tables[0].Rows[0]["FTPUSER"].ToString(),Co1Data.Tables[0].Rows[0]["FTPPASSWORD"].ToString(),Co1Data.Tables[0].Rows[0]["ip"].ToString() , MsgName, key, PasswordERP); ;
+                    Co1Data = ds_IP.GetData("defaultflag = '1'");
+                    DataRow drDefault = Co1Data.Tables[0].Rows[0];
+                    DataExchangeMgr dem = new DataExchangeMgr(drDefault["ftpurl"].ToString(), drDefault["ftpport"].ToString(), drDefault["ftpuser"].ToString(), drDefault["ftppwd"].ToString(), drDefault["realdir"].ToString(), drDefault["fsmldir"].ToString(), drDefault["hqmldir"].ToString());
 
                     // Passes this object's message callbacks on, so progress from the upload
                     // appears in the same output.
@@ -730,14 +729,14 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                 cfsTradePo.Open();
                 // The value written into defaultflag here is the ip string, not '0'. Only rows
                 // whose flag was '1' are touched.
-                string mySql = "UPDATE ERP_FTP SET defaultflag=? where defaultflag='1'";
+                string mySql = "UPDATE ftpinfo SET defaultflag=? where defaultflag='1'";
                 OdbcCommand myDBCmd = cfsTradePo.CreateCommand();
                 myDBCmd.CommandType = CommandType.Text;
                 myDBCmd.CommandText = mySql;
                 myDBCmd.Parameters.AddWithValue("@defaultflag", (object)defaultip ?? "");
                 myDBCmd.ExecuteNonQuery();
 
-                mySql = "UPDATE ERP_FTP SET defaultflag='1' where ip =? ";
+                mySql = "UPDATE ftpinfo SET defaultflag='1' where ftpurl =? ";
                 myDBCmd = cfsTradePo.CreateCommand();
                 myDBCmd.CommandType = CommandType.Text;
                 myDBCmd.CommandText = mySql;
@@ -747,7 +746,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
             }
             catch (Exception errSetDefult)
             {
-                TrnLog.Log(1, "设置报关行默认前置机 UPDATE ERP_FTP SET defaultflag='1' where defaultflag='0' ERROR!" + errSetDefult.Message);
+                TrnLog.Log(1, "设置报关行默认前置机 UPDATE ftpinfo SET defaultflag='1' where defaultflag='0' ERROR!" + errSetDefult.Message);
                 throw new Exception(" SetDefaultER Error: " + errSetDefult.Message);
                
             }

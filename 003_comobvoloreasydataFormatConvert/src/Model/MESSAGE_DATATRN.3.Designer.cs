@@ -14,7 +14,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.NATIVE_SHIP_NAMEColumn]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.NATIVE_SHIP_NAMEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -22,7 +22,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.NATIVE_SHIP_NAMEColumn] = value;
+                    this[this.tableEP_TRN_HEAD.NATIVE_SHIP_NAMEColumn] = value;
                 }
             }
             
@@ -30,7 +30,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.NATIVE_VOYAGE_NOColumn]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.NATIVE_VOYAGE_NOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -38,7 +38,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.NATIVE_VOYAGE_NOColumn] = value;
+                    this[this.tableEP_TRN_HEAD.NATIVE_VOYAGE_NOColumn] = value;
                 }
             }
             
@@ -46,7 +46,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.CONTA_COUNTColumn]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.CONTA_COUNTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -54,7 +54,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.CONTA_COUNTColumn] = value;
+                    this[this.tableEP_TRN_HEAD.CONTA_COUNTColumn] = value;
                 }
             }
             
@@ -62,7 +62,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.CONTA_INI_COUNTColumn]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.CONTA_INI_COUNTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -70,7 +70,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.CONTA_INI_COUNTColumn] = value;
+                    this[this.tableEP_TRN_HEAD.CONTA_INI_COUNTColumn] = value;
                 }
             }
             
@@ -78,7 +78,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.CONTA_EMPTY_COUNTColumn]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.CONTA_EMPTY_COUNTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -86,7 +86,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.CONTA_EMPTY_COUNTColumn] = value;
+                    this[this.tableEP_TRN_HEAD.CONTA_EMPTY_COUNTColumn] = value;
                 }
             }
             
@@ -94,7 +94,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.TRANS_PACK_NOColumn]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.TRANS_PACK_NOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -102,7 +102,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.TRANS_PACK_NOColumn] = value;
+                    this[this.tableEP_TRN_HEAD.TRANS_PACK_NOColumn] = value;
                 }
             }
             
@@ -110,7 +110,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.TRANS_GROSS_WTColumn]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.TRANS_GROSS_WTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -118,7 +118,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.TRANS_GROSS_WTColumn] = value;
+                    this[this.tableEP_TRN_HEAD.TRANS_GROSS_WTColumn] = value;
                 }
             }
             
@@ -126,7 +126,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.BILL_COUNTColumn]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.BILL_COUNTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -134,7 +134,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.BILL_COUNTColumn] = value;
+                    this[this.tableEP_TRN_HEAD.BILL_COUNTColumn] = value;
                 }
             }
             
@@ -142,7 +142,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.TRANS_FLAGColumn]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.TRANS_FLAGColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -150,7 +150,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.TRANS_FLAGColumn] = value;
+                    this[this.tableEP_TRN_HEAD.TRANS_FLAGColumn] = value;
                 }
             }
             
@@ -158,7 +158,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.GOODS_NOTEColumn]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.GOODS_NOTEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -166,7 +166,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.GOODS_NOTEColumn] = value;
+                    this[this.tableEP_TRN_HEAD.GOODS_NOTEColumn] = value;
                 }
             }
             
@@ -174,7 +174,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.TRANS1Column]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.TRANS1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -182,7 +182,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.TRANS1Column] = value;
+                    this[this.tableEP_TRN_HEAD.TRANS1Column] = value;
                 }
             }
             
@@ -190,7 +190,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.TRANS2Column]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.TRANS2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -198,7 +198,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.TRANS2Column] = value;
+                    this[this.tableEP_TRN_HEAD.TRANS2Column] = value;
                 }
             }
             
@@ -206,7 +206,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.TRANS3Column]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.TRANS3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -214,7 +214,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.TRANS3Column] = value;
+                    this[this.tableEP_TRN_HEAD.TRANS3Column] = value;
                 }
             }
             
@@ -222,7 +222,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.I_E_FLAGColumn]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.I_E_FLAGColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -230,7 +230,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.I_E_FLAGColumn] = value;
+                    this[this.tableEP_TRN_HEAD.I_E_FLAGColumn] = value;
                 }
             }
             
@@ -238,7 +238,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.SEND_PORTColumn]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.SEND_PORTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -246,7 +246,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.SEND_PORTColumn] = value;
+                    this[this.tableEP_TRN_HEAD.SEND_PORTColumn] = value;
                 }
             }
             
@@ -254,7 +254,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.RECV_PORTColumn]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.RECV_PORTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -262,7 +262,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.RECV_PORTColumn] = value;
+                    this[this.tableEP_TRN_HEAD.RECV_PORTColumn] = value;
                 }
             }
             
@@ -270,7 +270,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Mr18HDljNJ.ESEAL_FLAGColumn]));
+                        return ((string)(this[this.tableEP_TRN_HEAD.ESEAL_FLAGColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ЦсЕїгаїХжЕ", e);
@@ -278,7 +278,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Mr18HDljNJ.ESEAL_FLAGColumn] = value;
+                    this[this.tableEP_TRN_HEAD.ESEAL_FLAGColumn] = value;
                 }
             }
             
@@ -295,262 +295,262 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRANS_PRE_IDNull() {
-                return this.IsNull(this.Mr18HDljNJ.TRANS_PRE_IDColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.TRANS_PRE_IDColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRANS_PRE_IDNull() {
-                this[this.Mr18HDljNJ.TRANS_PRE_IDColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.TRANS_PRE_IDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRANS_NONull() {
-                return this.IsNull(this.Mr18HDljNJ.TRANS_NOColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.TRANS_NOColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRANS_NONull() {
-                this[this.Mr18HDljNJ.TRANS_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.TRANS_NOColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsVALID_DATENull() {
-                return this.IsNull(this.Mr18HDljNJ.VALID_DATEColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.VALID_DATEColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetVALID_DATENull() {
-                this[this.Mr18HDljNJ.VALID_DATEColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.VALID_DATEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsAPPL_NAMENull() {
-                return this.IsNull(this.Mr18HDljNJ.APPL_NAMEColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.APPL_NAMEColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetAPPL_NAMENull() {
-                this[this.Mr18HDljNJ.APPL_NAMEColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.APPL_NAMEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsAPPL_CODENull() {
-                return this.IsNull(this.Mr18HDljNJ.APPL_CODEColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.APPL_CODEColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetAPPL_CODENull() {
-                this[this.Mr18HDljNJ.APPL_CODEColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.APPL_CODEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCONTRACTOR_CODENull() {
-                return this.IsNull(this.Mr18HDljNJ.CONTRACTOR_CODEColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.CONTRACTOR_CODEColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCONTRACTOR_CODENull() {
-                this[this.Mr18HDljNJ.CONTRACTOR_CODEColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.CONTRACTOR_CODEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCONTRACTOR_NAMENull() {
-                return this.IsNull(this.Mr18HDljNJ.CONTRACTOR_NAMEColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.CONTRACTOR_NAMEColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCONTRACTOR_NAMENull() {
-                this[this.Mr18HDljNJ.CONTRACTOR_NAMEColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.CONTRACTOR_NAMEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsNATIVE_TRAF_MODENull() {
-                return this.IsNull(this.Mr18HDljNJ.NATIVE_TRAF_MODEColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.NATIVE_TRAF_MODEColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetNATIVE_TRAF_MODENull() {
-                this[this.Mr18HDljNJ.NATIVE_TRAF_MODEColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.NATIVE_TRAF_MODEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCUSTOMS_NONull() {
-                return this.IsNull(this.Mr18HDljNJ.CUSTOMS_NOColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.CUSTOMS_NOColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCUSTOMS_NONull() {
-                this[this.Mr18HDljNJ.CUSTOMS_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.CUSTOMS_NOColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsNATIVE_SHIP_NAMENull() {
-                return this.IsNull(this.Mr18HDljNJ.NATIVE_SHIP_NAMEColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.NATIVE_SHIP_NAMEColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetNATIVE_SHIP_NAMENull() {
-                this[this.Mr18HDljNJ.NATIVE_SHIP_NAMEColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.NATIVE_SHIP_NAMEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsNATIVE_VOYAGE_NONull() {
-                return this.IsNull(this.Mr18HDljNJ.NATIVE_VOYAGE_NOColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.NATIVE_VOYAGE_NOColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetNATIVE_VOYAGE_NONull() {
-                this[this.Mr18HDljNJ.NATIVE_VOYAGE_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.NATIVE_VOYAGE_NOColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCONTA_COUNTNull() {
-                return this.IsNull(this.Mr18HDljNJ.CONTA_COUNTColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.CONTA_COUNTColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCONTA_COUNTNull() {
-                this[this.Mr18HDljNJ.CONTA_COUNTColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.CONTA_COUNTColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCONTA_INI_COUNTNull() {
-                return this.IsNull(this.Mr18HDljNJ.CONTA_INI_COUNTColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.CONTA_INI_COUNTColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCONTA_INI_COUNTNull() {
-                this[this.Mr18HDljNJ.CONTA_INI_COUNTColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.CONTA_INI_COUNTColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCONTA_EMPTY_COUNTNull() {
-                return this.IsNull(this.Mr18HDljNJ.CONTA_EMPTY_COUNTColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.CONTA_EMPTY_COUNTColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCONTA_EMPTY_COUNTNull() {
-                this[this.Mr18HDljNJ.CONTA_EMPTY_COUNTColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.CONTA_EMPTY_COUNTColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRANS_PACK_NONull() {
-                return this.IsNull(this.Mr18HDljNJ.TRANS_PACK_NOColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.TRANS_PACK_NOColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRANS_PACK_NONull() {
-                this[this.Mr18HDljNJ.TRANS_PACK_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.TRANS_PACK_NOColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRANS_GROSS_WTNull() {
-                return this.IsNull(this.Mr18HDljNJ.TRANS_GROSS_WTColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.TRANS_GROSS_WTColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRANS_GROSS_WTNull() {
-                this[this.Mr18HDljNJ.TRANS_GROSS_WTColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.TRANS_GROSS_WTColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsBILL_COUNTNull() {
-                return this.IsNull(this.Mr18HDljNJ.BILL_COUNTColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.BILL_COUNTColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetBILL_COUNTNull() {
-                this[this.Mr18HDljNJ.BILL_COUNTColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.BILL_COUNTColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRANS_FLAGNull() {
-                return this.IsNull(this.Mr18HDljNJ.TRANS_FLAGColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.TRANS_FLAGColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRANS_FLAGNull() {
-                this[this.Mr18HDljNJ.TRANS_FLAGColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.TRANS_FLAGColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsGOODS_NOTENull() {
-                return this.IsNull(this.Mr18HDljNJ.GOODS_NOTEColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.GOODS_NOTEColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetGOODS_NOTENull() {
-                this[this.Mr18HDljNJ.GOODS_NOTEColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.GOODS_NOTEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRANS1Null() {
-                return this.IsNull(this.Mr18HDljNJ.TRANS1Column);
+                return this.IsNull(this.tableEP_TRN_HEAD.TRANS1Column);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRANS1Null() {
-                this[this.Mr18HDljNJ.TRANS1Column] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.TRANS1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRANS2Null() {
-                return this.IsNull(this.Mr18HDljNJ.TRANS2Column);
+                return this.IsNull(this.tableEP_TRN_HEAD.TRANS2Column);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRANS2Null() {
-                this[this.Mr18HDljNJ.TRANS2Column] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.TRANS2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRANS3Null() {
-                return this.IsNull(this.Mr18HDljNJ.TRANS3Column);
+                return this.IsNull(this.tableEP_TRN_HEAD.TRANS3Column);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRANS3Null() {
-                this[this.Mr18HDljNJ.TRANS3Column] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.TRANS3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsI_E_FLAGNull() {
-                return this.IsNull(this.Mr18HDljNJ.I_E_FLAGColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.I_E_FLAGColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetI_E_FLAGNull() {
-                this[this.Mr18HDljNJ.I_E_FLAGColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.I_E_FLAGColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsSEND_PORTNull() {
-                return this.IsNull(this.Mr18HDljNJ.SEND_PORTColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.SEND_PORTColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetSEND_PORTNull() {
-                this[this.Mr18HDljNJ.SEND_PORTColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.SEND_PORTColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsRECV_PORTNull() {
-                return this.IsNull(this.Mr18HDljNJ.RECV_PORTColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.RECV_PORTColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetRECV_PORTNull() {
-                this[this.Mr18HDljNJ.RECV_PORTColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.RECV_PORTColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsESEAL_FLAGNull() {
-                return this.IsNull(this.Mr18HDljNJ.ESEAL_FLAGColumn);
+                return this.IsNull(this.tableEP_TRN_HEAD.ESEAL_FLAGColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetESEAL_FLAGNull() {
-                this[this.Mr18HDljNJ.ESEAL_FLAGColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_HEAD.ESEAL_FLAGColumn] = global::System.Convert.DBNull;
             }
         }
         

@@ -122,7 +122,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         ///</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1812:AvoidUninstantiatedInternalClasses")]
-        public class EP_TRN_ROOTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class EP_TRN_ROOTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnROW_ID;
             
@@ -168,7 +168,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event EP_TRN_ROOTRowChangeEventHandler EP_TRN_ROOTRowChanged {
                 add {
                     // Delegate.Combine and Remove accept null on either side, so adding to an
@@ -180,7 +179,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event EP_TRN_ROOTRowChangeEventHandler EP_TRN_ROOTRowChanging {
                 add {
                     this.EP_TRN_ROOTRowChangingHandler = ((EP_TRN_ROOTRowChangeEventHandler)(global::System.Delegate.Combine(this.EP_TRN_ROOTRowChangingHandler, value)));
@@ -190,7 +188,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event EP_TRN_ROOTRowChangeEventHandler EP_TRN_ROOTRowDeleted {
                 add {
                     this.EP_TRN_ROOTRowDeletedHandler = ((EP_TRN_ROOTRowChangeEventHandler)(global::System.Delegate.Combine(this.EP_TRN_ROOTRowDeletedHandler, value)));
@@ -200,7 +197,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event EP_TRN_ROOTRowChangeEventHandler EP_TRN_ROOTRowDeleting {
                 add {
                     this.EP_TRN_ROOTRowDeletingHandler = ((EP_TRN_ROOTRowChangeEventHandler)(global::System.Delegate.Combine(this.EP_TRN_ROOTRowDeletingHandler, value)));
@@ -456,59 +452,59 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             /// <summary>
             /// The numbered column fields are read only through the matching ColumnNN accessors.
             /// </summary>
-            private global::System.Data.DataColumn column01;
+            private global::System.Data.DataColumn _columnTRANS_PRE_ID;
             
-            private global::System.Data.DataColumn column02;
+            private global::System.Data.DataColumn _columnTRANS_NO;
             
-            private global::System.Data.DataColumn column03;
+            private global::System.Data.DataColumn _columnVALID_DATE;
             
-            private global::System.Data.DataColumn column04;
+            private global::System.Data.DataColumn _columnAPPL_NAME;
             
-            private global::System.Data.DataColumn column05;
+            private global::System.Data.DataColumn _columnAPPL_CODE;
             
-            private global::System.Data.DataColumn column06;
+            private global::System.Data.DataColumn _columnCONTRACTOR_CODE;
             
-            private global::System.Data.DataColumn column07;
+            private global::System.Data.DataColumn _columnCONTRACTOR_NAME;
             
-            private global::System.Data.DataColumn column08;
+            private global::System.Data.DataColumn _columnNATIVE_TRAF_MODE;
             
-            private global::System.Data.DataColumn column09;
+            private global::System.Data.DataColumn _columnCUSTOMS_NO;
             
-            private global::System.Data.DataColumn column10;
+            private global::System.Data.DataColumn _columnNATIVE_SHIP_NAME;
             
-            private global::System.Data.DataColumn column11;
+            private global::System.Data.DataColumn _columnNATIVE_VOYAGE_NO;
             
-            private global::System.Data.DataColumn column12;
+            private global::System.Data.DataColumn _columnCONTA_COUNT;
             
-            private global::System.Data.DataColumn column13;
+            private global::System.Data.DataColumn _columnCONTA_INI_COUNT;
             
-            private global::System.Data.DataColumn column14;
+            private global::System.Data.DataColumn _columnCONTA_EMPTY_COUNT;
             
-            private global::System.Data.DataColumn column15;
+            private global::System.Data.DataColumn _columnTRANS_PACK_NO;
             
-            private global::System.Data.DataColumn column16;
+            private global::System.Data.DataColumn _columnTRANS_GROSS_WT;
             
-            private global::System.Data.DataColumn column17;
+            private global::System.Data.DataColumn _columnBILL_COUNT;
             
-            private global::System.Data.DataColumn column18;
+            private global::System.Data.DataColumn _columnTRANS_FLAG;
             
-            private global::System.Data.DataColumn column19;
+            private global::System.Data.DataColumn _columnGOODS_NOTE;
             
-            private global::System.Data.DataColumn column20;
+            private global::System.Data.DataColumn _columnTRANS1;
             
-            private global::System.Data.DataColumn column21;
+            private global::System.Data.DataColumn _columnTRANS2;
             
-            private global::System.Data.DataColumn column22;
+            private global::System.Data.DataColumn _columnTRANS3;
             
-            private global::System.Data.DataColumn column23;
+            private global::System.Data.DataColumn _columnI_E_FLAG;
             
-            private global::System.Data.DataColumn column24;
+            private global::System.Data.DataColumn _columnSEND_PORT;
             
-            private global::System.Data.DataColumn column25;
+            private global::System.Data.DataColumn _columnRECV_PORT;
             
-            private global::System.Data.DataColumn column26;
+            private global::System.Data.DataColumn _columnESEAL_FLAG;
             
-            private global::System.Data.DataColumn column27;
+            private global::System.Data.DataColumn _columnIdColumn;
             
             private EP_TRN_HEADRowChangeEventHandler EP_TRN_HEADRowChangedHandler;
             
@@ -528,116 +524,116 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column01() {
-                return this.column01;
+                return this._columnTRANS_PRE_ID;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column02() {
-                return this.column02;
+                return this._columnTRANS_NO;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column03() {
-                return this.column03;
+                return this._columnVALID_DATE;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column04() {
-                return this.column04;
+                return this._columnAPPL_NAME;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column05() {
-                return this.column05;
+                return this._columnAPPL_CODE;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column06() {
-                return this.column06;
+                return this._columnCONTRACTOR_CODE;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column07() {
-                return this.column07;
+                return this._columnCONTRACTOR_NAME;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column08() {
-                return this.column08;
+                return this._columnNATIVE_TRAF_MODE;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column09() {
-                return this.column09;
+                return this._columnCUSTOMS_NO;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column10() {
-                return this.column10;
+                return this._columnNATIVE_SHIP_NAME;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column11() {
-                return this.column11;
+                return this._columnNATIVE_VOYAGE_NO;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column12() {
-                return this.column12;
+                return this._columnCONTA_COUNT;
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column13() {
-                return this.column13;
+                return this._columnCONTA_INI_COUNT;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column14() {
-                return this.column14;
+                return this._columnCONTA_EMPTY_COUNT;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column15() {
-                return this.column15;
+                return this._columnTRANS_PACK_NO;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column16() {
-                return this.column16;
+                return this._columnTRANS_GROSS_WT;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column17() {
-                return this.column17;
+                return this._columnBILL_COUNT;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column18() {
-                return this.column18;
+                return this._columnTRANS_FLAG;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column19() {
-                return this.column19;
+                return this._columnGOODS_NOTE;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column20() {
-                return this.column20;
+                return this._columnTRANS1;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column21() {
-                return this.column21;
+                return this._columnTRANS2;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column22() {
-                return this.column22;
+                return this._columnTRANS3;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn Column23() {
-                return this.column23;
+                return this._columnI_E_FLAG;
             }
         }
     }

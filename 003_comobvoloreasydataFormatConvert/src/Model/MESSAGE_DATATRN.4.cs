@@ -14,7 +14,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                     base(rb) {
                 // Caches the owning typed table so property accessors can reach its column objects
                 // without a lookup on each call.
-                this.aeq0ipIxHk = ((EP_TRN_CONTA_GOODS_LISTDataTable)(this.Table));
+                this.tableEP_TRN_CONTA_GOODS_LIST = ((EP_TRN_CONTA_GOODS_LISTDataTable)(this.Table));
             }
             
             public string COUNT {
@@ -23,7 +23,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         // The cast fails when the cell holds DBNull. That failure is turned into a
                         // StrongTypingException, so callers should test IsCOUNTNull first when the
                         // value may be absent.
-                        return ((string)(this[this.aeq0ipIxHk.COUNTColumn]));
+                        return ((string)(this[this.tableEP_TRN_CONTA_GOODS_LIST.COUNTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // The message says that reading property COUNT found DBNull. The original
@@ -32,7 +32,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                     }
                 }
                 set {
-                    this[this.aeq0ipIxHk.COUNTColumn] = value;
+                    this[this.tableEP_TRN_CONTA_GOODS_LIST.COUNTColumn] = value;
                 }
             }
             
@@ -50,13 +50,13 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             }
             
             public bool IsCOUNTNull() {
-                return this.IsNull(this.aeq0ipIxHk.COUNTColumn);
+                return this.IsNull(this.tableEP_TRN_CONTA_GOODS_LIST.COUNTColumn);
             }
             
             public void SetCOUNTNull() {
                 // Storing DBNull rather than a null string is what makes IsCOUNTNull return true
                 // afterwards.
-                this[this.aeq0ipIxHk.COUNTColumn] = global::System.Convert.DBNull;
+                this[this.tableEP_TRN_CONTA_GOODS_LIST.COUNTColumn] = global::System.Convert.DBNull;
             }
             
             public EP_TRN_CONTA_GOODS_ITEMRow[] GetEP_TRN_CONTA_GOODS_ITEMRows() {
@@ -269,7 +269,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public class EP_TRN_CONTA_GOODS_ITEMDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class EP_TRN_CONTA_GOODS_ITEMDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnCG_NO;
             

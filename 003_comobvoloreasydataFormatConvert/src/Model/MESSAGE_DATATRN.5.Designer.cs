@@ -11,32 +11,32 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         public partial class EP_TRN_GOODS_ITEMDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
             private void InitClass() {
-                this.WIGAAS8jxP = new global::System.Data.DataColumn("G_NO", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.WIGAAS8jxP);
-                this.e1FA0YwZD0 = new global::System.Data.DataColumn("RECORD_NUMBER", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.e1FA0YwZD0);
-                this.z6TAnqXIML = new global::System.Data.DataColumn("CODE_T", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.z6TAnqXIML);
-                this.pBnAHKGxjm = new global::System.Data.DataColumn("CODE_S", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.pBnAHKGxjm);
-                this.e0CAFfrc1K = new global::System.Data.DataColumn("G_NAME", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.e0CAFfrc1K);
-                this.UlSA9ZYXmU = new global::System.Data.DataColumn("PACK_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.UlSA9ZYXmU);
-                this.mC6AmiGttk = new global::System.Data.DataColumn("GOODS_PIECE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.mC6AmiGttk);
-                this.gSdAtNrmjo = new global::System.Data.DataColumn("GOODS_AMOUNT", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.gSdAtNrmjo);
-                this.aclAVl2bfx = new global::System.Data.DataColumn("GOODS_UNIT", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.aclAVl2bfx);
-                this.wCQAvE6omB = new global::System.Data.DataColumn("GOODS_WEIGHT", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.wCQAvE6omB);
-                this.NW3AjTvNGT = new global::System.Data.DataColumn("GOODS_PRICE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.NW3AjTvNGT);
-                this.eNtA3yhRVS = new global::System.Data.DataColumn("GOODS_CURR", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.eNtA3yhRVS);
-                this.ELyAbb0LJw = new global::System.Data.DataColumn("HIDDEN_PARENT_KEY", typeof(int), null, global::System.Data.MappingType.Hidden);
-                base.Columns.Add(this.ELyAbb0LJw);
+                this.columnG_NO = new global::System.Data.DataColumn("G_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnG_NO);
+                this.columnRECORD_NUMBER = new global::System.Data.DataColumn("RECORD_NUMBER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRECORD_NUMBER);
+                this.columnCODE_T = new global::System.Data.DataColumn("CODE_T", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCODE_T);
+                this.columnCODE_S = new global::System.Data.DataColumn("CODE_S", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCODE_S);
+                this.columnG_NAME = new global::System.Data.DataColumn("G_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnG_NAME);
+                this.columnPACK_TYPE = new global::System.Data.DataColumn("PACK_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPACK_TYPE);
+                this.columnGOODS_PIECE = new global::System.Data.DataColumn("GOODS_PIECE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGOODS_PIECE);
+                this.columnGOODS_AMOUNT = new global::System.Data.DataColumn("GOODS_AMOUNT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGOODS_AMOUNT);
+                this.columnGOODS_UNIT = new global::System.Data.DataColumn("GOODS_UNIT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGOODS_UNIT);
+                this.columnGOODS_WEIGHT = new global::System.Data.DataColumn("GOODS_WEIGHT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGOODS_WEIGHT);
+                this.columnGOODS_PRICE = new global::System.Data.DataColumn("GOODS_PRICE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGOODS_PRICE);
+                this.columnGOODS_CURR = new global::System.Data.DataColumn("GOODS_CURR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGOODS_CURR);
+                this.columnEP_TRN_GOODS_IST_ID = new global::System.Data.DataColumn("HIDDEN_PARENT_KEY", typeof(int), null, global::System.Data.MappingType.Hidden);
+                base.Columns.Add(this.columnEP_TRN_GOODS_IST_ID);
             }
             
             public EP_TRN_GOODS_ITEMRow NewEP_TRN_GOODS_ITEMRow() {
@@ -53,29 +53,29 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.mX4AW55bI4 != null)) {
-                    this.mX4AW55bI4(this, new EP_TRN_GOODS_ITEMRowChangeEvent(((EP_TRN_GOODS_ITEMRow)(e.Row)), e.Action));
+                if ((this.EP_TRN_GOODS_ITEMRowChanged != null)) {
+                    this.EP_TRN_GOODS_ITEMRowChanged(this, new EP_TRN_GOODS_ITEMRowChangeEvent(((EP_TRN_GOODS_ITEMRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.zCCA4m3nlE != null)) {
-                    this.zCCA4m3nlE(this, new EP_TRN_GOODS_ITEMRowChangeEvent(((EP_TRN_GOODS_ITEMRow)(e.Row)), e.Action));
+                if ((this.EP_TRN_GOODS_ITEMRowChanging != null)) {
+                    this.EP_TRN_GOODS_ITEMRowChanging(this, new EP_TRN_GOODS_ITEMRowChangeEvent(((EP_TRN_GOODS_ITEMRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.waJABBdmCT != null)) {
-                    this.waJABBdmCT(this, new EP_TRN_GOODS_ITEMRowChangeEvent(((EP_TRN_GOODS_ITEMRow)(e.Row)), e.Action));
+                if ((this.EP_TRN_GOODS_ITEMRowDeleted != null)) {
+                    this.EP_TRN_GOODS_ITEMRowDeleted(this, new EP_TRN_GOODS_ITEMRowChangeEvent(((EP_TRN_GOODS_ITEMRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.Nc1AgBF4Z6 != null)) {
-                    this.Nc1AgBF4Z6(this, new EP_TRN_GOODS_ITEMRowChangeEvent(((EP_TRN_GOODS_ITEMRow)(e.Row)), e.Action));
+                if ((this.EP_TRN_GOODS_ITEMRowDeleting != null)) {
+                    this.EP_TRN_GOODS_ITEMRowDeleting(this, new EP_TRN_GOODS_ITEMRowChangeEvent(((EP_TRN_GOODS_ITEMRow)(e.Row)), e.Action));
                 }
             }
             

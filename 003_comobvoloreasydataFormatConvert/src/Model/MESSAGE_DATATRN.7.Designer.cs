@@ -4,27 +4,27 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public EP_TRN_CONTA_GOODS_ITEMRowChangeEvent(EP_TRN_CONTA_GOODS_ITEMRow row, global::System.Data.DataRowAction action) {
-                this.WgJnnOpGlD = row;
-                this.pcRnHnXDfY = action;
+                this.eventRow = row;
+                this.eventAction = action;
             }
             
             public EP_TRN_CONTA_GOODS_ITEMRow Row {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.WgJnnOpGlD;
+                    return this.eventRow;
                 }
             }
             
             public global::System.Data.DataRowAction Action {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.pcRnHnXDfY;
+                    return this.eventAction;
                 }
             }
         }
         
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public class EP_TRN_RESULT_LISTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class EP_TRN_RESULT_LISTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnCOUNT;
             

@@ -84,7 +84,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
             #region class properties
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public MESSAGE_HEADRow Row {
                 get {
                     return this.eventRow;
@@ -92,7 +91,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -102,7 +100,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         }
 
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public class MESSAGE_BODYDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class MESSAGE_BODYDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             #region class fields
             private global::System.Data.DataColumn columnMESSAGE_BODY_ID;
             #endregion
@@ -116,7 +114,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
             #region class properties
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             internal global::System.Data.DataColumn MESSAGE_BODY_IDColumn {
                 get {
                     return this.columnMESSAGE_BODY_ID;
@@ -124,7 +121,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public MESSAGE_BODYRow this[int index] {
                 get {
                     return ((MESSAGE_BODYRow)(this.Rows[index]));
@@ -310,7 +306,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
             #region class properties
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public MESSAGE_BODYRow Row {
                 get {
                     return this.eventRow;
@@ -318,7 +313,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -328,7 +322,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         }
 
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public class PRE_TRN_INFO_ROOTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class PRE_TRN_INFO_ROOTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             #region class fields
             private global::System.Data.DataColumn columnCOUNT;
 
@@ -346,7 +340,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
             #region class properties
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             internal global::System.Data.DataColumn COUNTColumn {
                 get {
                     return this.columnCOUNT;
@@ -354,7 +347,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             internal global::System.Data.DataColumn MESSAGE_BODY_IDColumn {
                 get {
                     return this.columnMESSAGE_BODY_ID;
@@ -362,7 +354,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             internal global::System.Data.DataColumn DCL_IDColumn {
                 get {
                     return this.columnDCL_ID;
@@ -370,7 +361,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public PRE_TRN_INFO_ROOTRow this[int index] {
                 get {
                     return ((PRE_TRN_INFO_ROOTRow)(this.Rows[index]));
