@@ -59,6 +59,7 @@ fi
 for port in $PORTS; do
     for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
 done
+for p in $PIDS; do kill -0 $p 2>/dev/null || { echo "a server did not start (port in use?), see run/ftp.log, run/platform.log" >&2; exit 1; }; done
 
 cd "$RUN"
 export MONO_IOMAP=all

@@ -29,47 +29,43 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "14.0.0.0")]
             public event EP_DEC_LIST_ITEMRowChangeEventHandler EP_DEC_LIST_ITEMRowChanged {
                 add {
-                    this.ep_DEC_LIST_ITEMRowChangedEvent = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Combine(this.ep_DEC_LIST_ITEMRowChangedEvent, value)));
+                    this.rowChangedHandler = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 remove {
-                    this.ep_DEC_LIST_ITEMRowChangedEvent = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Remove(this.ep_DEC_LIST_ITEMRowChangedEvent, value)));
+                    this.rowChangedHandler = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "14.0.0.0")]
             public event EP_DEC_LIST_ITEMRowChangeEventHandler EP_DEC_LIST_ITEMRowChanging {
                 add {
-                    this.ep_DEC_LIST_ITEMRowChangingEvent = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Combine(this.ep_DEC_LIST_ITEMRowChangingEvent, value)));
+                    this.rowChangingHandler = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 remove {
-                    this.ep_DEC_LIST_ITEMRowChangingEvent = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Remove(this.ep_DEC_LIST_ITEMRowChangingEvent, value)));
+                    this.rowChangingHandler = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "14.0.0.0")]
             public event EP_DEC_LIST_ITEMRowChangeEventHandler EP_DEC_LIST_ITEMRowDeleted {
                 add {
-                    this.ep_DEC_LIST_ITEMRowDeletedEvent = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Combine(this.ep_DEC_LIST_ITEMRowDeletedEvent, value)));
+                    this.rowDeletedHandler = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 remove {
-                    this.ep_DEC_LIST_ITEMRowDeletedEvent = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Remove(this.ep_DEC_LIST_ITEMRowDeletedEvent, value)));
+                    this.rowDeletedHandler = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "14.0.0.0")]
             public event EP_DEC_LIST_ITEMRowChangeEventHandler EP_DEC_LIST_ITEMRowDeleting {
                 add {
-                    this.ep_DEC_LIST_ITEMRowDeletingEvent = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Combine(this.ep_DEC_LIST_ITEMRowDeletingEvent, value)));
+                    this.rowDeletingHandler = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 remove {
-                    this.ep_DEC_LIST_ITEMRowDeletingEvent = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Remove(this.ep_DEC_LIST_ITEMRowDeletingEvent, value)));
+                    this.rowDeletingHandler = ((EP_DEC_LIST_ITEMRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
             

@@ -132,29 +132,29 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.EP_DEC_LIST_ITEMRowChanged != null)) {
-                    this.EP_DEC_LIST_ITEMRowChanged(this, new EP_DEC_LIST_ITEMRowChangeEvent(((EP_DEC_LIST_ITEMRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new EP_DEC_LIST_ITEMRowChangeEvent(((EP_DEC_LIST_ITEMRow)(e.Row)), e.Action));
                 }
             }
 
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.EP_DEC_LIST_ITEMRowChanging != null)) {
-                    this.EP_DEC_LIST_ITEMRowChanging(this, new EP_DEC_LIST_ITEMRowChangeEvent(((EP_DEC_LIST_ITEMRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new EP_DEC_LIST_ITEMRowChangeEvent(((EP_DEC_LIST_ITEMRow)(e.Row)), e.Action));
                 }
             }
 
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.EP_DEC_LIST_ITEMRowDeleted != null)) {
-                    this.EP_DEC_LIST_ITEMRowDeleted(this, new EP_DEC_LIST_ITEMRowChangeEvent(((EP_DEC_LIST_ITEMRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new EP_DEC_LIST_ITEMRowChangeEvent(((EP_DEC_LIST_ITEMRow)(e.Row)), e.Action));
                 }
             }
 
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.EP_DEC_LIST_ITEMRowDeleting != null)) {
-                    this.EP_DEC_LIST_ITEMRowDeleting(this, new EP_DEC_LIST_ITEMRowChangeEvent(((EP_DEC_LIST_ITEMRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new EP_DEC_LIST_ITEMRowChangeEvent(((EP_DEC_LIST_ITEMRow)(e.Row)), e.Action));
                 }
             }
 

@@ -68,7 +68,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
             }
             
-            [DebuggerNonUserCode()]
             [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "11.0.0.0")]
             public event EP_DEC_CONTAINER_LISTRowChangeEventHandler EP_DEC_CONTAINER_LISTRowChanged;
         }

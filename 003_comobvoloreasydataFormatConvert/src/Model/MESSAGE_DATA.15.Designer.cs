@@ -137,8 +137,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.Tifg7rGXbU != null)) {
-                    this.Tifg7rGXbU(this, new EP_DEC_CONTAINER_LISTRowChangeEvent(((EP_DEC_CONTAINER_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_CONTAINER_LISTRowChanged != null)) {
+                    this.EP_DEC_CONTAINER_LISTRowChanged(this, new EP_DEC_CONTAINER_LISTRowChangeEvent(((EP_DEC_CONTAINER_LISTRow)(e.Row)), e.Action));
                 }
             }
             

@@ -11,8 +11,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.rccONG1DX3 != null)) {
-                    this.rccONG1DX3(this, new EP_DEC_DECGOODSLIMIT_LISTRowChangeEvent(((EP_DEC_DECGOODSLIMIT_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECGOODSLIMIT_LISTRowChanged != null)) {
+                    this.EP_DEC_DECGOODSLIMIT_LISTRowChanged(this, new EP_DEC_DECGOODSLIMIT_LISTRowChangeEvent(((EP_DEC_DECGOODSLIMIT_LISTRow)(e.Row)), e.Action));
                 }
             }
 
@@ -20,8 +20,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.kZHOhxA8fV != null)) {
-                    this.kZHOhxA8fV(this, new EP_DEC_DECGOODSLIMIT_LISTRowChangeEvent(((EP_DEC_DECGOODSLIMIT_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECGOODSLIMIT_LISTRowChanging != null)) {
+                    this.EP_DEC_DECGOODSLIMIT_LISTRowChanging(this, new EP_DEC_DECGOODSLIMIT_LISTRowChangeEvent(((EP_DEC_DECGOODSLIMIT_LISTRow)(e.Row)), e.Action));
                 }
             }
 
@@ -29,8 +29,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.Am1O8KQDf3 != null)) {
-                    this.Am1O8KQDf3(this, new EP_DEC_DECGOODSLIMIT_LISTRowChangeEvent(((EP_DEC_DECGOODSLIMIT_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECGOODSLIMIT_LISTRowDeleted != null)) {
+                    this.EP_DEC_DECGOODSLIMIT_LISTRowDeleted(this, new EP_DEC_DECGOODSLIMIT_LISTRowChangeEvent(((EP_DEC_DECGOODSLIMIT_LISTRow)(e.Row)), e.Action));
                 }
             }
 
@@ -38,8 +38,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.LFUOpoC3Jv != null)) {
-                    this.LFUOpoC3Jv(this, new EP_DEC_DECGOODSLIMIT_LISTRowChangeEvent(((EP_DEC_DECGOODSLIMIT_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECGOODSLIMIT_LISTRowDeleting != null)) {
+                    this.EP_DEC_DECGOODSLIMIT_LISTRowDeleting(this, new EP_DEC_DECGOODSLIMIT_LISTRowChangeEvent(((EP_DEC_DECGOODSLIMIT_LISTRow)(e.Row)), e.Action));
                 }
             }
             #endregion 事件
@@ -55,7 +55,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         }
 
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public class EP_DEC_DECGOODSLIMIT_ITEMDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class EP_DEC_DECGOODSLIMIT_ITEMDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
             #region 列
             private global::System.Data.DataColumn columnGoodsNo;

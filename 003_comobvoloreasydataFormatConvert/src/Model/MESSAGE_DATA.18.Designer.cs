@@ -11,7 +11,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public class EP_DEC_RESULT_LISTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class EP_DEC_RESULT_LISTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnId;
             

@@ -2,10 +2,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Diagnostics.DebuggerStepThrough()]
     public partial class MESSAGE_DATA : global::System.Data.DataSet {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitClass() {
@@ -225,11 +221,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tablePRE_ENTRY_INFO_ROOT.GetMESSAGE_BODY_IdColumn()}));
 
-			this.tablePRE_ENTRY_INFO_ROOT.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tablePRE_ENTRY_INFO_ROOT.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tablePRE_ENTRY_INFO_ROOT.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tablePRE_ENTRY_INFO_ROOT.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tablePRE_ENTRY_INFO_ROOT.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tablePRE_ENTRY_INFO_ROOT.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(65588);
 
@@ -243,11 +239,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tablePRE_ENTRY_INFO_ITEM.GetPRE_ENTRY_INFO_ROOT_IdColumn()}));
 
-			this.tablePRE_ENTRY_INFO_ITEM.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tablePRE_ENTRY_INFO_ITEM.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tablePRE_ENTRY_INFO_ITEM.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tablePRE_ENTRY_INFO_ITEM.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tablePRE_ENTRY_INFO_ITEM.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tablePRE_ENTRY_INFO_ITEM.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(65670);
 
@@ -261,11 +257,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_ROOT.GetMESSAGE_BODY_IdColumn()}));
 
-			this.tableEP_DEC_ROOT.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_ROOT.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_ROOT.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_ROOT.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_ROOT.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_ROOT.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(65722);
 
@@ -279,11 +275,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_HEAD.GetEP_DEC_ROOT_IdColumn()}));
 
-			this.tableEP_DEC_HEAD.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_HEAD.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_HEAD.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_HEAD.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_HEAD.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_HEAD.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(65772);
 
@@ -297,11 +293,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_LIST.GetEP_DEC_ROOT_IdColumn()}));
 
-			this.tableEP_DEC_LIST.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_LIST.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_LIST.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_LIST.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_LIST.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_LIST.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(65822);
 
@@ -315,11 +311,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_LIST_ITEM.GetEP_DEC_LIST_IdColumn()}));
 
-			this.tableEP_DEC_LIST_ITEM.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_LIST_ITEM.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_LIST_ITEM.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_LIST_ITEM.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_LIST_ITEM.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_LIST_ITEM.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(65882);
 
@@ -333,11 +329,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_CONTAINER_LIST.GetEP_DEC_ROOT_IdColumn()}));
 
-			this.tableEP_DEC_CONTAINER_LIST.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_CONTAINER_LIST.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_CONTAINER_LIST.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_CONTAINER_LIST.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_CONTAINER_LIST.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_CONTAINER_LIST.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(65952);
 
@@ -351,11 +347,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_CONTAINER_ITEM.GetEP_DEC_CONTAINER_LIST_IdColumn()}));
 
-			this.tableEP_DEC_CONTAINER_ITEM.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_CONTAINER_ITEM.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_CONTAINER_ITEM.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_CONTAINER_ITEM.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_CONTAINER_ITEM.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_CONTAINER_ITEM.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(66042);
 
@@ -369,11 +365,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_CERT_LIST.GetEP_DEC_ROOT_IdColumn()}));
 
-			this.tableEP_DEC_CERT_LIST.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_CERT_LIST.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_CERT_LIST.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_CERT_LIST.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_CERT_LIST.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_CERT_LIST.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(66102);
 
@@ -387,11 +383,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_CERT_ITEM.GetEP_DEC_CERT_LIST_IdColumn()}));
 
-			this.tableEP_DEC_CERT_ITEM.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_CERT_ITEM.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_CERT_ITEM.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_CERT_ITEM.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_CERT_ITEM.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_CERT_ITEM.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(66172);
 
@@ -405,11 +401,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_EDOCRELATION_LIST.GetEP_DEC_ROOT_IdColumn()}));
 
-			this.tableEP_DEC_EDOCRELATION_LIST.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_EDOCRELATION_LIST.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_EDOCRELATION_LIST.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_EDOCRELATION_LIST.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_EDOCRELATION_LIST.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_EDOCRELATION_LIST.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(66248);
 
@@ -423,11 +419,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_EDOCRELATION_ITEM.GetEP_DEC_EDOCRELATION_LIST_IdColumn()}));
 
-			this.tableEP_DEC_EDOCRELATION_ITEM.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_EDOCRELATION_ITEM.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_EDOCRELATION_ITEM.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_EDOCRELATION_ITEM.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_EDOCRELATION_ITEM.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_EDOCRELATION_ITEM.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(66350);
 
@@ -441,11 +437,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_ECO_RELATIONT_LIST.GetEP_DEC_ROOT_IdColumn()}));
 
-			this.tableEP_ECO_RELATIONT_LIST.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_ECO_RELATIONT_LIST.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_ECO_RELATIONT_LIST.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_ECO_RELATIONT_LIST.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_ECO_RELATIONT_LIST.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_ECO_RELATIONT_LIST.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(66420);
 
@@ -459,11 +455,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_ECO_RELATIONT_ITEM.GetEP_ECO_RELATIONT_LIST_IdColumn()}));
 
-			this.tableEP_ECO_RELATIONT_ITEM.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_ECO_RELATIONT_ITEM.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_ECO_RELATIONT_ITEM.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_ECO_RELATIONT_ITEM.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_ECO_RELATIONT_ITEM.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_ECO_RELATIONT_ITEM.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(66510);
 
@@ -477,11 +473,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_DECREQUESTCERT_LIST.GetEP_DEC_ROOT_IdColumn()}));
 
-			this.tableEP_DEC_DECREQUESTCERT_LIST.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECREQUESTCERT_LIST.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_DECREQUESTCERT_LIST.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECREQUESTCERT_LIST.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_DECREQUESTCERT_LIST.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECREQUESTCERT_LIST.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(66590);
 
@@ -495,11 +491,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_DECREQUESTCERT_ITEM.GetEP_DEC_DECREQUESTCERT_LIST_IdColumn()}));
 
-			this.tableEP_DEC_DECREQUESTCERT_ITEM.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECREQUESTCERT_ITEM.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_DECREQUESTCERT_ITEM.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECREQUESTCERT_ITEM.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_DECREQUESTCERT_ITEM.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECREQUESTCERT_ITEM.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(66700);
 
@@ -513,11 +509,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_DECGOODSLIMIT_LIST.GetEP_DEC_ROOT_IdColumn()}));
 
-			this.tableEP_DEC_DECGOODSLIMIT_LIST.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECGOODSLIMIT_LIST.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_DECGOODSLIMIT_LIST.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECGOODSLIMIT_LIST.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_DECGOODSLIMIT_LIST.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECGOODSLIMIT_LIST.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(66778);
 
@@ -531,11 +527,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_DECGOODSLIMIT_ITEM.GetEP_DEC_DECGOODSLIMIT_LIST_IdColumn()}));
 
-			this.tableEP_DEC_DECGOODSLIMIT_ITEM.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECGOODSLIMIT_ITEM.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_DECGOODSLIMIT_ITEM.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECGOODSLIMIT_ITEM.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_DECGOODSLIMIT_ITEM.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECGOODSLIMIT_ITEM.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(66884);
 
@@ -549,11 +545,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_DECGOODSLIMITVIN_LIST.GetEP_DEC_ROOT_IdColumn()}));
 
-			this.tableEP_DEC_DECGOODSLIMITVIN_LIST.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECGOODSLIMITVIN_LIST.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_DECGOODSLIMITVIN_LIST.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECGOODSLIMITVIN_LIST.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_DECGOODSLIMITVIN_LIST.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECGOODSLIMITVIN_LIST.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(66968);
 
@@ -567,11 +563,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_DECGOODSLIMITVIN_ITEM.GetEP_DEC_DECGOODSLIMITVIN_LIST_IdColumn()}));
 
-			this.tableEP_DEC_DECGOODSLIMITVIN_ITEM.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECGOODSLIMITVIN_ITEM.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_DECGOODSLIMITVIN_ITEM.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECGOODSLIMITVIN_ITEM.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_DECGOODSLIMITVIN_ITEM.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECGOODSLIMITVIN_ITEM.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(67086);
 
@@ -585,11 +581,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_DECOTHERPACK_LIST.GetEP_DEC_ROOT_IdColumn()}));
 
-			this.tableEP_DEC_DECOTHERPACK_LIST.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECOTHERPACK_LIST.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_DECOTHERPACK_LIST.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECOTHERPACK_LIST.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_DECOTHERPACK_LIST.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECOTHERPACK_LIST.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(67162);
 
@@ -603,11 +599,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_DECOTHERPACK_ITEM.GetEP_DEC_DECOTHERPACK_LIST_IdColumn()}));
 
-			this.tableEP_DEC_DECOTHERPACK_ITEM.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECOTHERPACK_ITEM.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_DECOTHERPACK_ITEM.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECOTHERPACK_ITEM.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_DECOTHERPACK_ITEM.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECOTHERPACK_ITEM.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(67264);
 
@@ -621,11 +617,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_DECCOPLIMIT_LIST.GetEP_DEC_ROOT_IdColumn()}));
 
-			this.tableEP_DEC_DECCOPLIMIT_LIST.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECCOPLIMIT_LIST.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_DECCOPLIMIT_LIST.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECCOPLIMIT_LIST.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_DECCOPLIMIT_LIST.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECCOPLIMIT_LIST.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(67338);
 
@@ -639,11 +635,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_DECCOPLIMIT_ITEM.GetEP_DEC_DECCOPLIMIT_LIST_IdColumn()}));
 
-			this.tableEP_DEC_DECCOPLIMIT_ITEM.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECCOPLIMIT_ITEM.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_DECCOPLIMIT_ITEM.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECCOPLIMIT_ITEM.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_DECCOPLIMIT_ITEM.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECCOPLIMIT_ITEM.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(67436);
 
@@ -657,11 +653,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_DECUSER_LIST.GetEP_DEC_ROOT_IdColumn()}));
 
-			this.tableEP_DEC_DECUSER_LIST.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECUSER_LIST.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_DECUSER_LIST.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECUSER_LIST.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_DECUSER_LIST.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECUSER_LIST.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(67502);
 
@@ -675,11 +671,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_DECUSER_ITEM.GetEP_DEC_DECUSER_LIST_IdColumn()}));
 
-			this.tableEP_DEC_DECUSER_ITEM.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECUSER_ITEM.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_DECUSER_ITEM.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECUSER_ITEM.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_DECUSER_ITEM.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECUSER_ITEM.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(67584);
 
@@ -693,11 +689,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_DECCOPPROMISE_LIST.GetEP_DEC_ROOT_IdColumn()}));
 
-			this.tableEP_DEC_DECCOPPROMISE_LIST.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECCOPPROMISE_LIST.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_DECCOPPROMISE_LIST.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECCOPPROMISE_LIST.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_DECCOPPROMISE_LIST.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECCOPPROMISE_LIST.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(67662);
 
@@ -711,11 +707,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_DECCOPPROMISE_ITEM.GetEP_DEC_DECCOPPROMISE_LIST_IdColumn()}));
 
-			this.tableEP_DEC_DECCOPPROMISE_ITEM.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECCOPPROMISE_ITEM.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_DECCOPPROMISE_ITEM.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECCOPPROMISE_ITEM.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_DECCOPPROMISE_ITEM.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_DECCOPPROMISE_ITEM.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(67768);
 
@@ -729,11 +725,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_RESULT_LIST.GetEP_DEC_ROOT_IdColumn()}));
 
-			this.tableEP_DEC_RESULT_LIST.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_RESULT_LIST.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_RESULT_LIST.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_RESULT_LIST.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_RESULT_LIST.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_RESULT_LIST.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			relationName=StringProtection.EncryptedStrings.Get(67832);
 
@@ -747,11 +743,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
 							this.tableEP_DEC_RESULT_ITEM.GetEP_DEC_RESULT_LIST_IdColumn()}));
 
-			this.tableEP_DEC_RESULT_ITEM.Constraints[relationName].AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_RESULT_ITEM.Constraints[relationName])).AcceptRejectRule=global::System.Data.AcceptRejectRule.None;
 
-			this.tableEP_DEC_RESULT_ITEM.Constraints[relationName].DeleteRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_RESULT_ITEM.Constraints[relationName])).DeleteRule=global::System.Data.Rule.Cascade;
 
-			this.tableEP_DEC_RESULT_ITEM.Constraints[relationName].UpdateRule=global::System.Data.Rule.Cascade;
+			((global::System.Data.ForeignKeyConstraint)(this.tableEP_DEC_RESULT_ITEM.Constraints[relationName])).UpdateRule=global::System.Data.Rule.Cascade;
 
 			this.relationPRE_ENTRY_INFO_ROOT_PRE_ENTRY_INFO_ITEM=new global::System.Data.DataRelation(StringProtection.EncryptedStrings.Get(67910),
 

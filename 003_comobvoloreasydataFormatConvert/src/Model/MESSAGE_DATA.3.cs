@@ -7,10 +7,6 @@ namespace com.obvolor.easydata.FormatConvert.Model
 	///<summary>
 	///MESSAGE_DATA
 	///</summary>	
-    [Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.Diagnostics.DebuggerStepThrough()]
     public partial class MESSAGE_DATA : DataSet
     {
         [DebuggerStepThrough()]

@@ -5,7 +5,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tCntNENwjo.MSGSTATUSColumn]));
+                        return ((string)(this[this.tableMESSAGE_HEAD.MSGSTATUSColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(com.obvolor.ReInfoCenter.ServerComponent.TeeSupport.___STR(71040), e);
@@ -13,88 +13,88 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tCntNENwjo.MSGSTATUSColumn] = value;
+                    this[this.tableMESSAGE_HEAD.MSGSTATUSColumn] = value;
                 }
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsIDNull() {
-                return this.IsNull(this.tCntNENwjo.IDColumn);
+                return this.IsNull(this.tableMESSAGE_HEAD.IDColumn);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetIDNull() {
-                this[this.tCntNENwjo.IDColumn] = global::System.Convert.DBNull;
+                this[this.tableMESSAGE_HEAD.IDColumn] = global::System.Convert.DBNull;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsMSGTYPENull() {
-                return this.IsNull(this.tCntNENwjo.MSGTYPEColumn);
+                return this.IsNull(this.tableMESSAGE_HEAD.MSGTYPEColumn);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetMSGTYPENull() {
-                this[this.tCntNENwjo.MSGTYPEColumn] = global::System.Convert.DBNull;
+                this[this.tableMESSAGE_HEAD.MSGTYPEColumn] = global::System.Convert.DBNull;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsFILENAMENull() {
-                return this.IsNull(this.tCntNENwjo.FILENAMEColumn);
+                return this.IsNull(this.tableMESSAGE_HEAD.FILENAMEColumn);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetFILENAMENull() {
-                this[this.tCntNENwjo.FILENAMEColumn] = global::System.Convert.DBNull;
+                this[this.tableMESSAGE_HEAD.FILENAMEColumn] = global::System.Convert.DBNull;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsVERSIONNull() {
-                return this.IsNull(this.tCntNENwjo.VERSIONColumn);
+                return this.IsNull(this.tableMESSAGE_HEAD.VERSIONColumn);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetVERSIONNull() {
-                this[this.tCntNENwjo.VERSIONColumn] = global::System.Convert.DBNull;
+                this[this.tableMESSAGE_HEAD.VERSIONColumn] = global::System.Convert.DBNull;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDESCRIPTIONNull() {
-                return this.IsNull(this.tCntNENwjo.DESCRIPTIONColumn);
+                return this.IsNull(this.tableMESSAGE_HEAD.DESCRIPTIONColumn);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDESCRIPTIONNull() {
-                this[this.tCntNENwjo.DESCRIPTIONColumn] = global::System.Convert.DBNull;
+                this[this.tableMESSAGE_HEAD.DESCRIPTIONColumn] = global::System.Convert.DBNull;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCREATETIMENull() {
-                return this.IsNull(this.tCntNENwjo.CREATETIMEColumn);
+                return this.IsNull(this.tableMESSAGE_HEAD.CREATETIMEColumn);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCREATETIMENull() {
-                this[this.tCntNENwjo.CREATETIMEColumn] = global::System.Convert.DBNull;
+                this[this.tableMESSAGE_HEAD.CREATETIMEColumn] = global::System.Convert.DBNull;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsFROMNull() {
-                return this.IsNull(this.tCntNENwjo.FROMColumn);
+                return this.IsNull(this.tableMESSAGE_HEAD.FROMColumn);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetFROMNull() {
-                this[this.tCntNENwjo.FROMColumn] = global::System.Convert.DBNull;
+                this[this.tableMESSAGE_HEAD.FROMColumn] = global::System.Convert.DBNull;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTONull() {
-                return this.IsNull(this.tCntNENwjo.TOColumn);
+                return this.IsNull(this.tableMESSAGE_HEAD.TOColumn);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTONull() {
-                this[this.tCntNENwjo.TOColumn] = global::System.Convert.DBNull;
+                this[this.tableMESSAGE_HEAD.TOColumn] = global::System.Convert.DBNull;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCOMMTYPENull() {
-                return this.IsNull(this.tCntNENwjo.COMMTYPEColumn);
+                return this.IsNull(this.tableMESSAGE_HEAD.COMMTYPEColumn);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCOMMTYPENull() {
-                this[this.tCntNENwjo.COMMTYPEColumn] = global::System.Convert.DBNull;
+                this[this.tableMESSAGE_HEAD.COMMTYPEColumn] = global::System.Convert.DBNull;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsMSGSTATUSNull() {
-                return this.IsNull(this.tCntNENwjo.MSGSTATUSColumn);
+                return this.IsNull(this.tableMESSAGE_HEAD.MSGSTATUSColumn);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetMSGSTATUSNull() {
-                this[this.tCntNENwjo.MSGSTATUSColumn] = global::System.Convert.DBNull;
+                this[this.tableMESSAGE_HEAD.MSGSTATUSColumn] = global::System.Convert.DBNull;
             }
         }
 

@@ -11,7 +11,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             public string MANUAL_NO {
                 get {
                     try {
-                        return ((string)(this[this.ksRVbkThRR.MANUAL_NOColumn]));
+                        return ((string)(this[this.tableTable.MANUAL_NOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error_value_in_column___MANUAL_NO___in_table_MESSAGE_BODY_PRE_ENTRY_INFO_ITEM_i" +
@@ -19,14 +19,14 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                     }
                 }
                 set {
-                    this[this.ksRVbkThRR.MANUAL_NOColumn] = value;
+                    this[this.tableTable.MANUAL_NOColumn] = value;
                 }
             }
 
             public string COP_NO {
                 get {
                     try {
-                        return ((string)(this[this.ksRVbkThRR.COP_NOColumn]));
+                        return ((string)(this[this.tableTable.COP_NOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error_value_in_column___COP_NO___in_table_MESSAGE_BODY_PRE_ENTRY_INFO_ITEM_is_D" +
@@ -34,14 +34,14 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                     }
                 }
                 set {
-                    this[this.ksRVbkThRR.COP_NOColumn] = value;
+                    this[this.tableTable.COP_NOColumn] = value;
                 }
             }
 
             public string SEND_TRADE_CODE {
                 get {
                     try {
-                        return ((string)(this[this.ksRVbkThRR.SEND_TRADE_CODEColumn]));
+                        return ((string)(this[this.tableTable.SEND_TRADE_CODEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error_value_in_column___SEND_TRADE_CODE___in_table_MESSAGE_BODY_PRE_ENTRY_INFO_" +
@@ -49,14 +49,14 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                     }
                 }
                 set {
-                    this[this.ksRVbkThRR.SEND_TRADE_CODEColumn] = value;
+                    this[this.tableTable.SEND_TRADE_CODEColumn] = value;
                 }
             }
 
             public string RECEIVE_TRADE_CODE {
                 get {
                     try {
-                        return ((string)(this[this.ksRVbkThRR.RECEIVE_TRADE_CODEColumn]));
+                        return ((string)(this[this.tableTable.RECEIVE_TRADE_CODEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error_value_in_column___RECEIVE_TRADE_CODE___in_table_MESSAGE_BODY_PRE_ENTRY_I" +
@@ -64,14 +64,14 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                     }
                 }
                 set {
-                    this[this.ksRVbkThRR.RECEIVE_TRADE_CODEColumn] = value;
+                    this[this.tableTable.RECEIVE_TRADE_CODEColumn] = value;
                 }
             }
 
             public string USER_INFO {
                 get {
                     try {
-                        return ((string)(this[this.ksRVbkThRR.USER_INFOColumn]));
+                        return ((string)(this[this.tableTable.USER_INFOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error_value_in_column___USER_INFO___in_table_MESSAGE_BODY_PRE_ENTRY_INFO_ITEM" +
@@ -79,14 +79,14 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                     }
                 }
                 set {
-                    this[this.ksRVbkThRR.USER_INFOColumn] = value;
+                    this[this.tableTable.USER_INFOColumn] = value;
                 }
             }
 
             public string DEC_TYPE {
                 get {
                     try {
-                        return ((string)(this[this.ksRVbkThRR.DEC_TYPEColumn]));
+                        return ((string)(this[this.tableTable.DEC_TYPEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error_value_in_column___DEC_TYPE___in_table_MESSAGE_BODY_PRE_ENTRY_INFO_ITEM_" +
@@ -94,14 +94,14 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                     }
                 }
                 set {
-                    this[this.ksRVbkThRR.DEC_TYPEColumn] = value;
+                    this[this.tableTable.DEC_TYPEColumn] = value;
                 }
             }
 
             public string BIZ_TYPE {
                 get {
                     try {
-                        return ((string)(this[this.ksRVbkThRR.BIZ_TYPEColumn]));
+                        return ((string)(this[this.tableTable.BIZ_TYPEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error_value_in_column___BIZ_TYPE___in_table_MESSAGE_BODY_PRE_ENTRY_INFO_ITEM_" +
@@ -109,14 +109,14 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                     }
                 }
                 set {
-                    this[this.ksRVbkThRR.BIZ_TYPEColumn] = value;
+                    this[this.tableTable.BIZ_TYPEColumn] = value;
                 }
             }
 
             public string DATA_SOURCE_TYPE {
                 get {
                     try {
-                        return ((string)(this[this.ksRVbkThRR.DATA_SOURCE_TYPEColumn]));
+                        return ((string)(this[this.tableTable.DATA_SOURCE_TYPEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error_value_in_column___DATA_SOURCE_TYPE___in_table_MESSAGE_BODY_PRE_ENTRY_INF" +
@@ -124,14 +124,14 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                     }
                 }
                 set {
-                    this[this.ksRVbkThRR.DATA_SOURCE_TYPEColumn] = value;
+                    this[this.tableTable.DATA_SOURCE_TYPEColumn] = value;
                 }
             }
 
             public string STATUS {
                 get {
                     try {
-                        return ((string)(this[this.ksRVbkThRR.STATUSColumn]));
+                        return ((string)(this[this.tableTable.STATUSColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error_value_in_column___STATUS___in_table_MESSAGE_BODY_PRE_ENTRY_INFO_ITEM_i" +
@@ -139,14 +139,14 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                     }
                 }
                 set {
-                    this[this.ksRVbkThRR.STATUSColumn] = value;
+                    this[this.tableTable.STATUSColumn] = value;
                 }
             }
 
             public string DECL_PORT {
                 get {
                     try {
-                        return ((string)(this[this.ksRVbkThRR.DECL_PORTColumn]));
+                        return ((string)(this[this.tableTable.DECL_PORTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error_value_in_column___DECL_PORT___in_table_MESSAGE_BODY_PRE_ENTRY_INFO_ITE" +
@@ -154,7 +154,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                     }
                 }
                 set {
-                    this[this.ksRVbkThRR.DECL_PORTColumn] = value;
+                    this[this.tableTable.DECL_PORTColumn] = value;
                 }
             }
 
@@ -168,99 +168,99 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             }
 
             public bool IsSEQ_NONull() {
-                return this.IsNull(this.ksRVbkThRR.SEQ_NOColumn);
+                return this.IsNull(this.tableTable.SEQ_NOColumn);
             }
 
             public void SetSEQ_NONull() {
-                this[this.ksRVbkThRR.SEQ_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableTable.SEQ_NOColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsBILL_SEQ_NONull() {
-                return this.IsNull(this.ksRVbkThRR.BILL_SEQ_NOColumn);
+                return this.IsNull(this.tableTable.BILL_SEQ_NOColumn);
             }
 
             public void SetBILL_SEQ_NONull() {
-                this[this.ksRVbkThRR.BILL_SEQ_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableTable.BILL_SEQ_NOColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsMANUAL_NONull() {
-                return this.IsNull(this.ksRVbkThRR.MANUAL_NOColumn);
+                return this.IsNull(this.tableTable.MANUAL_NOColumn);
             }
 
             public void SetMANUAL_NONull() {
-                this[this.ksRVbkThRR.MANUAL_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableTable.MANUAL_NOColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsCOP_NONull() {
-                return this.IsNull(this.ksRVbkThRR.COP_NOColumn);
+                return this.IsNull(this.tableTable.COP_NOColumn);
             }
 
             public void SetCOP_NONull() {
-                this[this.ksRVbkThRR.COP_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableTable.COP_NOColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsSEND_TRADE_CODENull() {
-                return this.IsNull(this.ksRVbkThRR.SEND_TRADE_CODEColumn);
+                return this.IsNull(this.tableTable.SEND_TRADE_CODEColumn);
             }
 
             public void SetSEND_TRADE_CODENull() {
-                this[this.ksRVbkThRR.SEND_TRADE_CODEColumn] = global::System.Convert.DBNull;
+                this[this.tableTable.SEND_TRADE_CODEColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsRECEIVE_TRADE_CODENull() {
-                return this.IsNull(this.ksRVbkThRR.RECEIVE_TRADE_CODEColumn);
+                return this.IsNull(this.tableTable.RECEIVE_TRADE_CODEColumn);
             }
 
             public void SetRECEIVE_TRADE_CODENull() {
-                this[this.ksRVbkThRR.RECEIVE_TRADE_CODEColumn] = global::System.Convert.DBNull;
+                this[this.tableTable.RECEIVE_TRADE_CODEColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsUSER_INFONull() {
-                return this.IsNull(this.ksRVbkThRR.USER_INFOColumn);
+                return this.IsNull(this.tableTable.USER_INFOColumn);
             }
 
             public void SetUSER_INFONull() {
-                this[this.ksRVbkThRR.USER_INFOColumn] = global::System.Convert.DBNull;
+                this[this.tableTable.USER_INFOColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsDEC_TYPENull() {
-                return this.IsNull(this.ksRVbkThRR.DEC_TYPEColumn);
+                return this.IsNull(this.tableTable.DEC_TYPEColumn);
             }
 
             public void SetDEC_TYPENull() {
-                this[this.ksRVbkThRR.DEC_TYPEColumn] = global::System.Convert.DBNull;
+                this[this.tableTable.DEC_TYPEColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsBIZ_TYPENull() {
-                return this.IsNull(this.ksRVbkThRR.BIZ_TYPEColumn);
+                return this.IsNull(this.tableTable.BIZ_TYPEColumn);
             }
 
             public void SetBIZ_TYPENull() {
-                this[this.ksRVbkThRR.BIZ_TYPEColumn] = global::System.Convert.DBNull;
+                this[this.tableTable.BIZ_TYPEColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsDATA_SOURCE_TYPENull() {
-                return this.IsNull(this.ksRVbkThRR.DATA_SOURCE_TYPEColumn);
+                return this.IsNull(this.tableTable.DATA_SOURCE_TYPEColumn);
             }
 
             public void SetDATA_SOURCE_TYPENull() {
-                this[this.ksRVbkThRR.DATA_SOURCE_TYPEColumn] = global::System.Convert.DBNull;
+                this[this.tableTable.DATA_SOURCE_TYPEColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsSTATUSNull() {
-                return this.IsNull(this.ksRVbkThRR.STATUSColumn);
+                return this.IsNull(this.tableTable.STATUSColumn);
             }
 
             public void SetSTATUSNull() {
-                this[this.ksRVbkThRR.STATUSColumn] = global::System.Convert.DBNull;
+                this[this.tableTable.STATUSColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsDECL_PORTNull() {
-                return this.IsNull(this.ksRVbkThRR.DECL_PORTColumn);
+                return this.IsNull(this.tableTable.DECL_PORTColumn);
             }
 
             public void SetDECL_PORTNull() {
-                this[this.ksRVbkThRR.DECL_PORTColumn] = global::System.Convert.DBNull;
+                this[this.tableTable.DECL_PORTColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -296,7 +296,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
     ///Represents the strongly named DataTable class.
     ///</summary>
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class EP_DEC_ROOTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+    public partial class EP_DEC_ROOTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
         private global::System.Data.DataColumn columnID;
 

@@ -82,7 +82,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 			}
 		}
 
-		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 		public partial class EP_DEC_HEADDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 			
 			private global::System.Data.DataColumn columnEP_EXPXMLBATCH;
@@ -271,13 +270,13 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 			
 			private global::System.Data.DataColumn columnSTATUSDESC;
 			
-			private EP_DEC_HEADRowChangeEventHandler EP_DEC_HEADRowChanging;
+			private EP_DEC_HEADRowChangeEventHandler e5aWn5UB1K;
 			
-			private EP_DEC_HEADRowChangeEventHandler EP_DEC_HEADRowChanged;
+			private EP_DEC_HEADRowChangeEventHandler c1uW0DoElw;
 			
-			private EP_DEC_HEADRowChangeEventHandler EP_DEC_HEADRowDeleting;
+			private EP_DEC_HEADRowChangeEventHandler dEqWFxBFZ4;
 			
-			private EP_DEC_HEADRowChangeEventHandler EP_DEC_HEADRowDeleted;
+			private EP_DEC_HEADRowChangeEventHandler PLTWHYK98E;
 			
 			[global::System.ComponentModel.Browsable(false)]
 			public int Count {

@@ -4,15 +4,10 @@ namespace com.obvolor.easydata.FormatConvert.Model {
     /// <summary>
     ///表示MESSAGE_DATA表的强类型表示形式。
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Serializable()]
-    [global::System.Diagnostics.DebuggerStepThrough()]
     public partial class MESSAGE_DATA : global::System.Data.DataSet {
         /// <summary>
         ///表示EP_DEC_HEAD表的强类型表示形式。
         ///</summary>
-        [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class EP_DEC_HEADDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
 
@@ -227,32 +222,32 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.EP_DEC_HEADRowChanged != null)) {
-                    this.EP_DEC_HEADRowChanged(this, new EP_DEC_HEADRowChangeEvent(((EP_DEC_HEADRow)(e.Row)), e.Action));
+                if ((this.c1uW0DoElw != null)) {
+                    this.c1uW0DoElw(this, new EP_DEC_HEADRowChangeEvent(((EP_DEC_HEADRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.EP_DEC_HEADRowChanging != null)) {
-                    this.EP_DEC_HEADRowChanging(this, new EP_DEC_HEADRowChangeEvent(((EP_DEC_HEADRow)(e.Row)), e.Action));
+                if ((this.e5aWn5UB1K != null)) {
+                    this.e5aWn5UB1K(this, new EP_DEC_HEADRowChangeEvent(((EP_DEC_HEADRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.EP_DEC_HEADRowDeleted != null)) {
-                    this.EP_DEC_HEADRowDeleted(this, new EP_DEC_HEADRowChangeEvent(((EP_DEC_HEADRow)(e.Row)), e.Action));
+                if ((this.PLTWHYK98E != null)) {
+                    this.PLTWHYK98E(this, new EP_DEC_HEADRowChangeEvent(((EP_DEC_HEADRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.EP_DEC_HEADRowDeleting != null)) {
-                    this.EP_DEC_HEADRowDeleting(this, new EP_DEC_HEADRowChangeEvent(((EP_DEC_HEADRow)(e.Row)), e.Action));
+                if ((this.dEqWFxBFZ4 != null)) {
+                    this.dEqWFxBFZ4(this, new EP_DEC_HEADRowChangeEvent(((EP_DEC_HEADRow)(e.Row)), e.Action));
                 }
             }
             
@@ -265,7 +260,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         /// <summary>
         ///表示表“MESSAGE_DATA.EP_DEC_HEAD”中的强类型行。
         ///</summary>
-        [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class EP_DEC_HEADRow : global::System.Data.DataRow {
             
             private EP_DEC_HEADDataTable tableEP_DEC_HEAD;

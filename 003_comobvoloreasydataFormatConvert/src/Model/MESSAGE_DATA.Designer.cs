@@ -8,7 +8,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         public EP_DEC_DECGOODSLIMITVIN_LISTDataTable EP_DEC_DECGOODSLIMITVIN_LIST {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.WMu9xyrsVm;
+                return this.tableEP_DEC_DECGOODSLIMITVIN_LIST;
             }
         }
 
@@ -17,7 +17,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         public EP_DEC_DECGOODSLIMITVIN_ITEMDataTable EP_DEC_DECGOODSLIMITVIN_ITEM {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.wd99eSKcV7;
+                return this.tableEP_DEC_DECGOODSLIMITVIN_ITEM;
             }
         }
 
@@ -26,7 +26,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         public EP_DEC_DECOTHERPACK_LISTDataTable EP_DEC_DECOTHERPACK_LIST {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.ak09TVpkiy;
+                return this.tableEP_DEC_DECOTHERPACK_LIST;
             }
         }
 
@@ -35,7 +35,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         public EP_DEC_DECOTHERPACK_ITEMDataTable EP_DEC_DECOTHERPACK_ITEM {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.uoe9dAKM1j;
+                return this.tableEP_DEC_DECOTHERPACK_ITEM;
             }
         }
 
@@ -44,7 +44,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         public EP_DEC_DECCOPLIMIT_LISTDataTable EP_DEC_DECCOPLIMIT_LIST {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.aNr9L6HaxS;
+                return this.tableEP_DEC_DECCOPLIMIT_LIST;
             }
         }
 
@@ -53,7 +53,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         public EP_DEC_DECCOPLIMIT_ITEMDataTable EP_DEC_DECCOPLIMIT_ITEM {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.JHC9sfLxmf;
+                return this.tableEP_DEC_DECCOPLIMIT_ITEM;
             }
         }
 
@@ -62,7 +62,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         public EP_DEC_DECUSER_LISTDataTable EP_DEC_DECUSER_LIST {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.u1d9ohnGn3;
+                return this.tableEP_DEC_DECUSER_LIST;
             }
         }
 
@@ -71,7 +71,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         public EP_DEC_DECUSER_ITEMDataTable EP_DEC_DECUSER_ITEM {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.QWG9JBQHiZ;
+                return this.tableEP_DEC_DECUSER_ITEM;
             }
         }
 
@@ -80,7 +80,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         public EP_DEC_DECCOPPROMISE_LISTDataTable EP_DEC_DECCOPPROMISE_LIST {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.pOC9w2FBwe;
+                return this.tableEP_DEC_DECCOPPROMISE_LIST;
             }
         }
 
@@ -89,7 +89,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         public EP_DEC_DECCOPPROMISE_ITEMDataTable EP_DEC_DECCOPPROMISE_ITEM {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.nyZ96lGmVJ;
+                return this.tableEP_DEC_DECCOPPROMISE_ITEM;
             }
         }
 
@@ -98,7 +98,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         public EP_DEC_RESULT_LISTDataTable EP_DEC_RESULT_LIST {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.Isx9SPAosu;
+                return this.tableEP_DEC_RESULT_LIST;
             }
         }
 
@@ -107,7 +107,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         public EP_DEC_RESULT_ITEMDataTable EP_DEC_RESULT_ITEM {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.isB9Uv6cv3;
+                return this.tableEP_DEC_RESULT_ITEM;
             }
         }
 

@@ -20,7 +20,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             }
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public class MESSAGE_HEADDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class MESSAGE_HEADDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnID;
             
@@ -112,19 +112,15 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event MESSAGE_HEADRowChangeEventHandler MESSAGE_HEADRowChanged;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event MESSAGE_HEADRowChangeEventHandler MESSAGE_HEADRowChanging;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event MESSAGE_HEADRowChangeEventHandler MESSAGE_HEADRowDeleted;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event MESSAGE_HEADRowChangeEventHandler MESSAGE_HEADRowDeleting;
             

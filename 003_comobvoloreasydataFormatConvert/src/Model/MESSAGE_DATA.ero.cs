@@ -400,7 +400,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        public class EP_DEC_DECUSER_ITEMDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class EP_DEC_DECUSER_ITEMDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnUser_NO;
 
@@ -473,7 +473,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event EP_DEC_DECUSER_ITEMRowChangeEventHandler EP_DEC_DECUSER_ITEMRowChanged {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -492,7 +491,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event EP_DEC_DECUSER_ITEMRowChangeEventHandler EP_DEC_DECUSER_ITEMRowChanging {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -509,7 +507,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event EP_DEC_DECUSER_ITEMRowChangeEventHandler EP_DEC_DECUSER_ITEMRowDeleted {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -526,7 +523,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event EP_DEC_DECUSER_ITEMRowChangeEventHandler EP_DEC_DECUSER_ITEMRowDeleting {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

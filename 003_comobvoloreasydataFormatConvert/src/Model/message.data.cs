@@ -21,16 +21,16 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 base.OnRowChanged(e);
                 // The null check skips building event arguments when nothing is subscribed;
                 // raising a null delegate would throw.
-                if ((this.YYhtKunjFR != null)) {
-                    this.YYhtKunjFR(this, new PRE_ENTRY_INFO_ROOTRowChangeEvent(((PRE_ENTRY_INFO_ROOTRow)(e.Row)), e.Action));
+                if ((this.preEntryInfoRootRowChangedHandler != null)) {
+                    this.preEntryInfoRootRowChangedHandler(this, new PRE_ENTRY_INFO_ROOTRowChangeEvent(((PRE_ENTRY_INFO_ROOTRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.BgGtIg1OXY != null)) {
-                    this.BgGtIg1OXY(this, new PRE_ENTRY_INFO_ROOTRowChangeEvent(((PRE_ENTRY_INFO_ROOTRow)(e.Row)), e.Action));
+                if ((this.preEntryInfoRootRowChangingHandler != null)) {
+                    this.preEntryInfoRootRowChangingHandler(this, new PRE_ENTRY_INFO_ROOTRowChangeEvent(((PRE_ENTRY_INFO_ROOTRow)(e.Row)), e.Action));
                 }
             }
 
@@ -39,16 +39,16 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 base.OnRowDeleted(e);
                 // By the time RowDeleted fires, the row is in the Deleted state, so handlers that
                 // read its column values get a DeletedRowInaccessibleException.
-                if ((this.MustaENV5o != null)) {
-                    this.MustaENV5o(this, new PRE_ENTRY_INFO_ROOTRowChangeEvent(((PRE_ENTRY_INFO_ROOTRow)(e.Row)), e.Action));
+                if ((this.preEntryInfoRootRowDeletedHandler != null)) {
+                    this.preEntryInfoRootRowDeletedHandler(this, new PRE_ENTRY_INFO_ROOTRowChangeEvent(((PRE_ENTRY_INFO_ROOTRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.m39t7AmfPm != null)) {
-                    this.m39t7AmfPm(this, new PRE_ENTRY_INFO_ROOTRowChangeEvent(((PRE_ENTRY_INFO_ROOTRow)(e.Row)), e.Action));
+                if ((this.preEntryInfoRootRowDeletingHandler != null)) {
+                    this.preEntryInfoRootRowDeletingHandler(this, new PRE_ENTRY_INFO_ROOTRowChangeEvent(((PRE_ENTRY_INFO_ROOTRow)(e.Row)), e.Action));
                 }
             }
 
@@ -495,7 +495,6 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class PRE_ENTRY_INFO_ITEMRow : global::System.Data.DataRow {
             
             /// <summary>
