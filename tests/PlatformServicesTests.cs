@@ -1,0 +1,99 @@
+using System;
+using System.Data.Odbc;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Xml;
+using com.obvolor.easydata.Common.Config;
+using com.obvolor.easydata.FormatConvert.Bll;
+using Xunit;
+
+namespace EasyData.Tests
+{
+	/// <summary>UpFTP, UpRelation and UpCert against the platform stand-ins (stubs/PlatformServices) on free loopback ports, over a fresh local DB.</summary>
+	public class PlatformServicesTests : IDisposable
+	{
+		readonly string db = Path.Combine(Path.GetTempPath(), "platformtests-" + Guid.NewGuid().ToString("N"));
+		readonly HttpListener services;
+
+		public PlatformServicesTests()
+		{
+			File.WriteAllText(db + ".xml", "<PlatformData><FtpInfo><interval>5</interval><port>2121</port><certificationUpdateTime>24</certificationUpdateTime>"
+				+ "<tempDir>/temp</tempDir><receiveDir>/recv</receiveDir><userName>easydata</userName><address>127.0.0.1</address><sendDir>/send</sendDir>"
+				+ "<userPassword>easydata</userPassword><sendOrgTrn>/st</sendOrgTrn><tempOrgTrn>/tt</tempOrgTrn><recvOrgTrn>/rt</recvOrgTrn></FtpInfo>"
+				+ "<Registration epcfId=\"EPCF0001\"><TradeRegister><tradeCo>3101230001</tradeCo><tradeType>1</tradeType><tradeName>甲公司</tradeName></TradeRegister></Registration></PlatformData>");
+			TcpListener l1 = new TcpListener(IPAddress.Loopback, 0), l2 = new TcpListener(IPAddress.Loopback, 0);
+			l1.Start(); l2.Start();
+			int licence = ((IPEndPoint)l1.LocalEndpoint).Port, emvs = ((IPEndPoint)l2.LocalEndpoint).Port;
+			l1.Stop(); l2.Stop();
+			services = PlatformServices.Program.Start(licence, emvs, db + ".xml");
+			Constants.CertIP = ":" + licence;
+			Constants.CustomXIP = ":" + emvs;
+			Constants.DbStr = "Driver=SQLite3;Database=" + db + ".db;";
+			XmlDocument schema = new XmlDocument();
+			schema.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../004_comobvoloreasydataview/PlugIn/EasyData/EasyDataDBUpdate.XML"));
+			foreach (XmlNode sql in schema.SelectNodes("//Sql")) Sql(sql.InnerText);
+		}
+
+		public void Dispose()
+		{
+			services.Close();
+		}
+
+		static object Sql(string sql, params object[] values)
+		{
+			using (OdbcConnection conn = new OdbcConnection(Constants.DbStr))
+			{
+				conn.Open();
+				OdbcCommand cmd = new OdbcCommand(sql, conn);
+				foreach (object v in values) cmd.Parameters.AddWithValue("?", v);
+				return cmd.ExecuteScalar();
+			}
+		}
+
+		[Fact]
+		public void UpFtpFillsFtpinfoAndSysTypeThenNeedUpFtpWaitsForTheInterval()
+		{
+			ERP_FTPManage_NEW bll = new ERP_FTPManage_NEW();
+			string err;
+			Assert.True(bll.NeedUpFTP());
+			Assert.True(bll.UpFTP(out err), err);
+			Assert.Equal("127.0.0.1|2121|easydata|/send|/recv|/tt", Sql("select ftpurl||'|'||ftpport||'|'||ftpuser||'|'||fsmldir||'|'||hqmldir||'|'||TmpOrgTRN from ftpinfo"));
+			Assert.Equal("24", Sql("select mYjzz from xSysType where mYazt='BGJTLXX'").ToString());
+			Assert.False(bll.NeedUpFTP());
+
+			Sql("update xSysType set mzCRQSJ=? where mYazt='BGJTLXX'", DateTime.Now.AddHours(-25).ToString());
+			Assert.True(bll.NeedUpFTP());
+		}
+
+		[Fact]
+		public void UpRelationReplacesTheRegistrationsOfTheGivenId()
+		{
+			Sql("insert into xTradeReg(SysID, TradeCo) values('EPCF0001', 'old')");
+			Constants.EPCFID = "EPCF0001";
+			string err;
+			Assert.True(new ERP_FTPManage_NEW().UpRelation(out err), err);
+			Assert.Equal("3101230001|1|甲公司", Sql("select group_concat(TradeCo||'|'||TradeType||'|'||TradeName) from xTradeReg where SysID='EPCF0001'"));
+		}
+
+		[Fact]
+		public void UpRelationOfAnIdWithoutRegistrationSaysSo()
+		{
+			Constants.EPCFID = "EPCF0009";
+			string err;
+			Assert.False(new ERP_FTPManage_NEW().UpRelation(out err));
+			Assert.Equal("平台没有注册关系!", err);
+		}
+
+		[Fact]
+		public void UpCertIsRefusedAndKeepsTheStoredLicence()
+		{
+			Sql("insert into xUserInfo(certificationid, epcfId, functionunitid) values(24, 'EPCF0001', 'Func0008')");
+			Constants.EPCFID = "EPCF0001";
+			string err;
+			Assert.False(new CertManage().UpCert(out err));
+			Assert.StartsWith("webservice更新证书失败：", err);
+			Assert.Equal(1L, Convert.ToInt64(Sql("select count(*) from xUserInfo")));
+		}
+	}
+}
