@@ -1110,8 +1110,6 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                     }
 
                     sendingFlag = true;
-                    commPara = new FTPCommPara(remoteFile + @"RcvTask.ini");
-                    dataSend = new FTPDataPara(remoteFile + @"ApprovalAccept_02.ini");
                     try
                     {
                         dirMove = new DirectoryInfo(moveFile);
