@@ -39,7 +39,7 @@ namespace EasyData.Tests
 			OdbcConnection conn = DBHelper.getConnection();
 			conn.Open();
 			DataTable t = new DataTable();
-			new OdbcDataAdapter("select name from sqlite_master where type='table' order by name", conn).Fill(t);
+			new OdbcDataAdapter("select name from sqlite_master where type in ('table','view') order by name", conn).Fill(t);
 			conn.Close();
 			string names = "";
 			foreach (DataRow r in t.Rows)

@@ -217,6 +217,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 this.columnCiqName = base.Columns["CiqName"];
                 this.columnMnufctrRegno = base.Columns["MnufctrRegno"];
                 this.columnMnufctrRegName = base.Columns["MnufctrRegName"];
+                this.columnEP_DEC_LIST_Id = base.Columns["EP_DEC_LIST_Id"];
             }
         }
     }
