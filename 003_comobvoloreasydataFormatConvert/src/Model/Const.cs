@@ -7,7 +7,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         internal const string COUNT = "COUNT";
         internal const string IDN = "IDN";
         internal const string EP_DEC_ROOT_GUID = "EP_DEC_ROOT_GUID";
-        internal const string EP_DEC_RESULT_ILIST = "EP_DEC_RESULT_ILIST";
+        internal const string EP_DEC_RESULT_ILIST = "EP_DEC_RESULT_LIST_EP_DEC_RESULT_ITEM";
         internal const string EP_DEC_DECCOPPROMISE_LIST_EP_DEC_DECCOPPROMISE_ITEM = "EP_DEC_DECCOPPROMISE_LIST_EP_DEC_DECCOPPROMISE_ITEM";
     }
 }

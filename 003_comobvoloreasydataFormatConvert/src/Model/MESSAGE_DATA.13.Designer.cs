@@ -754,11 +754,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             public EP_DEC_LISTRow EP_DEC_LISTRow {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((EP_DEC_LISTRow)(this.GetParentRow(this.Table.ParentRelations["FK_EP_DEC_LIST_ITEM_EP_DEC_LIST"])));
+                    return ((EP_DEC_LISTRow)(this.GetParentRow(this.Table.ParentRelations["EP_DEC_LIST_EP_DEC_LIST_ITEM"])));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["FK_EP_DEC_LIST_ITEM_EP_DEC_LIST"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["EP_DEC_LIST_EP_DEC_LIST_ITEM"]);
                 }
             }
             

@@ -180,10 +180,10 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             
             public EP_DEC_ROOTRow EP_DEC_ROOTRow {
                 get {
-                    return ((EP_DEC_ROOTRow)(this.GetParentRow(this.Table.ParentRelations[Const.EP_DEC_RESULT_ILIST])));
+                    return ((EP_DEC_ROOTRow)(this.GetParentRow(this.Table.ParentRelations["EP_DEC_ROOT_EP_DEC_RESULT_LIST"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations[Const.EP_DEC_RESULT_ILIST]);
+                    this.SetParentRow(value, this.Table.ParentRelations["EP_DEC_ROOT_EP_DEC_RESULT_LIST"]);
                 }
             }
 

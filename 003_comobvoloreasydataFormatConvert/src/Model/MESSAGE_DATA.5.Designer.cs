@@ -160,10 +160,10 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
             public PRE_ENTRY_INFO_ROOTRow PRE_ENTRY_INFO_ROOTRow {
                 get {
-                    return ((PRE_ENTRY_INFO_ROOTRow)(this.GetParentRow(this.Table.ParentRelations["BODY_PRE_ENTRY_INFO_ITEM"])));
+                    return ((PRE_ENTRY_INFO_ROOTRow)(this.GetParentRow(this.Table.ParentRelations["PRE_ENTRY_INFO_ROOT_PRE_ENTRY_INFO_ITEM"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["BODY_PRE_ENTRY_INFO_ITEM"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["PRE_ENTRY_INFO_ROOT_PRE_ENTRY_INFO_ITEM"]);
                 }
             }
 
@@ -439,27 +439,27 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
         public MESSAGE_BODYRow MESSAGE_BODYRow {
             get {
-                return ((MESSAGE_BODYRow)(this.GetParentRow(this.Table.ParentRelations["EP_DEC_ROOT_MESSAGE_BODY"])));
+                return ((MESSAGE_BODYRow)(this.GetParentRow(this.Table.ParentRelations["MESSAGE_BODY_EP_DEC_ROOT"])));
             }
             set {
-                this.SetParentRow(value, this.Table.ParentRelations["EP_DEC_ROOT_MESSAGE_BODY"]);
+                this.SetParentRow(value, this.Table.ParentRelations["MESSAGE_BODY_EP_DEC_ROOT"]);
             }
         }
 
         public EP_DEC_HEADRow[] GetEP_DEC_HEADRows() {
-            return ((EP_DEC_HEADRow[])(this.GetChildRows(this.Table.ChildRelations["EP_DEC_HEAD_EP_DEC_ROOT"])));
+            return ((EP_DEC_HEADRow[])(this.GetChildRows(this.Table.ChildRelations["EP_DEC_ROOT_EP_DEC_HEAD"])));
         }
 
         public EP_DEC_LISTRow[] GetEP_DEC_LISTRows() {
-            return ((EP_DEC_LISTRow[])(this.GetChildRows(this.Table.ChildRelations["EP_DEC_LIST_EP_DEC_ROOT"])));
+            return ((EP_DEC_LISTRow[])(this.GetChildRows(this.Table.ChildRelations["EP_DEC_ROOT_EP_DEC_LIST"])));
         }
 
         public EP_DEC_CONTAINER_LISTRow[] GetEP_DEC_CONTAINER_LISTRows() {
-            return ((EP_DEC_CONTAINER_LISTRow[])(this.GetChildRows(this.Table.ChildRelations["EP_DEC_CONTAINER_LIST_EP_DEC_ROOT"])));
+            return ((EP_DEC_CONTAINER_LISTRow[])(this.GetChildRows(this.Table.ChildRelations["EP_DEC_ROOT_EP_DEC_CONTAINER_LIST"])));
         }
 
         public EP_DEC_CERT_LISTRow[] GetEP_DEC_CERT_LISTRows() {
-            return ((EP_DEC_CERT_LISTRow[])(this.GetChildRows(this.Table.ChildRelations["EP_DEC_CERT_LIST_EP_DEC_ROOT"])));
+            return ((EP_DEC_CERT_LISTRow[])(this.GetChildRows(this.Table.ChildRelations["EP_DEC_ROOT_EP_DEC_CERT_LIST"])));
         }
     }
 }
