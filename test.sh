@@ -3,5 +3,6 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build EasyData.slnx -nologo -v q
+packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 cd build/Tests
-MONO_IOMAP=all xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" EasyData.Tests.dll "$@"
+MONO_IOMAP=all xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" EasyData.Tests.dll "$@"
