@@ -1,9 +1,4 @@
 using System;
-using System.Data.Odbc;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.Xml;
 using com.obvolor.easydata.Common.Config;
 using com.obvolor.easydata.FormatConvert.Bll;
 using Xunit;
@@ -11,46 +6,8 @@ using Xunit;
 namespace EasyData.Tests
 {
 	/// <summary>UpFTP, UpRelation and UpCert against the platform stand-ins (stubs/PlatformServices) on free loopback ports, over a fresh local DB.</summary>
-	public class PlatformServicesTests : IDisposable
+	public class PlatformServicesTests : Platform
 	{
-		readonly string db = Path.Combine(Path.GetTempPath(), "platformtests-" + Guid.NewGuid().ToString("N"));
-		readonly HttpListener services;
-
-		public PlatformServicesTests()
-		{
-			File.WriteAllText(db + ".xml", "<PlatformData><FtpInfo><interval>5</interval><port>2121</port><certificationUpdateTime>24</certificationUpdateTime>"
-				+ "<tempDir>/temp</tempDir><receiveDir>/recv</receiveDir><userName>easydata</userName><address>127.0.0.1</address><sendDir>/send</sendDir>"
-				+ "<userPassword>easydata</userPassword><sendOrgTrn>/st</sendOrgTrn><tempOrgTrn>/tt</tempOrgTrn><recvOrgTrn>/rt</recvOrgTrn></FtpInfo>"
-				+ "<Registration epcfId=\"EPCF0001\"><TradeRegister><tradeCo>3101230001</tradeCo><tradeType>1</tradeType><tradeName>甲公司</tradeName></TradeRegister></Registration></PlatformData>");
-			TcpListener l1 = new TcpListener(IPAddress.Loopback, 0), l2 = new TcpListener(IPAddress.Loopback, 0);
-			l1.Start(); l2.Start();
-			int licence = ((IPEndPoint)l1.LocalEndpoint).Port, emvs = ((IPEndPoint)l2.LocalEndpoint).Port;
-			l1.Stop(); l2.Stop();
-			services = PlatformServices.Program.Start(licence, emvs, db + ".xml");
-			Constants.CertIP = ":" + licence;
-			Constants.CustomXIP = ":" + emvs;
-			Constants.DbStr = "Driver=SQLite3;Database=" + db + ".db;";
-			XmlDocument schema = new XmlDocument();
-			schema.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../004_comobvoloreasydataview/PlugIn/EasyData/EasyDataDBUpdate.XML"));
-			foreach (XmlNode sql in schema.SelectNodes("//Sql")) Sql(sql.InnerText);
-		}
-
-		public void Dispose()
-		{
-			services.Close();
-		}
-
-		static object Sql(string sql, params object[] values)
-		{
-			using (OdbcConnection conn = new OdbcConnection(Constants.DbStr))
-			{
-				conn.Open();
-				OdbcCommand cmd = new OdbcCommand(sql, conn);
-				foreach (object v in values) cmd.Parameters.AddWithValue("?", v);
-				return cmd.ExecuteScalar();
-			}
-		}
-
 		[Fact]
 		public void UpFtpFillsFtpinfoAndSysTypeThenNeedUpFtpWaitsForTheInterval()
 		{

@@ -64,7 +64,7 @@ namespace com.obvolor.easydata.view
             this.MinimizeBox = false;
             this.Name = "FrmHelp";
             this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "关于";
             this.ResumeLayout(false);
         }

@@ -1552,6 +1552,7 @@ namespace com.obvolor.easydata.view
             ManuUnable();
             AbortMerge();
             timer1.Enabled = false;
+            timer2.Enabled = false;
         }
 
         /// <summary>
@@ -1635,6 +1636,7 @@ namespace com.obvolor.easydata.view
                         ManuUnable();
                         AbortMerge();
                         timer1.Enabled = false;
+                        timer2.Enabled = false;
                         break;
 
                     case "退出":

@@ -1,6 +1,6 @@
 // Stand-in for the host program EPCF: EPCF.exe, the host's part of the start (see README).
 // `EPCF.exe user [password]`: loads PlugIn/EasyData/EasyData.dll from its own folder, creates the
-// plug-in, calls Initialize, GetPluginInfo and SubLogin, and runs the plug-in window only when
+// plug-in, calls Initialize, GetPluginInfo, GetVersions and SubLogin, and runs the plug-in window only when
 // SubLogin answers 1. The adapters read the data folder Data/ beside EPCF.exe.
 using System;
 using System.IO;
@@ -43,6 +43,11 @@ namespace com.obvolor.EPCF
             PluginInfo info = plugin.GetPluginInfo();
             if (info != null)
                 Console.WriteLine("plug-in: " + info.Name);
+            // The host's update check reads the plug-in's unit versions before login.
+            ProductInfo versions = plugin.GetVersions();
+            if (versions != null && versions.UnitList != null)
+                foreach (UnitInfo u in versions.UnitList)
+                    Console.WriteLine("  " + u.Name + " " + u.Ver);
             if (plugin.SubLogin(args[0], args.Length > 1 ? args[1] : "") != 1)
                 return 1;
             Application.Run(plugin);

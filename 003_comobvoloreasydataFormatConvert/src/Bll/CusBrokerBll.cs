@@ -1053,7 +1053,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                     {
                         try
                         {
-                            ftpIP = drV["ftpurl"].ToString();
+                            ftpIP = drV["ftpurl"].ToString() + ":" + drV["ftpport"].ToString();
                             ftpUser = drV["ftpuser"].ToString();
                             ftpPWD = drV["ftppwd"].ToString();
                             ftpPath = drV["realdir"].ToString();

@@ -174,7 +174,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 				}
 				else
 				{
-					sql	= "Select * From FTP_TRADE_RELATION,FTP_ENTERPRISE WHERE " + Condition + " AND (FTP_TRADE_RELATION.TRADE_CO1=FTP_ENTERPRISE.CUST_CO) OR (FTP_TRADE_RELATION.TRADE_CO2=FTP_ENTERPRISE.CUST_CO)";
+					sql	= "Select * From FTP_TRADE_RELATION,FTP_ENTERPRISE WHERE " + Condition + " AND ((FTP_TRADE_RELATION.TRADE_CO1=FTP_ENTERPRISE.CUST_CO) OR (FTP_TRADE_RELATION.TRADE_CO2=FTP_ENTERPRISE.CUST_CO))";
 				}
 				DataSet Src_DataSet	= new DataSet();
 				OdbcDataAdapter Src_DataAdapter= new OdbcDataAdapter(sql,conn);
