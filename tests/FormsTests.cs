@@ -61,11 +61,12 @@ namespace EasyData.Tests
 		{
 			Form dlg = null;
 			Exception error = null;
+			System.Collections.ArrayList before = new System.Collections.ArrayList(Application.OpenForms);
 			Timer t = new Timer { Interval = 100 };
 			t.Tick += delegate
 			{
 				foreach (Form f in Application.OpenForms)
-					if (f != w)
+					if (!before.Contains(f))
 						dlg = f;
 				if (dlg == null)
 					return;

@@ -62,10 +62,11 @@ namespace EasyData.Tests
 			return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 		}
 
-		/// <summary>Runs action; each dialog it opens gets handed to inside (when given) and is then closed. Answers the dialogs' captions.</summary>
+		/// <summary>Runs action; each dialog it opens gets handed to inside (when given) and is then closed and disposed. Answers the dialogs' captions.</summary>
 		List<string> Modal(Action action, Action<Form> inside = null)
 		{
 			List<string> seen = new List<string>();
+			List<Form> closed = new List<Form>();
 			Exception failed = null;
 			Timer t = new Timer { Interval = 100 };
 			t.Tick += delegate
@@ -77,11 +78,13 @@ namespace EasyData.Tests
 					try { if (inside != null) inside(f); }
 					catch (Exception e) { failed = e; }
 					f.Close();
+					closed.Add(f);
 				}
 			};
 			t.Start();
 			action();
 			t.Dispose();
+			closed.ForEach(f => f.Dispose());
 			if (failed != null) throw failed;
 			return seen;
 		}

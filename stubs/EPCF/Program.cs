@@ -1,7 +1,7 @@
 // Stand-in for the host program EPCF: EPCF.exe, the host's part of the start (see README).
 // `EPCF.exe user [password]`: loads PlugIn/EasyData/EasyData.dll from its own folder, creates the
-// plug-in, calls Initialize, GetPluginInfo, GetVersions and SubLogin, and runs the plug-in window only when
-// SubLogin answers 1. The adapters read the data folder Data/ beside EPCF.exe.
+// plug-in, calls Initialize, GetPluginInfo, GetVersions and SubLogin, and runs the plug-in window
+// only when SubLogin answers 1. The adapters read the data folder Data/ beside EPCF.exe.
 using System;
 using System.IO;
 using System.Reflection;
