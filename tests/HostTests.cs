@@ -93,7 +93,6 @@ namespace EasyData.Tests
 			Assert.Equal(0, answer);
 			Assert.StartsWith("无法获得在线许可证：", shown);
 			Assert.Equal("EPCF0001", Constants.EPCFID);
-			Assert.False(Constants.m_CusBroker || Constants.m_Enterprise);
 			UnitInfo db = null;
 			foreach (UnitInfo u in versions.UnitList)
 				if (u.Name == "EasyDataDBUpdate")

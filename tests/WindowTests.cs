@@ -113,6 +113,7 @@ namespace EasyData.Tests
 
 			// Behind the check: the job StartService would join, on its worker thread.
 			Call("EntImpService");
+			Application.DoEvents();
 			Assert.Contains("报关单入库成功。文件名：d1.xml", Field<RichTextBox>(w, "richTextBox1").Text);
 			Assert.True(File.Exists(Path.Combine(Constants.BackupPath, "d1.xml")));
 			Assert.Empty(Modal(w.Close));
@@ -185,9 +186,10 @@ namespace EasyData.Tests
 		public void PanesAppendAndLogAndClearItemsEmptyThem()
 		{
 			w.ShowMessage("开始了");
+			w.ShowMessage("完成了");
 			w.ShowErrMessage("出错了");
 			RichTextBox info = Field<RichTextBox>(w, "richTextBox1"), err = Field<RichTextBox>(w, "richTextBox2");
-			Assert.Contains("开始了", info.Text);
+			Assert.Equal(new[] { "开始了", "完成了" }, new[] { info.Lines[0], info.Lines[1] });
 			Assert.Contains("出错了", err.Text);
 			string log = File.ReadAllText(Path.Combine(Constants.LogPath, "trace" + DateTime.Now.ToString("yyyyMMdd") + ".txt"));
 			Assert.Contains("正确" + Environment.NewLine + "开始了", log);

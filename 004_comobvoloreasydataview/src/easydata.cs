@@ -1369,14 +1369,19 @@ namespace com.obvolor.easydata.view
         {
             try
             {
+                // Workers report from their own threads: the pane is changed on the window's thread
+                // (Mono's panes are not thread-safe), the log is written at once by the caller.
+                MethodInvoker show = delegate {
                 if (richTextBox1.Text.Length >= System.Int32.MaxValue)
                 {
                     richTextBox1.Text = "";
                 }
-                richTextBox1.Text = richTextBox1.Text + Message + '\r'; ;
+                richTextBox1.Text = richTextBox1.Text + Message + '\n'; ;
                 richTextBox1.Focus();
                 richTextBox1.Select(richTextBox1.TextLength, 0);
                 richTextBox1.ScrollToCaret();
+                };
+                if (this.InvokeRequired) this.BeginInvoke(show); else show();
                 log.Log(0, Message);
             }
             catch
@@ -1388,14 +1393,19 @@ namespace com.obvolor.easydata.view
         {
             try
             {
+                // Workers report from their own threads: the pane is changed on the window's thread
+                // (Mono's panes are not thread-safe), the log is written at once by the caller.
+                MethodInvoker show = delegate {
                 if (richTextBox2.Text.Length >= System.Int32.MaxValue)
                 {
                     richTextBox2.Text = "";
                 }
-                richTextBox2.Text = richTextBox2.Text + Message + '\r';
+                richTextBox2.Text = richTextBox2.Text + Message + '\n';
                 richTextBox2.Focus();
                 richTextBox2.Select(richTextBox2.TextLength, 0);
                 richTextBox2.ScrollToCaret();
+                };
+                if (this.InvokeRequired) this.BeginInvoke(show); else show();
                 log.Log(1, Message);
             }
             catch
