@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -84,6 +83,7 @@ namespace EasyData.Tests
 			{
 				plugin.Initialize(new HostHandler("EPCF0001", Path.GetTempPath()));
 				info = plugin.GetPluginInfo();
+				Assert.Equal("127.0.0.1", Constants.EntFtpServer);
 				Assert.Equal(6, plugin.GetVersions().UnitList.Count);
 				answer = plugin.SubLogin("EPCF0001", "");
 				versions = plugin.GetVersions();
@@ -92,6 +92,7 @@ namespace EasyData.Tests
 			Assert.NotNull(info.PlugIcon);
 			Assert.Equal(0, answer);
 			Assert.StartsWith("无法获得在线许可证：", shown);
+			Assert.Contains("许可证服务拒绝", shown);
 			Assert.Equal("EPCF0001", Constants.EPCFID);
 			UnitInfo db = null;
 			foreach (UnitInfo u in versions.UnitList)
