@@ -5,4 +5,6 @@ cd "$(dirname "$0")"
 dotnet build EasyData.slnx -nologo -v q
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 cd build/Tests
-MONO_IOMAP=all timeout 1800 xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" EasyData.Tests.dll "$@"
+# The runner sits beside the tests: its folder is the plug-in's Application.StartupPath.
+cp "$packages"/xunit.runner.console/2.9.3/tools/net48/* .
+MONO_IOMAP=all timeout 1800 xvfb-run -a mono xunit.console.exe EasyData.Tests.dll "$@"

@@ -24,7 +24,7 @@ namespace EasyData.Tests
 
 		/// <summary>
 		/// Runs f while closing every message box it opens; gives the boxes' texts. The plug-in's
-		/// folder is Application.StartupPath, here the test runner's: PlugIn there points at a fresh
+		/// folder is Application.StartupPath, here the test runner's (build/Tests): PlugIn there points at a fresh
 		/// run folder laid out as start.sh does, with CertIP at a refusing licence stand-in.
 		/// </summary>
 		static string Run(Action f)
