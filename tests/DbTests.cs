@@ -11,8 +11,7 @@ namespace EasyData.Tests
 	/// <summary>Local database: DBUpdateHelper.Update with the shipped schema, DBHelper's conversions.</summary>
 	public class DbTests
 	{
-		static readonly string Shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..",
-			"004_comobvoloreasydataview", "PlugIn", "EasyData", "EasyDataDBUpdate.XML");
+		static readonly string Shipped = Platform.Shipped;
 
 		/// <summary>A fresh run folder with PlugIn/EASYDATA; Update reads the XML there and the database beside it.</summary>
 		static string NewRun()

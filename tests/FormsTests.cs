@@ -18,8 +18,7 @@ namespace EasyData.Tests
 	/// </summary>
 	public class FormsTests
 	{
-		static readonly string Shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..",
-			"004_comobvoloreasydataview", "PlugIn", "EasyData", "EasyDataDBUpdate.XML");
+		static readonly string Shipped = Platform.Shipped;
 
 		/// <summary>
 		/// A run folder with the shipped schema; broker 3100000001 bound to EPCF0001, which files for

@@ -11,6 +11,9 @@ namespace EasyData.Tests
 	/// <summary>Base of the tests over the local DB: a fresh DB made from the shipped schema and the platform stand-ins (stubs/PlatformServices) on free loopback ports; Constants point at both.</summary>
 	public class Platform : IDisposable
 	{
+		/// <summary>The schema the plug-in ships.</summary>
+		public static readonly string Shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..",
+			"004_comobvoloreasydataview", "PlugIn", "EasyData", "EasyDataDBUpdate.XML");
 		protected readonly string db = Path.Combine(Path.GetTempPath(), "platformtests-" + Guid.NewGuid().ToString("N"));
 		readonly HttpListener services;
 
@@ -29,7 +32,7 @@ namespace EasyData.Tests
 			Constants.CustomXIP = ":" + emvs;
 			Constants.DbStr = "Driver=SQLite3;Database=" + db + ".db;";
 			XmlDocument schema = new XmlDocument();
-			schema.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../004_comobvoloreasydataview/PlugIn/EasyData/EasyDataDBUpdate.XML"));
+			schema.Load(Shipped);
 			foreach (XmlNode sql in schema.SelectNodes("//Sql")) Sql(sql.InnerText);
 		}
 
