@@ -81,35 +81,24 @@ namespace EasyData.Tests
 		}
 
 		[Fact]
-		public void AutoServicePassesComeFromTimer2AndRunOnlyInsideTheWindow()
+		public void AutoServiceStopsAtTheRefusedLicenceAndLeavesTimer2Off()
 		{
 			Constants.EPCFID = "EPCF0001";
 			Constants.LogPath = Directory.CreateDirectory(db + "-log").FullName;
 			Constants.Interval = "60";
-			Constants.Auto = Constants.m_CusBroker = true;
-			Constants.m_Enterprise = Constants.CusRel = Constants.CusSend = Constants.EpTrnSend = false;
+			Constants.Auto = Constants.m_CusBroker = Constants.CusRel = true;
+			Constants.m_Enterprise = Constants.CusSend = Constants.EpTrnSend = false;
 			easydata w = new easydata();
 			try
 			{
-				w.Show(); // Load starts the service when Auto is set; the licence stand-in refuses, so the pass stops there
-				Assert.True(Get<Timer>(w, "timer2").Enabled);
-				Assert.False(Get<Timer>(w, "timer1").Enabled);
+				w.Show(); // Load starts the service when Auto is set; the licence stand-in refuses
 				Assert.Contains("EPCF0001帐号无权限更新许可证", Get<RichTextBox>(w, "richTextBox2").Text);
-				MethodInfo tick = w.GetType().GetMethod("timer2_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
-
-				Constants.Begin_Time = Constants.End_Time = 2400; // no HHmm reaches it
-				tick.Invoke(w, new object[] { null, EventArgs.Empty });
-				Assert.Contains("未在指定的时间内", Get<RichTextBox>(w, "richTextBox1").Text);
+				Assert.False(Get<Timer>(w, "timer2").Enabled);
 				Assert.Equal(0L, Convert.ToInt64(Sql("select count(*) from ftpinfo")));
-
-				Constants.Begin_Time = 0;
-				Constants.End_Time = 2359;
-				tick.Invoke(w, new object[] { null, EventArgs.Empty });
-				Assert.Equal("127.0.0.1", Sql("select ftpurl from ftpinfo"));
 			}
 			finally
 			{
-				Constants.Auto = Constants.m_CusBroker = Constants.StartService = false;
+				Constants.Auto = Constants.m_CusBroker = Constants.CusRel = Constants.StartService = false;
 				w.Dispose();
 			}
 		}

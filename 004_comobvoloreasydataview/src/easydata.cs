@@ -1036,16 +1036,14 @@ namespace com.obvolor.easydata.view
         /// <summary>
         /// One service pass. first is true when the user starts the service and false when timer1
         /// runs it again. timer1 is enabled and the state set before the work starts, so the
-        /// controls lock at once.
+        /// controls lock at once. With Auto, timer2 takes over only after the licence checks.
         /// </summary>
         private void StartService(bool first)
         {
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                // With Auto, later passes come from timer2, inside the Begin_Time-End_Time window.
-                this.timer1.Enabled = !Constants.Auto;
-                this.timer2.Enabled = Constants.Auto;
+                this.timer1.Enabled = true;
                 Constants.StartService = true;
                 ManuUnable();
                 
@@ -1065,7 +1063,7 @@ namespace com.obvolor.easydata.view
                 ShowMessage("更新许可证结束：" + DateTime.Now.ToString("yyyyMMddHHmmss"));
                 // The broker licence is checked first. The enterprise licence is tried only when
                 // the result is 1 (no right). A result of 1 after both checks, or 2 (expired),
-                // ends the pass before any job starts, but timer1 stays enabled.
+                // ends the pass before any job starts, but timer1 stays enabled; timer2 is not switched on.
                 int vRet = bll.CheckCert(Constants.SysCusId);
                 if (vRet == 1)
                 {
@@ -1083,6 +1081,9 @@ namespace com.obvolor.easydata.view
                     this.Cursor = Cursors.Default;
                     return;
                 }
+                // With Auto, later passes come from timer2, inside the Begin_Time-End_Time window.
+                this.timer1.Enabled = !Constants.Auto;
+                this.timer2.Enabled = Constants.Auto;
 
 
                 if (Constants.m_CusBroker.Equals(true))
