@@ -70,7 +70,7 @@ namespace EasyData.Tests
 		}
 
 		[Fact]
-		public void FrmParamFiltersAndOkPutsPickedRowIntoBox()
+		public void FrmParamFiltersAndOkPutsPickedRowIntoBoxUntilAnotherCodeIsTyped()
 		{
 			Box b = CurrBox();
 			using (FrmParam f = new FrmParam(b))
@@ -84,7 +84,9 @@ namespace EasyData.Tests
 			}
 			Assert.Equal("142", b.Tag);
 			Assert.Equal("人民币", b.Text);
-			Assert.True(b.isF2Select);
+			b.Text = "502"; // a code typed after the pick is looked up on Leave
+			b.DoLeave();
+			Assert.Equal("美元", b.Text);
 		}
 
 		[Fact]

@@ -313,6 +313,14 @@ namespace com.obvolor.common.ui
 			}
 		}
 
+		// An F2 pick holds until the text changes, whether it is typed or set, so the code typed
+		// after a pick is looked up on Leave.
+		protected override void OnTextChanged(EventArgs e)
+		{
+			isF2Select = false;
+			base.OnTextChanged(e);
+		}
+
 		//失去焦点事件
 		//转换为显示值并存储代码
 		private void ParamTextBox_Leave(object sender, System.EventArgs e)
