@@ -38,7 +38,7 @@ namespace EasyData.Tests
 			OdbcConnection conn = DBHelper.getConnection();
 			conn.Open();
 			DataTable t = new DataTable();
-			new OdbcDataAdapter("select name from sqlite_master where type in ('table','view') order by name", conn).Fill(t);
+			new OdbcDataAdapter("select name from sqlite_master where type in ('table','view','trigger') order by name", conn).Fill(t);
 			conn.Close();
 			string names = "";
 			foreach (DataRow r in t.Rows)
@@ -56,7 +56,7 @@ namespace EasyData.Tests
 			rows.ReadXml(xml);
 			DBUpdateHelper.Update();
 			Assert.False(File.Exists(xml));
-			Assert.Equal("1.0.0", DBUpdateHelper.GetDBVersion(DBHelper.getConnection()));
+			Assert.Equal("1.0.1", DBUpdateHelper.GetDBVersion(DBHelper.getConnection()));
 			Assert.Equal(rows.Tables[0].Rows.Count + 1, Tables().Split(' ').Length);
 			Assert.Contains("CUSDECI_SENDLOG", Tables());
 
@@ -68,7 +68,7 @@ namespace EasyData.Tests
 			DBUpdateHelper.Update();
 			Assert.Equal("1234567890", new OdbcCommand("select E_OWNER_BUSINESS_CODE from SYSPARAM", conn).ExecuteScalar());
 			conn.Close();
-			Assert.Equal("1.0.0", DBUpdateHelper.GetDBVersion(DBHelper.getConnection()));
+			Assert.Equal("1.0.1", DBUpdateHelper.GetDBVersion(DBHelper.getConnection()));
 		}
 
 		[Fact]

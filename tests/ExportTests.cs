@@ -126,6 +126,8 @@ namespace EasyData.Tests
 			Table(ds, "EP_TRN_CONTA_GOODS_ITEM", "Trans_Pre_Id");
 			Table(ds, "EP_TRN_RESULT_ITEM", "Trans_Pre_Id NOTE CIQ_RESULT masterCustoms OP_STATUS", new object[] { PreId, "放行", "1", "2201", "0" });
 			Sql("insert into tb_EP_BLL_BROKER_HEAD_OUT(Trans_Pre_Id, sendflag) values(?, 0)", PreId);
+			// The old default gateway, tried first, refuses: the reachable one becomes the default (through ERP_FTP) and carries the message.
+			Sql("insert into ftpinfo(id, ftpurl, ftpport, defaultflag) values(0, 'localhost', ?, '1')", FreePort().ToString());
 			TrnBrokerBll bll = new TrnBrokerBll();
 			bll.init(new FolderTransAdapter(Supply(ds, "transit.xml")));
 			bll.ShowInfo = info.Add;
@@ -143,6 +145,7 @@ namespace EasyData.Tests
 			Assert.Equal("CONTA_NO=TGHU0000001 CONTA_MODEL=22G1", Items(body.SelectSingleNode("VOUCHER_ITEM/Container/CtnId")));
 			Assert.Equal("REPLY_STATUS=0 IEFLAG=I MASTER_CUSTOMS=2201 RESULT=1 NOTE=放行", Items(body.SelectSingleNode("VOUCHER_ITEM/Result/Rt_ItemRn")));
 			Assert.Equal("1", Sql("select sendflag from tb_EP_BLL_BROKER_HEAD_OUT").ToString());
+			Assert.Equal("127.0.0.1", Sql("select group_concat(ftpurl) from ftpinfo where defaultflag='1'"));
 			Assert.Single(Directory.GetFiles(Constants.BackupPathTrn));
 		}
 	}

@@ -98,7 +98,7 @@ namespace EasyData.Tests
 			foreach (UnitInfo u in versions.UnitList)
 				if (u.Name == "EasyDataDBUpdate")
 					db = u;
-			Assert.Equal("1.0.0", db.Ver);
+			Assert.Equal("1.0.1", db.Ver);
 		}
 
 		[Fact]

@@ -23,10 +23,7 @@ namespace EasyData.Tests
 				+ "<tempDir>/temp</tempDir><receiveDir>/recv</receiveDir><userName>easydata</userName><address>127.0.0.1</address><sendDir>/send</sendDir>"
 				+ "<userPassword>easydata</userPassword><sendOrgTrn>/st</sendOrgTrn><tempOrgTrn>/tt</tempOrgTrn><recvOrgTrn>/rt</recvOrgTrn></FtpInfo>"
 				+ "<Registration epcfId=\"EPCF0001\"><TradeRegister><tradeCo>3101230001</tradeCo><tradeType>1</tradeType><tradeName>甲公司</tradeName></TradeRegister></Registration></PlatformData>");
-			TcpListener l1 = new TcpListener(IPAddress.Loopback, 0), l2 = new TcpListener(IPAddress.Loopback, 0);
-			l1.Start(); l2.Start();
-			int licence = ((IPEndPoint)l1.LocalEndpoint).Port, emvs = ((IPEndPoint)l2.LocalEndpoint).Port;
-			l1.Stop(); l2.Stop();
+			int licence = FreePort(), emvs = FreePort();
 			services = PlatformServices.Program.Start(licence, emvs, db + ".xml");
 			Constants.CertIP = ":" + licence;
 			Constants.CustomXIP = ":" + emvs;
@@ -34,6 +31,16 @@ namespace EasyData.Tests
 			XmlDocument schema = new XmlDocument();
 			schema.Load(Shipped);
 			foreach (XmlNode sql in schema.SelectNodes("//Sql")) Sql(sql.InnerText);
+		}
+
+		/// <summary>A loopback port that nothing listens on.</summary>
+		public static int FreePort()
+		{
+			TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+			l.Start();
+			int port = ((IPEndPoint)l.LocalEndpoint).Port;
+			l.Stop();
+			return port;
 		}
 
 		public void Dispose()

@@ -59,7 +59,7 @@ namespace EasyData.Tests
 			Constants.Interval = "2";
 			Constants.EPCFID = "EPCF0001";
 			Sql("insert into ftpinfo(ftpurl, ftpschedule, lasttime) values('127.0.0.1', 5, '2026-01-02 03:04:05')");
-			Sql("insert into xUserInfo(epcfId, updatespace, lasttime) values('EPCF0001', 24, '2026-01-03 04:05:06')");
+			Sql("insert into xUserInfo(userid, updatespace, lasttime) values('EPCF0001', 24, '2026-01-03 04:05:06')");
 			using (SystemForm f = new SystemForm())
 			{
 				f.Show();

@@ -1555,7 +1555,7 @@ namespace com.obvolor.easydata.view
 				}
 				// Single quotes in EPCFID are doubled so the ID stays one literal inside the
 				// filter text.
-				dst_ftp = cert.GetCert("epcfId='"+Constants.EPCFID.ToString().Replace("'", "''")+"'");
+				dst_ftp = cert.GetCert("USERID='"+Constants.EPCFID.ToString().Replace("'", "''")+"'");
 				// Only the first licence row for this user is shown.
 				if(dst_ftp.Tables["xUserInfo"].Rows.Count>0)
 				{

@@ -9,8 +9,8 @@ namespace com.obvolor.easydata.Common.ftp
 {
     /// <summary>
     /// FTP客户端: 一条控制连接, 被动模式, 二进制传送, 文件名按 UTF-8.
-    /// 每个命令都记下是否失败, 由 funGetError 返回; 切换目录只记下, 传送、改名、删除和列目录
-    /// 失败时还抛出异常, 因为调用方只在切换目录之后查看 funGetError.
+    /// 每个命令都记下是否失败, 由 funGetError 返回; 切换目录只记下, 连接、传送、改名、删除和列目录
+    /// 失败时还抛出异常, 因为调用方只在切换目录之后查看 funGetError, 并按连接是否抛出来选前置机.
     /// </summary>
     public class FtpDll
     {
@@ -25,7 +25,7 @@ namespace com.obvolor.easydata.Common.ftp
         private bool error;
 
         /// <summary>
-        /// 连接并登录, 失败只记下
+        /// 连接并登录, 失败时记下并抛出
         /// </summary>
         public void funIConnect()
         {
@@ -44,6 +44,7 @@ namespace com.obvolor.easydata.Common.ftp
             catch (Exception)
             {
                 error = true;
+                throw;
             }
         }
 

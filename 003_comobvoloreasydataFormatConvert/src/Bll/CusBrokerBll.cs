@@ -1243,13 +1243,13 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                     conn.Open();
                     // Clears the flag on every other row, then sets it on the chosen id, so at
                     // most one row is default. The two updates do not run in a transaction.
-                    string sql = "update ftpinfo set DEFAULTFLAG = '0' where id <> ?";
+                    string sql = "update ERP_FTP_NEW set DEFAULTFLAG = '0' where id <> ?";
                     OdbcCommand cmd = conn.CreateCommand();
                     cmd.CommandType = CommandType.Text;
                     cmd.CommandText = sql;
                     cmd.Parameters.AddWithValue("@id", defaultip);
                     cmd.ExecuteNonQuery();
-                    sql = "update ftpinfo set DEFAULTFLAG = '1' where id = ?";
+                    sql = "update ERP_FTP_NEW set DEFAULTFLAG = '1' where id = ?";
                     cmd = conn.CreateCommand();
                     cmd.CommandType = CommandType.Text;
                     cmd.CommandText = sql;

@@ -729,14 +729,14 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                 cfsTradePo.Open();
                 // The value written into defaultflag here is the ip string, not '0'. Only rows
                 // whose flag was '1' are touched.
-                string mySql = "UPDATE ftpinfo SET defaultflag=? where defaultflag='1'";
+                string mySql = "UPDATE ERP_FTP SET defaultflag=? where defaultflag='1'";
                 OdbcCommand myDBCmd = cfsTradePo.CreateCommand();
                 myDBCmd.CommandType = CommandType.Text;
                 myDBCmd.CommandText = mySql;
                 myDBCmd.Parameters.AddWithValue("@defaultflag", (object)defaultip ?? "");
                 myDBCmd.ExecuteNonQuery();
 
-                mySql = "UPDATE ftpinfo SET defaultflag='1' where ftpurl =? ";
+                mySql = "UPDATE ERP_FTP SET defaultflag='1' where ip =? ";
                 myDBCmd = cfsTradePo.CreateCommand();
                 myDBCmd.CommandType = CommandType.Text;
                 myDBCmd.CommandText = mySql;
@@ -746,7 +746,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
             }
             catch (Exception errSetDefult)
             {
-                TrnLog.Log(1, "设置报关行默认前置机 UPDATE ftpinfo SET defaultflag='1' where defaultflag='0' ERROR!" + errSetDefult.Message);
+                TrnLog.Log(1, "设置报关行默认前置机 UPDATE ERP_FTP SET defaultflag='1' where defaultflag='0' ERROR!" + errSetDefult.Message);
                 throw new Exception(" SetDefaultER Error: " + errSetDefult.Message);
                
             }
