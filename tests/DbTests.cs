@@ -57,7 +57,7 @@ namespace EasyData.Tests
 			DBUpdateHelper.Update();
 			Assert.False(File.Exists(xml));
 			Assert.Equal("1.0.1", DBUpdateHelper.GetDBVersion(DBHelper.getConnection()));
-			Assert.Equal(rows.Tables[0].Rows.Count + 1, Tables().Split(' ').Length);
+			Assert.Equal(rows.Tables[0].Select("Sql LIKE 'CREATE%'").Length - rows.Tables[0].Select("Sql LIKE 'DROP%'").Length + 1, Tables().Split(' ').Length);
 			Assert.Contains("CUSDECI_SENDLOG", Tables());
 
 			// A second login with the file laid out again leaves the tables and their rows alone.

@@ -24,16 +24,6 @@ namespace EasyData.Tests
 		}
 
 		[Fact]
-		public void UpRelationReplacesTheRegistrationsOfTheGivenId()
-		{
-			Sql("insert into xTradeReg(SysID, TradeCo) values('EPCF0001', 'old')");
-			Constants.EPCFID = "EPCF0001";
-			string err;
-			Assert.True(new ERP_FTPManage_NEW().UpRelation(out err), err);
-			Assert.Equal("3101230001|1|甲公司", Sql("select group_concat(TradeCo||'|'||TradeType||'|'||TradeName) from xTradeReg where SysID='EPCF0001'"));
-		}
-
-		[Fact]
 		public void UpRelationOfAnIdWithoutRegistrationSaysSo()
 		{
 			Constants.EPCFID = "EPCF0009";

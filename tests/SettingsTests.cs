@@ -39,13 +39,15 @@ namespace EasyData.Tests
 		}
 
 		[Fact]
-		public void UpRelationRowsAppearInTheOwnerListQuery()
+		public void UpRelationReplacesTheIdsRowsAndTheOwnerListShowsEachOnce()
 		{
+			Sql("insert into xTradeReg(SysID, TradeCo) values('EPCF0001', 'old')");
 			Constants.EPCFID = "EPCF0001";
 			string err;
 			Assert.True(new ERP_FTPManage_NEW().UpRelation(out err), err);
-			DataRow r = Assert.Single(new FTP_TRADE_RELATIONManage().QueryData("").Tables["FTP_TRADE_RELATION"].Rows.Cast<DataRow>());
-			Assert.Equal("EPCF0001|3101230001|甲公司|1", r["TRADE_CO1"] + "|" + r["TRADE_CO2"] + "|" + r["TRADE_CO2_NAME"] + "|" + r["TYPE"]);
+			IEnumerable<string> rows = new FTP_TRADE_RELATIONManage().QueryData("").Tables["FTP_TRADE_RELATION"].Rows.Cast<DataRow>()
+				.Select(r => r["TRADE_CO1"] + "|" + r["TRADE_CO2"] + "|" + r["TRADE_CO2_NAME"] + "|" + r["TYPE"]);
+			Assert.Equal(new[] { "EPCF0001|3101230001|甲公司|1", "EPCF0001|EPCF0001|乙报关行|1" }, rows);
 		}
 
 		[Fact]
