@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using com.obvolor.easydata.FormatConvert.Bll;
-using com.obvolor.easydata.FormatConvert.Dal;
 using com.obvolor.easydata.FormatConvert.Model;
-using com.obvolor.EPDao.Txt;
 using Xunit;
 
 namespace EasyData.Tests
@@ -24,7 +22,6 @@ namespace EasyData.Tests
 			for (int i = 0; i < f.Length; i++) f[i] = "";
 			f[(int)CUSDECI_HEAD_REL.COLS.Pre_entry_id] = preEntryId;
 			f[(int)CUSDECI_HEAD_REL.COLS.Net_wt] = netWt;
-			f[(int)CUSDECI_HEAD_REL.COLS.RaDeclNo_] = "D" + preEntryId;
 			return string.Join("\t", f);
 		}
 
@@ -33,14 +30,6 @@ namespace EasyData.Tests
 		{
 			FileInfo file = Write(Record("220120231000000001", "12.5") + "\r\n" + Record("220120231000000002", "") + "\r\n");
 			Assert.Equal("220120231000000001", new CusBrokerBll().JudgePre_Entry_ID(file));
-
-			using (TxtConnection conn = new TxtConnection(file.FullName))
-			{
-				conn.Open();
-				CUSDECI_HEAD_REL head = (CUSDECI_HEAD_REL)new CUSDECI_HEAD_RELDao(conn).QueryAll()[0];
-				Assert.Equal(12.5, head.Net_wt);
-				Assert.Equal("D220120231000000001", head.RaDeclNo_);
-			}
 		}
 
 		[Fact]

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using com.obvolor.easydata.Common.Config;
 using com.obvolor.easydata.Common.ftp;
@@ -21,10 +20,7 @@ namespace EasyData.Tests
 		public FtpServer()
 		{
 			Directory.CreateDirectory(Root);
-			TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-			l.Start();
-			Port = ((IPEndPoint)l.LocalEndpoint).Port;
-			l.Stop();
+			Port = Platform.FreePort();
 			ProcessStartInfo psi = new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + Port + " -w -d " + Root + " -u easydata -P easydata");
 			psi.UseShellExecute = false;
 			psi.RedirectStandardError = true;

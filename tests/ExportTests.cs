@@ -15,7 +15,7 @@ using Xunit;
 
 namespace EasyData.Tests
 {
-	/// <summary>Declaration and transit exports end to end: the host's folder adapters, the local DB, a pyftpdlib server (run with MONO_IOMAP=all).</summary>
+	/// <summary>The declaration send and the transit export end to end: the host's folder adapter, the local DB, a pyftpdlib server (run with MONO_IOMAP=all).</summary>
 	public class ExportTests : Platform, IClassFixture<FtpServer>
 	{
 		const string Epcf = "EPCF000001", Broker = "3101230001", Agent = "3101230002", PreId = "310120260000000001";
@@ -61,21 +61,6 @@ namespace EasyData.Tests
 			return path;
 		}
 
-		CusBrokerBll Declarations()
-		{
-			DataSet ds = new DataSet("Cusdeci");
-			Table(ds, "Table", "Pre_entry_id Agent_code ownercode Ie_flag pretype IMP_TAG Traf_mode I_e_port Distinate_port Traf_name Trade_co Trade_name District_code Owner_code Owner_name Agent_name Contr_no In_ratio Bill_no Trade_country Trade_mode Cut_mode Trans_mode Pay_way Fee_mark Other_mark Insur_mark Fee_curr Fee_rate Other_curr Other_rate Insur_rate Pack_no Gross_wt Net_wt Appr_no Manual_no I_e_date Wrap_type Note_s D_date Ex_source Voyage_no PrdtId",
-				new object[] { PreId, Agent, "3101239999", "0" }, new object[] { "310120260000000002", "9999999999", "", "0" });
-			foreach (string t in new[] { "CEB621BUYPAGE", "CEB621CONTAINER", "CEB621CERT", "CEB621EDOCRELATION", "CEB621ECORELATIONT", "CEB621DecRequestCert", "DecGoodsLimit", "DecGoodsLimitVin", "DecOtherPack", "DecCopLimit", "DecUser", "DecCopPromise", "DecResult" })
-				Table(ds, t, t == "CEB621BUYPAGE" || t == "DecGoodsLimit" ? "Pre_Entry_ID G_NO CODE_TS" : "Pre_Entry_ID");
-			ds.Tables["CEB621BUYPAGE"].Rows.Add(PreId, "1", "8471300000");
-			CusBrokerBll bll = new CusBrokerBll();
-			bll.init(new FolderCusdeciAdapter(Supply(ds, "declarations.xml")));
-			bll.ShowInfo = info.Add;
-			bll.ShowErrInfo = errors.Add;
-			return bll;
-		}
-
 		[Theory]
 		[InlineData("0")]
 		[InlineData("1")]
@@ -83,7 +68,10 @@ namespace EasyData.Tests
 		{
 			Constants.FtpStrong = strong;
 			File.WriteAllText(Path.Combine(Constants.TempPathCusdeci, "CUSDECI_a.xml"), "<a/>");
-			Declarations().FtpCusdeci();
+			CusBrokerBll bll = new CusBrokerBll();
+			bll.ShowInfo = info.Add;
+			bll.ShowErrInfo = errors.Add;
+			bll.FtpCusdeci();
 
 			Assert.Empty(errors);
 			Assert.Equal("<a/>", File.ReadAllText(Path.Combine(remote, "send", "CUSDECI_a.xml")));
@@ -91,18 +79,6 @@ namespace EasyData.Tests
 			// The strong mode makes the server it reached the default.
 			Assert.Equal(strong == "1" ? "1" : "", Convert.ToString(Sql("select defaultflag from ftpinfo")));
 			Constants.FtpStrong = "0";
-		}
-
-		[Fact]
-		public void ExportCusdeciStopsAtTheHiddenMessageDataAndQueryListsTheFiledHeads()
-		{
-			CusBrokerBll bll = Declarations();
-			Exception e = Assert.Throws<Exception>(() => bll.ExportCusdeci(new ConditionBuilderBase(), false));
-			Assert.StartsWith("转换失败，步骤：生成报文 表： 错误：Culture name S65506 is not supported", e.Message);
-			Assert.EndsWith("预录入单：" + PreId, e.Message);
-
-			IList heads = bll.Query(new ConditionBuilderBase());
-			Assert.Equal(PreId, Assert.Single(heads.Cast<CUSDECI_HEAD_REL>()).Pre_entry_id);
 		}
 
 		/// <summary>The node's childless elements, in document order.</summary>

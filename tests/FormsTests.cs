@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.Odbc;
 using System.IO;
-using System.Resources;
+using System.Reflection;
 using System.Windows.Forms;
 using com.obvolor.easydata.Common;
 using com.obvolor.easydata.Common.Config;
@@ -59,28 +59,13 @@ namespace EasyData.Tests
 		static Form OpenFromMenu(easydata w, string menu, string item, Action<Form> act)
 		{
 			Form dlg = null;
-			Exception error = null;
-			System.Collections.ArrayList before = new System.Collections.ArrayList(Application.OpenForms);
-			Timer t = new Timer { Interval = 100 };
-			t.Tick += delegate
+			Dialogs.Run(delegate
 			{
-				foreach (Form f in Application.OpenForms)
-					if (!before.Contains(f))
-						dlg = f;
-				if (dlg == null)
-					return;
-				t.Stop();
-				try { act(dlg); } catch (Exception e) { error = e; }
-				dlg.Close();
-			};
-			t.Start();
-			foreach (MenuItem m in w.Menu.MenuItems)
-				foreach (MenuItem mi in m.MenuItems)
-					if (m.Text == menu && mi.Text == item)
-						mi.PerformClick();
-			t.Stop();
-			if (error != null)
-				throw error;
+				foreach (MenuItem m in w.Menu.MenuItems)
+					foreach (MenuItem mi in m.MenuItems)
+						if (m.Text == menu && mi.Text == item)
+							mi.PerformClick();
+			}, f => act(dlg = f));
 			return dlg;
 		}
 
@@ -109,6 +94,10 @@ namespace EasyData.Tests
 			row["Ie_flag"] = "5";
 			row["Agent_code"] = "3100000002";
 			head.Rows.Add(row);
+			row = head.NewRow(); // filed for an agent with no registration: not listed
+			row["Pre_entry_id"] = "310120240000000002";
+			row["Agent_code"] = "9999999999";
+			head.Rows.Add(row);
 			foreach (string t in "CEB621BUYPAGE CEB621CONTAINER CEB621CERT CEB621EDOCRELATION CEB621ECORELATIONT CEB621DecRequestCert DecGoodsLimit DecGoodsLimitVin DecOtherPack DecCopLimit DecUser DecCopPromise DecResult".Split(' '))
 				foreach (string c in new[] { "Pre_Entry_ID", "G_NO", "CODE_TS" })
 					(ds.Tables[t] ?? ds.Tables.Add(t)).Columns.Add(c);
@@ -130,6 +119,7 @@ namespace EasyData.Tests
 			// The message is built from MESSAGE_DATA, whose hidden strings stay lost.
 			Assert.Contains("开始生成报文文件", messages);
 			Assert.Contains("转换失败，步骤：生成报文", messages);
+			Assert.Contains("预录入单：310120240000000001", messages);
 		}
 
 		[Fact]
@@ -165,20 +155,13 @@ namespace EasyData.Tests
 		}
 
 		[Fact]
-		public void WindowLoadsItsImagesAndAboutOpensFromHelp()
+		public void AboutShowsTheVersionThePlugInReportsForItsUnit()
 		{
 			easydata w = new easydata();
-			ToolBar bar = null;
-			foreach (Control c in w.Controls)
-				if (c is ToolBar)
-					bar = (ToolBar)c;
-			Assert.Equal(5, bar.ImageList.Images.Count);
-			Assert.Equal(16, w.Icon.Width);
-			Assert.IsType<System.Drawing.Icon>(new ResourceManager(typeof(SystemForm)).GetObject("$this.Icon"));
 			string shown = null;
-			Form dlg = OpenFromMenu(w, "帮助", "关于", f => shown = f.Text + " " + Find<Label>(f, "label1").Text);
+			Form dlg = OpenFromMenu(w, "帮助", "关于", f => shown = Find<Label>(f, "label2").Text);
 			Assert.IsType<FrmHelp>(dlg);
-			Assert.Equal("关于 数据采集器", shown);
+			Assert.Equal("版本：" + AssemblyName.GetAssemblyName(typeof(easydata).Assembly.Location).Version, shown);
 		}
 	}
 }

@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using com.obvolor.EPCF;
 using com.obvolor.easydata.Common.Config;
@@ -36,40 +34,22 @@ namespace EasyData.Tests
 			foreach (string dll in new[] { "EasyData.dll", "com.obvolor.easydata.Common.dll", "com.obvolor.easydata.FormatConvert.dll" })
 				File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dll), Path.Combine(plugIn, dll));
 			Sh("ln", "-s", "EasyData", Path.Combine(run, "PlugIn", "EASYDATA"));
-			TcpListener l1 = new TcpListener(IPAddress.Loopback, 0), l2 = new TcpListener(IPAddress.Loopback, 0);
-			l1.Start(); l2.Start();
-			int port = ((IPEndPoint)l1.LocalEndpoint).Port, emvs = ((IPEndPoint)l2.LocalEndpoint).Port;
-			l1.Stop(); l2.Stop();
+			int port = Platform.FreePort(), emvs = Platform.FreePort();
 			string xml = Path.Combine(plugIn, "AppSetting", "AppSetting.xml");
 			File.WriteAllText(xml, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(xml), "<CertIP>[^<]*", "<CertIP>:" + port));
 			HttpListener licence = PlatformServices.Program.Start(port, emvs, "");
 
 			string link = Path.Combine(Application.StartupPath, "PlugIn");
 			Sh("ln", "-sfn", Path.Combine(run, "PlugIn"), link);
-			string shown = "";
-			Timer closer = new Timer { Interval = 300 };
-			closer.Tick += delegate
-			{
-				foreach (Form box in Application.OpenForms)
-					if (box.GetType().DeclaringType == typeof(MessageBox))
-					{
-						shown += box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box) + "\n";
-						box.Close();
-						break;
-					}
-			};
-			closer.Start();
 			try
 			{
-				f();
+				return string.Join("\n", Dialogs.Run(f));
 			}
 			finally
 			{
-				closer.Stop();
 				licence.Close();
 				Sh("rm", "-f", link);
 			}
-			return shown;
 		}
 
 		[Fact]

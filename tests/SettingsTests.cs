@@ -20,24 +20,6 @@ namespace EasyData.Tests
 			return (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 		}
 
-		/// <summary>Runs action while a timer closes each message box it opens; returns their texts (Mono's MessageBoxForm keeps it in msgbox_text).</summary>
-		static List<string> Boxes(Action action)
-		{
-			List<string> texts = new List<string>();
-			using (Timer t = new Timer())
-			{
-				t.Interval = 100;
-				t.Tick += delegate
-				{
-					foreach (Form f in Application.OpenForms)
-						if (f.GetType().Name == "MessageBoxForm") { texts.Add(Get<string>(f, "msgbox_text")); f.Close(); break; }
-				};
-				t.Start();
-				action();
-			}
-			return texts;
-		}
-
 		[Fact]
 		public void UpRelationReplacesTheIdsRowsAndTheOwnerListShowsEachOnce()
 		{
@@ -71,11 +53,11 @@ namespace EasyData.Tests
 				Assert.Equal(DateTime.Parse("2026-01-03 04:05:06").ToString(), Get<TextBox>(f, "txtCERT_TIME").Text);
 
 				Get<TextBox>(f, "txtInterval").Text = "0";
-				Assert.Equal(new[] { "服务间隔时间必须是正整数" }, Boxes(Get<Button>(f, "btnSave").PerformClick));
+				Assert.Equal(new[] { "服务间隔时间必须是正整数" }, Dialogs.Run(Get<Button>(f, "btnSave").PerformClick));
 				Assert.Contains("<Interval>2</Interval>", File.ReadAllText(file));
 
 				Get<TextBox>(f, "txtInterval").Text = "7";
-				Assert.Equal(new[] { "保存成功！" }, Boxes(Get<Button>(f, "btnSave").PerformClick));
+				Assert.Equal(new[] { "保存成功！" }, Dialogs.Run(Get<Button>(f, "btnSave").PerformClick));
 				Assert.Contains("<Interval>7</Interval>", File.ReadAllText(file));
 				Assert.Equal("7", Constants.Interval);
 				Assert.Equal(DialogResult.OK, f.DialogResult);

@@ -62,33 +62,6 @@ namespace EasyData.Tests
 			return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 		}
 
-		/// <summary>Runs action; each dialog it opens gets handed to inside (when given) and is then closed and disposed. Answers the dialogs' captions.</summary>
-		List<string> Modal(Action action, Action<Form> inside = null)
-		{
-			List<string> seen = new List<string>();
-			List<Form> closed = new List<Form>();
-			Exception failed = null;
-			Timer t = new Timer { Interval = 100 };
-			t.Tick += delegate
-			{
-				foreach (Form f in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-				{
-					if (f == w || !f.Visible) continue;
-					seen.Add(f.Text);
-					try { if (inside != null) inside(f); }
-					catch (Exception e) { failed = e; }
-					f.Close();
-					closed.Add(f);
-				}
-			};
-			t.Start();
-			action();
-			t.Dispose();
-			closed.ForEach(f => f.Dispose());
-			if (failed != null) throw failed;
-			return seen;
-		}
-
 		[Fact]
 		public void StartServiceStopsAtCheckCertStopUnlocksAndCloseIsRefusedWhileRunning()
 		{
@@ -103,7 +76,7 @@ namespace EasyData.Tests
 			Assert.True(Constants.StartService);
 			Assert.False(Field<MenuItem>(w, "menuItem13").Enabled);
 			Assert.False(bar.Buttons[4].Enabled);
-			Assert.Equal(new[] { "警告" }, Modal(w.Close));
+			Assert.Equal(new[] { "服务没有停止，不能退出" }, Dialogs.Run(w.Close));
 			Assert.True(w.Visible);
 
 			Click("menuItem14_Click");
@@ -116,7 +89,7 @@ namespace EasyData.Tests
 			Application.DoEvents();
 			Assert.Contains("报关单入库成功。文件名：d1.xml", Field<RichTextBox>(w, "richTextBox1").Text);
 			Assert.True(File.Exists(Path.Combine(Constants.BackupPath, "d1.xml")));
-			Assert.Empty(Modal(w.Close));
+			Assert.Empty(Dialogs.Run(w.Close));
 			Assert.True(w.IsDisposed);
 		}
 
@@ -127,7 +100,7 @@ namespace EasyData.Tests
 				File.WriteAllText(Path.Combine(Constants.LogPath, name), "日志" + name);
 			string shown = null;
 			List<string> listed = new List<string>(), left = new List<string>();
-			Modal(() => Click("menuItem56_Click"), f =>
+			Dialogs.Run(() => Click("menuItem56_Click"), f =>
 			{
 				ListView list = Field<ListView>(f, "listView1");
 				foreach (ListViewItem i in list.Items) listed.Add(i.Text);
@@ -157,7 +130,7 @@ namespace EasyData.Tests
 			}
 			List<string> rows = new List<string>(), found = new List<string>();
 			string count = null, countFound = null;
-			Modal(() => Click("menuItem8_Click"), f =>
+			Dialogs.Run(() => Click("menuItem8_Click"), f =>
 			{
 				ListView list = Field<ListView>(f, "listView1");
 				foreach (ListViewItem i in list.Items) rows.Add(Row(i));
@@ -203,15 +176,15 @@ namespace EasyData.Tests
 		}
 
 		[Fact]
-		public void HelpContentsDoesNothingWithoutTheManualAndOpensItWhenPresent()
+		public void HelpContentsIsSilentWithoutTheManualAndSaysItCannotOpenOneThatIsPresent()
 		{
-			Assert.Empty(Modal(() => Click("menuItem9_Click_1")));
+			Assert.Empty(Dialogs.Run(() => Click("menuItem9_Click_1")));
 
 			string help = Path.Combine(run, "PlugIn", "EasyData", "help");
 			Directory.CreateDirectory(help);
 			File.WriteAllText(Path.Combine(help, "EasyData.chm"), "");
 			// Mono has no shell viewer for a .chm: Process.Start throws and the handler says so.
-			Assert.Equal(new[] { "提示" }, Modal(() => Click("menuItem9_Click_1")));
+			Assert.Equal(new[] { "无法打开用户手册" }, Dialogs.Run(() => Click("menuItem9_Click_1")));
 		}
 	}
 }

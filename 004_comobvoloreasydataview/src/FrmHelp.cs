@@ -5,8 +5,8 @@ namespace com.obvolor.easydata.view
     using System.Windows.Forms;
 
     /// <summary>
-    /// 帮助→关于: the product's name and the version the plug-in reports to the host
-    /// (easydata.CollectVersion).
+    /// 帮助→关于: the product's name and the version the plug-in reports to the host for its
+    /// EasyData unit (easydata.CollectVersion): the version of this assembly.
     /// </summary>
     public class FrmHelp : Form
     {
@@ -41,7 +41,7 @@ namespace com.obvolor.easydata.view
             this.label2.Name = "label2";
             this.label2.Size = new Size(240, 16);
             this.label2.TabIndex = 1;
-            this.label2.Text = "版本：1.0";
+            this.label2.Text = "版本：" + typeof(FrmHelp).Assembly.GetName().Version;
             // 
             // btnOK
             // 

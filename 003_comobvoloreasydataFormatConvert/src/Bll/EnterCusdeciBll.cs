@@ -184,7 +184,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         {
                             string clearOldCmdString = "delete from EXPORT_FORM_HEAD_REL where pre_entry_id=?";
                             OdbcCommand tmpOleCommand = m_objCon.CreateCommand();
-                            // OLE DB parameters are positional: the "?" is bound by order and the
+                            // ODBC parameters are positional: the "?" is bound by order and the
                             // "@pre_entry_id" name is ignored. One command object is reused for
                             // all five deletes because each statement has exactly one "?" bound to
                             // the same value.
@@ -218,7 +218,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         // columns when Update runs. Only one table may be named in the select, and
                         // the builder must stay attached to the adapter until Update.
                         OdbcCommandBuilder tmpOleCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
-                        // On a connection with an open transaction, OLE DB rejects commands that
+                        // On a connection with an open transaction, ODBC rejects commands that
                         // are not enlisted in it. For that reason the transaction is set before
                         // Fill and Update.
                         tmpOdbcDataAdapter.SelectCommand.Transaction = m_objTransaction;

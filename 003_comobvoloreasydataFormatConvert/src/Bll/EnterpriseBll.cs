@@ -89,7 +89,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         Assembly _dll = Assembly.LoadFrom(Constants.DllSel);
                         Type _type = _dll.GetType(Constants.DllSelName);
                         object _object = Activator.CreateInstance(_type);
-                        //根据传送类型判断是Ftp还是Http
+                        //由接口类转换企业报文
                         MethodInfo m = _type.GetMethod("convertERPCus");
                         m.Invoke(_object, new object[] { filen.FullName, Constants.TempPath, "" }).ToString();
                     }

@@ -157,7 +157,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             // before its rules are set, and the rules apply to the object already in the
             // collection.
             global::System.Data.ForeignKeyConstraint fkc;
-            // Every message body owns its pre-transfer roots through MESSAGEID = MESSAGE_H_ID. All
+            // Every message body owns its pre-transfer roots through MESSAGE_BODY_ID = DCL_ID. All
             // the constraints below follow the same pattern: the parent key is on the left, the
             // child column on the right.
             fkc = new global::System.Data.ForeignKeyConstraint("FK_PRE_TRN_INFO_ROOT_MESSAGE_BODY", new global::System.Data.DataColumn[] {
@@ -171,7 +171,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             // MESSAGE_BODY row removes its whole subtree down to the item tables.
             fkc.DeleteRule = global::System.Data.Rule.Cascade;
             // Changing a parent key rewrites the matching child column, so the two stay linked.
-            // For example, changing MESSAGEID from 5 to 6 moves its PRE_TRN_INFO_ROOT rows to 6.
+            // For example, changing MESSAGE_BODY_ID from 5 to 6 moves its PRE_TRN_INFO_ROOT rows to 6.
             fkc.UpdateRule = global::System.Data.Rule.Cascade;
             fkc = new global::System.Data.ForeignKeyConstraint("FK_PRE_TRN_INFO_ITEM_PRE_TRN_INFO_ROOT", new global::System.Data.DataColumn[] {
                         this.tablePRE_TRN_INFO_ROOT.MESSAGE_BODY_IDColumn}, new global::System.Data.DataColumn[] {
@@ -187,8 +187,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
             fkc.DeleteRule = global::System.Data.Rule.Cascade;
             fkc.UpdateRule = global::System.Data.Rule.Cascade;
-            // The EP_TRN_HEAD row shares its key with its root: HEAD_ID equals the root's
-            // HEAD_ROOT_ID.
+            // The EP_TRN_HEAD row shares its key with its root: its Id_ColumnId value equals the
+            // root's ROW_ID.
             fkc = new global::System.Data.ForeignKeyConstraint("FK_EP_TRN_HEAD_EP_TRN_ROOT", new global::System.Data.DataColumn[] {
                         this.tableEP_TRN_ROOT.ROW_IDColumn()}, new global::System.Data.DataColumn[] {
                         this.tableEP_TRN_HEAD.Id_ColumnId});
@@ -197,7 +197,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             fkc.DeleteRule = global::System.Data.Rule.Cascade;
             fkc.UpdateRule = global::System.Data.Rule.Cascade;
             // EP_TRN_ROOT is the parent of six child tables: head, bills, goods, containers,
-            // container goods and results. All of them are keyed on HEAD_ROOT_ID.
+            // container goods and results. All of them are keyed on the root's ROW_ID.
             fkc = new global::System.Data.ForeignKeyConstraint("FK_EP_TRN_BILL_LIST_EP_TRN_ROOT", new global::System.Data.DataColumn[] {
                         this.tableEP_TRN_ROOT.ROW_IDColumn()}, new global::System.Data.DataColumn[] {
                         this.tableEP_TRN_BILL_LIST.HEAD_ROOTColumn});
@@ -334,7 +334,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         this.tableEP_TRN_RESULT_LIST.EP_TRN_ROOT_IdColumn}, false);
             this.relationEP_TRN_ROOT_EP_TRN_RESULT_LIST.Nested = true;
             this.Relations.Add(this.relationEP_TRN_ROOT_EP_TRN_RESULT_LIST);
-            // Relations 31 and 32 place both the pre-transfer root and the transfer root inside
+            // The two relations below place both the pre-transfer root and the transfer root inside
             // MESSAGE_BODY. MESSAGE_HEAD has no relation, so it is written as a top-level element
             // of the document.
             this.relationMESSAGE_BODY_PRE_TRN_INFO_ROOT = new global::System.Data.DataRelation("MESSAGE_BODY_PRE_TRN_INFO_ROOT", new global::System.Data.DataColumn[] {
