@@ -14,7 +14,7 @@ namespace EasyData.Tests
 		static readonly string Shipped = Platform.Shipped;
 
 		/// <summary>A fresh run folder with PlugIn/EASYDATA; Update reads the XML there and the database beside it.</summary>
-		static string NewRun()
+		internal static string NewRun()
 		{
 			string run = Path.Combine(Path.GetTempPath(), "dbtests-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(Path.Combine(run, "PlugIn", "EASYDATA"));

@@ -26,12 +26,8 @@ namespace EasyData.Tests
 		/// </summary>
 		static string NewRun()
 		{
-			string run = Path.Combine(Path.GetTempPath(), "formstests-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(Path.Combine(run, "PlugIn", "EASYDATA"));
+			string run = DbTests.NewRun();
 			Directory.CreateDirectory(Path.Combine(run, "Data"));
-			new UnitList();
-			Constants.Application_Path = run;
-			Constants.paraDbStrConn = Constants.DbStr = "Driver=SQLite3;Database=" + Path.Combine(run, "paradb.db");
 			File.Copy(Shipped, Path.Combine(run, "PlugIn", "EASYDATA", "EasyDataDBUpdate.XML"));
 			DBUpdateHelper.Update();
 			OdbcConnection conn = DBHelper.getConnection();
