@@ -8,7 +8,7 @@
 set -e
 ROOT=$(cd "$(dirname "$0")" && pwd)
 RUN=$ROOT/run
-USER_ID=${1:-EPCF0001}
+USER_ID=${1:-EPCF000001}
 PASSWORD=${2:-}
 cd "$ROOT"
 

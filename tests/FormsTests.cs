@@ -21,7 +21,7 @@ namespace EasyData.Tests
 		static readonly string Shipped = Platform.Shipped;
 
 		/// <summary>
-		/// A run folder with the shipped schema; broker 3100000001 bound to EPCF0001, which files for
+		/// A run folder with the shipped schema; broker 3100000001 bound to EPCF000001, which files for
 		/// agent 3100000002. Returns the host's data folder.
 		/// </summary>
 		static string NewRun()
@@ -32,7 +32,7 @@ namespace EasyData.Tests
 			DBUpdateHelper.Update();
 			OdbcConnection conn = DBHelper.getConnection();
 			conn.Open();
-			foreach (string[] r in new[] { new[] { "EPCF0001", "3100000002" }, new[] { "3100000001", "EPCF0001" }, new[] { "EPCF0001", "3100000001" } })
+			foreach (string[] r in new[] { new[] { "EPCF000001", "3100000002" }, new[] { "3100000001", "EPCF000001" }, new[] { "EPCF000001", "3100000001" } })
 			{
 				OdbcCommand cmd = new OdbcCommand("insert into xTradeReg (SysID, TradeCo) values (?, ?)", conn);
 				cmd.Parameters.AddWithValue("?", r[0]);
@@ -47,7 +47,7 @@ namespace EasyData.Tests
 			Constants.BackupPathTrn = Constants.BackupPathCusdeci = Path.Combine(run, "bak");
 			foreach (string d in new[] { Constants.LogPath, Constants.TempPath, Constants.TempPathCusdeci, Constants.TempPathTrn })
 				Directory.CreateDirectory(d);
-			Constants.EPCFID = "EPCF0001";
+			Constants.EPCFID = "EPCF000001";
 			return Path.Combine(run, "Data");
 		}
 
@@ -100,7 +100,7 @@ namespace EasyData.Tests
 			ds.WriteXml(Path.Combine(data, "declarations.xml"), XmlWriteMode.WriteSchema);
 
 			easydata w = new easydata();
-			w.Initialize(new HostHandler("EPCF0001", data));
+			w.Initialize(new HostHandler("EPCF000001", data));
 			string listed = null, messages = null;
 			Form dlg = OpenFromMenu(w, "报关行", "手动导出报关单", f =>
 			{
@@ -133,7 +133,7 @@ namespace EasyData.Tests
 			ds.WriteXml(Path.Combine(data, "transit.xml"), XmlWriteMode.WriteSchema);
 
 			easydata w = new easydata();
-			w.Initialize(new HostHandler("EPCF0001", data));
+			w.Initialize(new HostHandler("EPCF000001", data));
 			string listed = null;
 			Form dlg = OpenFromMenu(w, "报关行", "手动导出转关单", f =>
 			{

@@ -61,11 +61,11 @@ namespace EasyData.Tests
 			ProductInfo versions = null;
 			string shown = Run(delegate
 			{
-				plugin.Initialize(new HostHandler("EPCF0001", Path.GetTempPath()));
+				plugin.Initialize(new HostHandler("EPCF000001", Path.GetTempPath()));
 				info = plugin.GetPluginInfo();
 				Assert.Equal("127.0.0.1", Constants.EntFtpServer);
 				Assert.Equal(6, plugin.GetVersions().UnitList.Count);
-				answer = plugin.SubLogin("EPCF0001", "");
+				answer = plugin.SubLogin("EPCF000001", "");
 				versions = plugin.GetVersions();
 			});
 			Assert.Equal("数据采集器", info.Name);
@@ -73,7 +73,7 @@ namespace EasyData.Tests
 			Assert.Equal(0, answer);
 			Assert.StartsWith("无法获得在线许可证：", shown);
 			Assert.Contains("许可证服务拒绝", shown);
-			Assert.Equal("EPCF0001", Constants.EPCFID);
+			Assert.Equal("EPCF000001", Constants.EPCFID);
 			UnitInfo db = null;
 			foreach (UnitInfo u in versions.UnitList)
 				if (u.Name == "EasyDataDBUpdate")
@@ -89,7 +89,7 @@ namespace EasyData.Tests
 			Constants.m_CusBroker = true;
 			using (easydata plugin = new easydata())
 			{
-				plugin.Initialize(new HostHandler("EPCF0001", Path.GetTempPath()));
+				plugin.Initialize(new HostHandler("EPCF000001", Path.GetTempPath()));
 				plugin.Show();
 				string menus = "";
 				foreach (MenuItem m in plugin.Menu.MenuItems)

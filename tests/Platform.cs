@@ -22,8 +22,8 @@ namespace EasyData.Tests
 			File.WriteAllText(db + ".xml", "<PlatformData><FtpInfo><interval>5</interval><port>2121</port><certificationUpdateTime>24</certificationUpdateTime>"
 				+ "<tempDir>/temp</tempDir><receiveDir>/recv</receiveDir><userName>easydata</userName><address>127.0.0.1</address><sendDir>/send</sendDir>"
 				+ "<userPassword>easydata</userPassword><sendOrgTrn>/st</sendOrgTrn><tempOrgTrn>/tt</tempOrgTrn><recvOrgTrn>/rt</recvOrgTrn></FtpInfo>"
-				+ "<Registration epcfId=\"EPCF0001\"><TradeRegister><tradeCo>3101230001</tradeCo><tradeType>1</tradeType><tradeName>甲公司</tradeName></TradeRegister>"
-				+ "<TradeRegister><tradeCo>EPCF0001</tradeCo><tradeType>1</tradeType><tradeName>乙报关行</tradeName></TradeRegister></Registration></PlatformData>");
+				+ "<Registration epcfId=\"EPCF000001\"><TradeRegister><tradeCo>3101230001</tradeCo><tradeType>1</tradeType><tradeName>甲公司</tradeName></TradeRegister>"
+				+ "<TradeRegister><tradeCo>EPCF000001</tradeCo><tradeType>1</tradeType><tradeName>乙报关行</tradeName></TradeRegister></Registration></PlatformData>");
 			int licence = FreePort(), emvs = FreePort();
 			services = PlatformServices.Program.Start(licence, emvs, db + ".xml");
 			Constants.CertIP = ":" + licence;

@@ -35,8 +35,8 @@ namespace EasyData.Tests
 		[Fact]
 		public void UpCertIsRefusedAndKeepsTheStoredLicence()
 		{
-			Sql("insert into xUserInfo(certificationid, epcfId, functionunitid) values(24, 'EPCF0001', 'Func0008')");
-			Constants.EPCFID = "EPCF0001";
+			Sql("insert into xUserInfo(certificationid, epcfId, functionunitid) values(24, 'EPCF000001', 'Func0008')");
+			Constants.EPCFID = "EPCF000001";
 			string err;
 			Assert.False(new CertManage().UpCert(out err));
 			Assert.StartsWith("webservice更新证书失败：", err);

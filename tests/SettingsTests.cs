@@ -23,13 +23,13 @@ namespace EasyData.Tests
 		[Fact]
 		public void UpRelationReplacesTheIdsRowsAndTheOwnerListShowsEachOnce()
 		{
-			Sql("insert into xTradeReg(SysID, TradeCo) values('EPCF0001', 'old')");
-			Constants.EPCFID = "EPCF0001";
+			Sql("insert into xTradeReg(SysID, TradeCo) values('EPCF000001', 'old')");
+			Constants.EPCFID = "EPCF000001";
 			string err;
 			Assert.True(new ERP_FTPManage_NEW().UpRelation(out err), err);
 			IEnumerable<string> rows = new FTP_TRADE_RELATIONManage().QueryData("").Tables["FTP_TRADE_RELATION"].Rows.Cast<DataRow>()
 				.Select(r => r["TRADE_CO1"] + "|" + r["TRADE_CO2"] + "|" + r["TRADE_CO2_NAME"] + "|" + r["TYPE"]);
-			Assert.Equal(new[] { "EPCF0001|3101230001|甲公司|1", "EPCF0001|EPCF0001|乙报关行|1" }, rows);
+			Assert.Equal(new[] { "EPCF000001|3101230001|甲公司|1", "EPCF000001|EPCF000001|乙报关行|1" }, rows);
 		}
 
 		[Fact]
@@ -41,9 +41,9 @@ namespace EasyData.Tests
 			Constants.DllSel = typeof(EASYInterface.EasyData).Assembly.Location;
 			Constants.Hbook_DbStrConn = "";
 			Constants.Interval = "2";
-			Constants.EPCFID = "EPCF0001";
+			Constants.EPCFID = "EPCF000001";
 			Sql("insert into ftpinfo(ftpurl, ftpschedule, lasttime) values('127.0.0.1', 5, '2026-01-02 03:04:05')");
-			Sql("insert into xUserInfo(userid, updatespace, lasttime) values('EPCF0001', 24, '2026-01-03 04:05:06')");
+			Sql("insert into xUserInfo(userid, updatespace, lasttime) values('EPCF000001', 24, '2026-01-03 04:05:06')");
 			using (SystemForm f = new SystemForm())
 			{
 				f.Show();
@@ -67,7 +67,7 @@ namespace EasyData.Tests
 		[Fact]
 		public void AutoServiceStopsAtTheRefusedLicenceAndLeavesTimer2Off()
 		{
-			Constants.EPCFID = "EPCF0001";
+			Constants.EPCFID = "EPCF000001";
 			Constants.LogPath = Directory.CreateDirectory(db + "-log").FullName;
 			Constants.Interval = "60";
 			Constants.Auto = Constants.m_CusBroker = Constants.CusRel = true;
@@ -76,7 +76,7 @@ namespace EasyData.Tests
 			try
 			{
 				w.Show(); // Load starts the service when Auto is set; the licence stand-in refuses
-				Assert.Contains("EPCF0001帐号无权限更新许可证", Get<RichTextBox>(w, "richTextBox2").Text);
+				Assert.Contains("EPCF000001帐号无权限更新许可证", Get<RichTextBox>(w, "richTextBox2").Text);
 				Assert.False(Get<Timer>(w, "timer2").Enabled);
 				Assert.Equal(0L, Convert.ToInt64(Sql("select count(*) from ftpinfo")));
 			}
