@@ -88,10 +88,10 @@ namespace EasyData.Tests
 		{
 			string run = NewRun();
 			Update(run, "1.0", "CREATE TABLE A (x text)");
-			Update(run, "2.0", "CREATE TABLE B (x text)", "2.0", "CREATE TABLE A (x text)");
+			Assert.Throws<OdbcException>(() => Update(run, "2.0", "CREATE TABLE B (x text)", "2.0", "CREATE TABLE A (x text)"));
 			Assert.Equal("A DB_INFO", Tables());
 			Assert.Equal("1.0", DBUpdateHelper.GetDBVersion(DBHelper.getConnection()));
-			Assert.False(File.Exists(Path.Combine(run, "PlugIn", "EASYDATA", "EasyDataDBUpdate.XML")));
+			Assert.True(File.Exists(Path.Combine(run, "PlugIn", "EASYDATA", "EasyDataDBUpdate.XML")));
 		}
 
 		class Model

@@ -26,6 +26,7 @@ namespace com.obvolor.easydata.Common
         public static void Update()
         {
             string sqlFile = Constants.Application_Path + @"\PlugIn\EASYDATA\" + UnitList.Name["EasyDataDBUpdate"].ToString();
+            bool updated = false;
             try
             {
                 OdbcConnection cn = new OdbcConnection(Constants.paraDbStrConn);
@@ -83,6 +84,7 @@ namespace com.obvolor.easydata.Common
                                     comm.ExecuteNonQuery();
                                 }
                                 tran.Commit();
+                                updated = true;
                             }
                             catch (Exception)
                             {
@@ -90,6 +92,7 @@ namespace com.obvolor.easydata.Common
                                 {
                                     tran.Rollback();
                                 }
+                                throw;
                             }
                             finally
                             {
@@ -108,7 +111,7 @@ namespace com.obvolor.easydata.Common
             }
             finally
             {
-                if (File.Exists(sqlFile))
+                if (updated && File.Exists(sqlFile))
                 {
                     File.Delete(sqlFile);
                 }
