@@ -1048,7 +1048,8 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                     dataRsv = new FTPDataPara(remoteFile + @"RecvTask_2.Ini");
                     // Leaves the loop only when the parameter block runs without an exception. If
                     // the catch deletes the ini files and the same assignment fails again, the
-                    // loop never ends.
+                    // exception is passed on.
+                    bool iniReset = false;
                     while (true)
                     {
                         try
@@ -1076,6 +1077,11 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         }
                         catch
                         {
+                            if (iniReset)
+                            {
+                                throw;
+                            }
+                            iniReset = true;
                             fileLocal = new FileInfo(remoteFile + @"RecvTask_2.Ini");
                             if (fileLocal.Exists)
                             {
@@ -1127,12 +1133,10 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         LocalfileDel();
                         throw er;
                     }
-                    // Empties the transfer folder after the first server. Later servers in the
-                    // same loop then get an empty file list, so only the first row of the FTP
-                    // table receives the file.
-                    LocalfileDel();
 
                 }
+                // Empties the transfer folder once every server has been sent the file.
+                LocalfileDel();
                 #endregion
                 return true;
             }
