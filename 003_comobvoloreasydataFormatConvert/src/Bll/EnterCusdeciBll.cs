@@ -658,6 +658,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         // declaration is stored either completely or not at all. The file is moved
                         // to backup only after the commit.
                         m_objTransaction.Commit();
+                        m_objTransaction = null;
 
 						//备份文件
                         ShowInfo("报关单报文备份");
