@@ -79,6 +79,10 @@ namespace com.obvolor.easydata.FormatConvert.Bll
             {
                 // CkIsSendFile currently accepts every file, so every file in the send directory
                 // goes through the plug-in and then the upload.
+                if (!File.Exists(filen.FullName))
+                {
+                    continue;
+                }
                 bool isSendFile = false;
                 isSendFile = CkIsSendFile(filen);
                 if (isSendFile)
@@ -99,8 +103,8 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         LogFactory.Log(LogLevel.LOG_INFO, "发送指定文件出错:" + e.Message + "");
                     }
                     // RevMsg uploads every file currently in the send directory, not just filen.
-                    // The first call usually empties the directory, and later iterations upload
-                    // whatever is left. It throws rather than returning false on failure, so one
+                    // The first call usually empties the directory, and later iterations skip the
+                    // files it has moved. It throws rather than returning false on failure, so one
                     // FTP error ends the whole loop.
                     isSendFile = RevMsg(filen);
                     if (isSendFile)
