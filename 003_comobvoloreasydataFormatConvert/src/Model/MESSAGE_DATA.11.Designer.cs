@@ -134,7 +134,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         CiqName,
                         MnufctrRegno,
                         MnufctrRegName,
-                        parentEP_DEC_LISTRowByEP_DEC_LIST_EP_DEC_LIST_ITEM[1]};
+                        ((parentEP_DEC_LISTRowByEP_DEC_LIST_EP_DEC_LIST_ITEM != null) ? parentEP_DEC_LISTRowByEP_DEC_LIST_EP_DEC_LIST_ITEM[1] : null)};
                 rowEP_DEC_LIST_ITEMRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEP_DEC_LIST_ITEMRow);
                 return rowEP_DEC_LIST_ITEMRow;
