@@ -387,7 +387,10 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         TradeCiqCode,
                         OwnerCiqCode,
                         DeclCiqCode,
-                        parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_HEAD[0]};
+                        null};
+                if ((parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_HEAD != null)) {
+                    columnValuesArray[(columnValuesArray.Length - 1)] = parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_HEAD[0];
+                }
                 // Assigning ItemArray fills columns by position, so the array order must match the
                 // table's column order exactly; a swapped argument lands silently in the wrong
                 // column, and an array longer than the column count throws ArgumentException. A
