@@ -379,11 +379,13 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         CONTA_NO,
                         CONTA_GOODS_COUNT,
                         CONTA_GOODS_WEIGHT,
-                        parentEP_TRN_CONTA_GOODS_LISTRowByEP_TRN_CONTA_GOODS_LIST_EP_TRN_CONTA_GOODS_ITEM[1]};
-                // Assigning ItemArray writes every column at once. The last slot copies column 1
-                // of the parent list row into PARENT_KEY, which is what links the item to its
-                // parent. The parent argument must not be null, because indexing it throws before
-                // the row is built.
+                        null};
+                if ((parentEP_TRN_CONTA_GOODS_LISTRowByEP_TRN_CONTA_GOODS_LIST_EP_TRN_CONTA_GOODS_ITEM != null)) {
+                    columnValuesArray[6] = parentEP_TRN_CONTA_GOODS_LISTRowByEP_TRN_CONTA_GOODS_LIST_EP_TRN_CONTA_GOODS_ITEM[1];
+                }
+                // Assigning ItemArray writes every column at once. When a parent is given, the last
+                // slot copies column 1 of the parent list row into PARENT_KEY, which is what links
+                // the item to its parent. A null parent leaves PARENT_KEY empty.
                 rowEP_TRN_CONTA_GOODS_ITEMRow.ItemArray = columnValuesArray;
                 // The row is only attached, and its parent link only checked by any relation
                 // constraint, when it is added here. Before this point the row exists in no
