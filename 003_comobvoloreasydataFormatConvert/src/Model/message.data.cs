@@ -340,7 +340,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         DATA_SOURCE_TYPE,
                         STATUS,
                         DECL_PORT,
-                        parentPRE_ENTRY_INFO_ROOTRowByPRE_ENTRY_INFO_ROOT_PRE_ENTRY_INFO_ITEM[1]};
+                        ((parentPRE_ENTRY_INFO_ROOTRowByPRE_ENTRY_INFO_ROOT_PRE_ENTRY_INFO_ITEM != null) ? parentPRE_ENTRY_INFO_ROOTRowByPRE_ENTRY_INFO_ROOT_PRE_ENTRY_INFO_ITEM[1] : null)};
                 // Filling ItemArray before Rows.Add means the row enters the table complete, so
                 // change events and constraints see every value at once.
                 rowPRE_ENTRY_INFO_ITEMRow.ItemArray = columnValuesArray;
