@@ -207,6 +207,10 @@ namespace com.obvolor.easydata.view
                         case "1":
                             lvi.SubItems.Add("无效");
                             break;
+
+                        default:
+                            lvi.SubItems.Add(objds.Tables["FTP_TRADE_RELATION"].Rows[i]["FLAG"].ToString().Trim());
+                            break;
                     }
                     // Unknown codes are shown as the raw value so that each cell stays under its
                     // own header.
