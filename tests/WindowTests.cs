@@ -79,16 +79,20 @@ namespace EasyData.Tests
 			Assert.Equal(new[] { "服务没有停止，不能退出" }, Dialogs.Run(w.Close));
 			Assert.True(w.Visible);
 
-			Click("menuItem14_Click");
-			Assert.False(Constants.StartService);
-			Assert.True(Field<MenuItem>(w, "menuItem13").Enabled && bar.Buttons[4].Enabled);
-			Assert.False(Field<Timer>(w, "timer1").Enabled || Field<Timer>(w, "timer2").Enabled);
-
 			// Behind the check: the job StartService would join, on its worker thread.
 			Call("EntImpService");
 			Application.DoEvents();
 			Assert.Contains("报关单入库成功。文件名：d1.xml", Field<RichTextBox>(w, "richTextBox1").Text);
 			Assert.True(File.Exists(Path.Combine(Constants.BackupPath, "d1.xml")));
+
+			Click("menuItem14_Click");
+			Assert.False(Constants.StartService);
+			Assert.True(Field<MenuItem>(w, "menuItem13").Enabled && bar.Buttons[4].Enabled);
+			Assert.False(Field<Timer>(w, "timer1").Enabled || Field<Timer>(w, "timer2").Enabled);
+			// Once stopped, a job that the pass has not reached yet does not start.
+			File.WriteAllText(Path.Combine(Constants.EntRecvDir, "d2.xml"), EntImpTests.Declaration);
+			Call("EntImpService");
+			Assert.True(File.Exists(Path.Combine(Constants.EntRecvDir, "d2.xml")));
 			Assert.Empty(Dialogs.Run(w.Close));
 			Assert.True(w.IsDisposed);
 		}

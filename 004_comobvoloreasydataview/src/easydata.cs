@@ -57,6 +57,7 @@ namespace com.obvolor.easydata.view
         private System.Windows.Forms.MenuItem menuItem17;
         private System.Windows.Forms.MenuItem menuItem18;
         private System.Threading.ManualResetEvent m_RetEvent;
+        private bool m_InPass = false;
         private Thread newThread1 = null;
         private Thread newThread2 = null;
         private Thread newThread3 = null;
@@ -1042,6 +1043,7 @@ namespace com.obvolor.easydata.view
         {
             try
             {
+                m_InPass = true;
                 this.Cursor = Cursors.WaitCursor;
                 this.timer1.Enabled = true;
                 Constants.StartService = true;
@@ -1146,6 +1148,10 @@ namespace com.obvolor.easydata.view
             {
                 ShowErrMessage(ex.Message);
             }
+            finally
+            {
+                m_InPass = false;
+            }
         }
 
         /// <summary>
@@ -1156,6 +1162,7 @@ namespace com.obvolor.easydata.view
         /// </summary>
         private void EntSendService()
         {
+            if (!Constants.StartService) return;
             m_RetEvent = new System.Threading.ManualResetEvent(false);
             newThread5 = new Thread(new ThreadStart(EntSend));
             newThread5.Start();
@@ -1195,6 +1202,7 @@ namespace com.obvolor.easydata.view
 
         private void EntRecvService()
         {
+            if (!Constants.StartService) return;
             m_RetEvent = new System.Threading.ManualResetEvent(false);
             newThread6 = new Thread(new ThreadStart(EntRecv));
             newThread6.Start();
@@ -1232,6 +1240,7 @@ namespace com.obvolor.easydata.view
 
         private void EntImpService()
         {
+            if (!Constants.StartService) return;
             m_RetEvent = new System.Threading.ManualResetEvent(false);
             newThread7 = new Thread(new ThreadStart(EntImp));
             newThread7.Start();
@@ -1268,6 +1277,7 @@ namespace com.obvolor.easydata.view
 
         private void CusSendService()
         {
+            if (!Constants.StartService) return;
             m_RetEvent = new System.Threading.ManualResetEvent(false);
             newThread4 = new Thread(new ThreadStart(CusSend));
             newThread4.Start();
@@ -1318,6 +1328,7 @@ namespace com.obvolor.easydata.view
 
         private void EpTrnSendService()
         {
+            if (!Constants.StartService) return;
             m_RetEvent = new System.Threading.ManualResetEvent(false);
             // This job stores its thread in newThread4, the same field CusSendService uses, so the
             // Join and Abort code only ever sees the later of the two.
@@ -1420,6 +1431,7 @@ namespace com.obvolor.easydata.view
         /// </summary>
         private void UpRelationService()
         {
+            if (!Constants.StartService) return;
             m_RetEvent = new System.Threading.ManualResetEvent(false);
             newThread3 = new Thread(new ThreadStart(UpRelation));
             newThread3.Start();
@@ -1460,6 +1472,7 @@ namespace com.obvolor.easydata.view
 
         private void UpFTPService()
         {
+            if (!Constants.StartService) return;
             m_RetEvent = new System.Threading.ManualResetEvent(false);
             newThread2 = new Thread(new ThreadStart(UpFTP));
             newThread2.Start();
@@ -1674,6 +1687,7 @@ namespace com.obvolor.easydata.view
         /// </summary>
         private void timer1_Tick(object sender, System.EventArgs e)
         {
+            if (m_InPass) return;
             try
             {
                 while (newThread1.IsAlive)
@@ -1737,6 +1751,7 @@ namespace com.obvolor.easydata.view
         /// </summary>
         private void timer2_Tick(object sender, System.EventArgs e)
         {
+            if (m_InPass) return;
             try
             {
                 int intTime = Int32.Parse(DateTime.Now.ToString("HHmm"));
@@ -1799,6 +1814,7 @@ namespace com.obvolor.easydata.view
                     }
                     try
                     {
+                        m_InPass = true;
                         this.Cursor = Cursors.WaitCursor;
                         this.timer2.Enabled = true;
                         Constants.StartService = true;
@@ -1827,6 +1843,10 @@ namespace com.obvolor.easydata.view
                     catch (Exception ex)
                     {
                         ShowErrMessage(ex.Message);
+                    }
+                    finally
+                    {
+                        m_InPass = false;
                     }
                 }
                 else
