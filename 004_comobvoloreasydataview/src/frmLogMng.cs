@@ -235,13 +235,21 @@ namespace com.obvolor.easydata.view
                 else
                 {
                     StreamReader reader = null;
-                    FileStream fs = (FileStream)File.OpenRead(path);
-                    // Decoded as UTF-8 unless the file starts with a byte order mark, which
-                    // StreamReader honours.
-                    reader = new StreamReader(fs, Encoding.UTF8);
-                    string text = reader.ReadToEnd();
-                    this.richTextBox1.Text = text;
-                    reader.Close();
+                    try
+                    {
+                        using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                        {
+                            // Decoded as UTF-8 unless the file starts with a byte order mark, which
+                            // StreamReader honours.
+                            reader = new StreamReader(fs, Encoding.UTF8);
+                            string text = reader.ReadToEnd();
+                            this.richTextBox1.Text = text;
+                            reader.Close();
+                        }
+                    }
+                    catch (IOException)
+                    {
+                    }
                 }
             }
         }
