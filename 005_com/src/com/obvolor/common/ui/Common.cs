@@ -419,7 +419,7 @@ namespace com.obvolor.common.ui
 		{
 			FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
 
-			StreamReader sr = new StreamReader(fs);
+			StreamReader sr = new StreamReader(fs, code);
 			string tmpStr = sr.ReadToEnd();
 			sr.Close();
 			fs.Close();
