@@ -223,12 +223,12 @@ namespace com.obvolor.common.ui
 					{
 						if (flag)
 						{
-							sqlwhere=sqlwhere+dc.ColumnName +" like '%"+ filterText+"%'";
+							sqlwhere=sqlwhere+"Convert(" + dc.ColumnName +", 'System.String') like '%"+ filterText+"%'";
 							flag=false;
 						}
 						else
 						{
-							sqlwhere=sqlwhere+ " or " + dc.ColumnName +" like '%"+ filterText+"%'";
+							sqlwhere=sqlwhere+ " or Convert(" + dc.ColumnName +", 'System.String') like '%"+ filterText+"%'";
 						}
 					}
 					paramDataSet.Tables[0].DefaultView.RowFilter=sqlwhere;
