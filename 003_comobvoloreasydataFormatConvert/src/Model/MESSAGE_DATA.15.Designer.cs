@@ -64,7 +64,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 object[] columnValuesArray = new object[] {
                         COUNT,
                         null,
-                        parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_CONTAINER_LIST[0]};
+                        ((parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_CONTAINER_LIST != null) ? parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_CONTAINER_LIST[0] : null)};
                 rowEP_DEC_CONTAINER_LISTRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEP_DEC_CONTAINER_LISTRow);
                 return rowEP_DEC_CONTAINER_LISTRow;
@@ -454,7 +454,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         GoodsNo,
                         LclFlag,
                         GoodsContaWt,
-                        parentEP_DEC_CONTAINER_LISTRowByEP_DEC_CONTAINER_LIST_EP_DEC_CONTAINER_ITEM[1]};
+                        ((parentEP_DEC_CONTAINER_LISTRowByEP_DEC_CONTAINER_LIST_EP_DEC_CONTAINER_ITEM != null) ? parentEP_DEC_CONTAINER_LISTRowByEP_DEC_CONTAINER_LIST_EP_DEC_CONTAINER_ITEM[1] : null)};
                 rowEP_DEC_CONTAINER_ITEMRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEP_DEC_CONTAINER_ITEMRow);
                 return rowEP_DEC_CONTAINER_ITEMRow;

@@ -229,7 +229,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         LicenceNo,
                         LicWrtofDetailNo,
                         LicWrtofQty,
-                        parentEP_DEC_DECGOODSLIMIT_LISTRowByEP_DEC_DECGOODSLIMIT_LIST_EP_DEC_DECGOODSLIMIT_ITEM[1]};
+                        ((parentEP_DEC_DECGOODSLIMIT_LISTRowByEP_DEC_DECGOODSLIMIT_LIST_EP_DEC_DECGOODSLIMIT_ITEM != null) ? parentEP_DEC_DECGOODSLIMIT_LISTRowByEP_DEC_DECGOODSLIMIT_LIST_EP_DEC_DECGOODSLIMIT_ITEM[1] : null)};
                 rowEP_DEC_DECGOODSLIMIT_ITEMRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEP_DEC_DECGOODSLIMIT_ITEMRow);
                 return rowEP_DEC_DECGOODSLIMIT_ITEMRow;

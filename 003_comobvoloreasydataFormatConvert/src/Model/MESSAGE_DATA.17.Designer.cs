@@ -83,7 +83,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         ModelEn,
                         PricePerUnit,
                         InvoiceNo,
-                        parentEP_DEC_DECGOODSLIMITVIN_LISTRowByEP_DEC_DECGOODSLIMITVIN_LIST_EP_DEC_DECGOODSLIMITVIN_ITEM[1]};
+                        ((parentEP_DEC_DECGOODSLIMITVIN_LISTRowByEP_DEC_DECGOODSLIMITVIN_LIST_EP_DEC_DECGOODSLIMITVIN_ITEM != null) ? parentEP_DEC_DECGOODSLIMITVIN_LISTRowByEP_DEC_DECGOODSLIMITVIN_LIST_EP_DEC_DECGOODSLIMITVIN_ITEM[1] : null)};
                 rowEP_DEC_DECGOODSLIMITVIN_ITEMRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEP_DEC_DECGOODSLIMITVIN_ITEMRow);
                 return rowEP_DEC_DECGOODSLIMITVIN_ITEMRow;

@@ -66,7 +66,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 rowEP_DEC_RESULT_LISTRow.ItemArray = new object[] {
                         COUNT,
                         null,
-                        parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_RESULT_LIST[0]};
+                        ((parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_RESULT_LIST != null) ? parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_RESULT_LIST[0] : null)};
                 this.Rows.Add(rowEP_DEC_RESULT_LISTRow);
                 return rowEP_DEC_RESULT_LISTRow;
             }

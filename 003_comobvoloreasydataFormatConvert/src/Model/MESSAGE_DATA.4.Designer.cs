@@ -404,7 +404,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 rowPRE_ENTRY_INFO_ROOTRow.ItemArray = new object[] {
                         COUNT,
                         null,
-                        parentMESSAGE_BODYRowByMESSAGE_BODY_PRE_ENTRY_INFO_ROOT[0]};
+                        ((parentMESSAGE_BODYRowByMESSAGE_BODY_PRE_ENTRY_INFO_ROOT != null) ? parentMESSAGE_BODYRowByMESSAGE_BODY_PRE_ENTRY_INFO_ROOT[0] : null)};
                 this.Rows.Add(rowPRE_ENTRY_INFO_ROOTRow);
                 return rowPRE_ENTRY_INFO_ROOTRow;
             }

@@ -24,8 +24,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         null};
                 // Copies column 0 of the parent root row into slot 2, the EP_DEC_ROOT_Id column.
                 // The slot order follows InitClass: COUNT, EP_DEC_LIST_Id, EP_DEC_ROOT_Id. A null
-                // parent throws here, before the row is added.
-                columnValuesArray[2] = parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_LIST[0];
+                // parent leaves it empty.
+                columnValuesArray[2] = ((parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_LIST != null) ? parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_LIST[0] : null);
                 // The values are set while the row is still detached. Column types and constraints
                 // are checked only when Rows.Add attaches the row, so a duplicate id fails at the
                 // next line.

@@ -343,7 +343,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             EP_DEC_ROOTRow rowEP_DEC_ROOTRow = ((EP_DEC_ROOTRow)(this.NewRow()));
             rowEP_DEC_ROOTRow.ItemArray = new object[] {
                     null,
-                    parentMESSAGE_BODYRowByMESSAGE_BODY_EP_DEC_ROOT[0]};
+                    ((parentMESSAGE_BODYRowByMESSAGE_BODY_EP_DEC_ROOT != null) ? parentMESSAGE_BODYRowByMESSAGE_BODY_EP_DEC_ROOT[0] : null)};
             this.Rows.Add(rowEP_DEC_ROOTRow);
             return rowEP_DEC_ROOTRow;
         }

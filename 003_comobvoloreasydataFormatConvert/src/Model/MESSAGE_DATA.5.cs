@@ -50,14 +50,14 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             public EP_DEC_DECREQUESTCERT_ITEMRow AddEP_DEC_DECREQUESTCERT_ITEMRow(string G_No, string AppCertCode, string ApplOri, string ApplCopyQuan, EP_DEC_DECREQUESTCERT_LISTRow parentEP_DEC_DECREQUESTCERT_LISTRowByEP_DEC_DECREQUESTCERT_LIST_EP_DEC_DECREQUESTCERT_ITEM) {
                 EP_DEC_DECREQUESTCERT_ITEMRow rowEP_DEC_DECREQUESTCERT_ITEMRow = ((EP_DEC_DECREQUESTCERT_ITEMRow)(this.NewRow()));
                 // The parent list row supplies the link value from its column index 1, which
-                // becomes the hidden EP_DEC_DECREQUESTCERT_LIST_Id column; a null parent throws
-                // NullReferenceException before any row is added.
+                // becomes the hidden EP_DEC_DECREQUESTCERT_LIST_Id column; a null parent leaves
+                // it empty.
                 object[] columnValuesArray = new object[] {
                         G_No,
                         AppCertCode,
                         ApplOri,
                         ApplCopyQuan,
-                        parentEP_DEC_DECREQUESTCERT_LISTRowByEP_DEC_DECREQUESTCERT_LIST_EP_DEC_DECREQUESTCERT_ITEM[1]};
+                        ((parentEP_DEC_DECREQUESTCERT_LISTRowByEP_DEC_DECREQUESTCERT_LIST_EP_DEC_DECREQUESTCERT_ITEM != null) ? parentEP_DEC_DECREQUESTCERT_LISTRowByEP_DEC_DECREQUESTCERT_LIST_EP_DEC_DECREQUESTCERT_ITEM[1] : null)};
                 // ItemArray assigns values in column order, so this array must match the order
                 // columns are added in InitClass: G_No, AppCertCode, ApplOri, ApplCopyQuan, then
                 // the list link.
@@ -392,7 +392,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 object[] columnValuesArray = new object[] {
                         COUNT,
                         null,
-                        parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_DECGOODSLIMIT_LIST[0]};
+                        ((parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_DECGOODSLIMIT_LIST != null) ? parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_DECGOODSLIMIT_LIST[0] : null)};
                 rowEP_DEC_DECGOODSLIMIT_LISTRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEP_DEC_DECGOODSLIMIT_LISTRow);
                 return rowEP_DEC_DECGOODSLIMIT_LISTRow;

@@ -138,7 +138,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 object[] columnValuesArray = new object[] {
                         COUNT,
                         null,
-                        parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_DECUSER_LIST[0]};
+                        ((parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_DECUSER_LIST != null) ? parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_DECUSER_LIST[0] : null)};
                 // Setting ItemArray applies all three values in one step, before the row joins the
                 // table.
                 rowEP_DEC_DECUSER_LISTRow.ItemArray = columnValuesArray;
@@ -557,7 +557,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         User_NO,
                         UseOrgPersonCode,
                         UseOrgPersonTel,
-                        parentEP_DEC_DECUSER_LISTRowByEP_DEC_DECUSER_LIST_EP_DEC_DECUSER_ITEM[1]};
+                        ((parentEP_DEC_DECUSER_LISTRowByEP_DEC_DECUSER_LIST_EP_DEC_DECUSER_ITEM != null) ? parentEP_DEC_DECUSER_LISTRowByEP_DEC_DECUSER_LIST_EP_DEC_DECUSER_ITEM[1] : null)};
                 rowEP_DEC_DECUSER_ITEMRow.ItemArray = columnValuesArray;
                 // Adding fires the changing and changed events with the row already filled in.
                 this.Rows.Add(rowEP_DEC_DECUSER_ITEMRow);

@@ -86,7 +86,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         SEND_PORT,
                         RECV_PORT,
                         ESEAL_FLAG,
-                        parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_HEAD[0]};
+                        ((parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_HEAD != null) ? parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_HEAD[0] : null)};
                 this.Rows.Add(rowEP_TRN_HEADRow);
                 return rowEP_TRN_HEADRow;
             }

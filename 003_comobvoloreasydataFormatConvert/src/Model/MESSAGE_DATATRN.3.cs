@@ -219,7 +219,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 // puts the parent key into the wrong column.
                 object[] columnValuesArray = new object[] {
                         null,
-                        parentMESSAGE_BODYRowByMESSAGE_BODY_EP_TRN_ROOT[0]};
+                        ((parentMESSAGE_BODYRowByMESSAGE_BODY_EP_TRN_ROOT != null) ? parentMESSAGE_BODYRowByMESSAGE_BODY_EP_TRN_ROOT[0] : null)};
                 // The first slot is left null so the auto-increment ROW_ID column supplies the
                 // key; the second copies the parent body row's first column, which links this row
                 // to that MESSAGE_BODY row.

@@ -64,7 +64,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         COUNT,
                         null,
                         null};
-                columnValuesArray[2] = parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_GOODS_LIST[0];
+                columnValuesArray[2] = ((parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_GOODS_LIST != null) ? parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_GOODS_LIST[0] : null);
                 rowEP_TRN_GOODS_LISTRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEP_TRN_GOODS_LISTRow);
                 return rowEP_TRN_GOODS_LISTRow;
@@ -416,7 +416,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         GOODS_PRICE,
                         GOODS_CURR,
                         null};
-                columnValuesArray[12] = parentEP_TRN_GOODS_LISTRowByEP_TRN_GOODS_LIST_EP_TRN_GOODS_ITEM[1];
+                columnValuesArray[12] = ((parentEP_TRN_GOODS_LISTRowByEP_TRN_GOODS_LIST_EP_TRN_GOODS_ITEM != null) ? parentEP_TRN_GOODS_LISTRowByEP_TRN_GOODS_LIST_EP_TRN_GOODS_ITEM[1] : null);
                 rowEP_TRN_GOODS_ITEMRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEP_TRN_GOODS_ITEMRow);
                 return rowEP_TRN_GOODS_ITEMRow;

@@ -73,7 +73,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 rowEP_TRN_CONTA_GOODS_LISTRow.ItemArray = new object[] {
                         COUNT,
                         null,
-                        parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_CONTA_GOODS_LIST[0]};
+                        ((parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_CONTA_GOODS_LIST != null) ? parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_CONTA_GOODS_LIST[0] : null)};
                 this.Rows.Add(rowEP_TRN_CONTA_GOODS_LISTRow);
                 return rowEP_TRN_CONTA_GOODS_LISTRow;
             }

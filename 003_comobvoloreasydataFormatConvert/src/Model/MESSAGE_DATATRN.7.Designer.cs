@@ -87,7 +87,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 rowEP_TRN_RESULT_LISTRow.ItemArray = new object[] {
                         COUNT,
                         null,
-                        parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_RESULT_LIST[0]};
+                        ((parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_RESULT_LIST != null) ? parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_RESULT_LIST[0] : null)};
                 this.Rows.Add(rowEP_TRN_RESULT_LISTRow);
                 return rowEP_TRN_RESULT_LISTRow;
             }
@@ -360,7 +360,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                         NOTICE_DATE,
                         CHANNEL,
                         NOTE,
-                        parentEP_TRN_RESULT_LISTRowByEP_TRN_RESULT_LIST_EP_TRN_RESULT_ITEM[1]};
+                        ((parentEP_TRN_RESULT_LISTRowByEP_TRN_RESULT_LIST_EP_TRN_RESULT_ITEM != null) ? parentEP_TRN_RESULT_LISTRowByEP_TRN_RESULT_LIST_EP_TRN_RESULT_ITEM[1] : null)};
                 this.Rows.Add(rowEP_TRN_RESULT_ITEMRow);
                 return rowEP_TRN_RESULT_ITEMRow;
             }

@@ -392,7 +392,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 object[] columnValuesArray = new object[] {
                         COUNT,
                         null,
-                        parentMESSAGE_BODYRowByMESSAGE_BODY_PRE_TRN_INFO_ROOT[0]};
+                        ((parentMESSAGE_BODYRowByMESSAGE_BODY_PRE_TRN_INFO_ROOT != null) ? parentMESSAGE_BODYRowByMESSAGE_BODY_PRE_TRN_INFO_ROOT[0] : null)};
                 rowPRE_TRN_INFO_ROOTRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPRE_TRN_INFO_ROOTRow);
                 return rowPRE_TRN_INFO_ROOTRow;

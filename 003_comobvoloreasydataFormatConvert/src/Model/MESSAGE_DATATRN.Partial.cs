@@ -44,8 +44,8 @@ namespace com.obvolor.easydata.FormatConvert.Model
                 MESSAGE_DATATRN.EP_TRN_BILL_LISTRow newRow = (MESSAGE_DATATRN.EP_TRN_BILL_LISTRow)NewRow();
                 // The values follow the column order set in InitClass: COUNT, then null so the
                 // auto-increment column assigns the key, then the parent's column 0 as the link
-                // value. A null parent throws before the row is added.
-                newRow.ItemArray = new object[] { COUNT, null, parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_BILL_LIST[0] };
+                // value. A null parent leaves the link value empty.
+                newRow.ItemArray = new object[] { COUNT, null, ((parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_BILL_LIST != null) ? parentEP_TRN_ROOTRowByEP_TRN_ROOT_EP_TRN_BILL_LIST[0] : null) };
                 Rows.Add(newRow);
                 return newRow;
             }
@@ -413,7 +413,7 @@ namespace com.obvolor.easydata.FormatConvert.Model
                     CONTA_C,
                     OWNER_NAME,
                     NOTES,
-                    parentEP_TRN_BILL_LISTRowByEP_TRN_BILL_LIST_EP_TRN_BILL_ITEM[1]
+                    ((parentEP_TRN_BILL_LISTRowByEP_TRN_BILL_LIST_EP_TRN_BILL_ITEM != null) ? parentEP_TRN_BILL_LISTRowByEP_TRN_BILL_LIST_EP_TRN_BILL_ITEM[1] : null)
                 };
                 Rows.Add(newRow);
                 return newRow;
