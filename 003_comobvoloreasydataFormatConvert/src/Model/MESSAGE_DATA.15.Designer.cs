@@ -16,12 +16,12 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dA3gZ8eT6U += value;
+                    this.EP_DEC_CONTAINER_LISTRowChangingEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dA3gZ8eT6U -= value;
+                    this.EP_DEC_CONTAINER_LISTRowChangingEvent -= value;
                 }
             }
             
@@ -29,12 +29,12 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.EwhglEsprD += value;
+                    this.EP_DEC_CONTAINER_LISTRowDeletingEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.EwhglEsprD -= value;
+                    this.EP_DEC_CONTAINER_LISTRowDeletingEvent -= value;
                 }
             }
             
@@ -42,12 +42,12 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.qZNg58IXwC += value;
+                    this.EP_DEC_CONTAINER_LISTRowDeletedEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.qZNg58IXwC -= value;
+                    this.EP_DEC_CONTAINER_LISTRowDeletedEvent -= value;
                 }
             }
             
@@ -93,26 +93,26 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal void InitVars() {
-                this.PLugKDk2al = base.Columns["_NAME"];
-                this.i8igIEnfsh = base.Columns["_INDEX"];
-                this.R8GgaD6wfX = base.Columns["_PARENT"];
+                this.column_NAME = base.Columns["_NAME"];
+                this.column_INDEX = base.Columns["_INDEX"];
+                this.column_PARENT = base.Columns["_PARENT"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
-                this.PLugKDk2al = new global::System.Data.DataColumn("_NAME", typeof(string), null, global::System.Data.MappingType.Attribute);
-                base.Columns.Add(this.PLugKDk2al);
-                this.i8igIEnfsh = new global::System.Data.DataColumn("_INDEX", typeof(int), null, global::System.Data.MappingType.Hidden);
-                base.Columns.Add(this.i8igIEnfsh);
-                this.R8GgaD6wfX = new global::System.Data.DataColumn("_PARENT", typeof(int), null, global::System.Data.MappingType.Hidden);
-                base.Columns.Add(this.R8GgaD6wfX);
+                this.column_NAME = new global::System.Data.DataColumn("_NAME", typeof(string), null, global::System.Data.MappingType.Attribute);
+                base.Columns.Add(this.column_NAME);
+                this.column_INDEX = new global::System.Data.DataColumn("_INDEX", typeof(int), null, global::System.Data.MappingType.Hidden);
+                base.Columns.Add(this.column_INDEX);
+                this.column_PARENT = new global::System.Data.DataColumn("_PARENT", typeof(int), null, global::System.Data.MappingType.Hidden);
+                base.Columns.Add(this.column_PARENT);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.i8igIEnfsh}, true));
-                this.PLugKDk2al.Namespace = "";
-                this.i8igIEnfsh.AutoIncrement = true;
-                this.i8igIEnfsh.AllowDBNull = false;
-                this.i8igIEnfsh.Unique = true;
+                                this.column_INDEX}, true));
+                this.column_NAME.Namespace = "";
+                this.column_INDEX.AutoIncrement = true;
+                this.column_INDEX.AllowDBNull = false;
+                this.column_INDEX.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -146,8 +146,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dA3gZ8eT6U != null)) {
-                    this.dA3gZ8eT6U(this, new EP_DEC_CONTAINER_LISTRowChangeEvent(((EP_DEC_CONTAINER_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_CONTAINER_LISTRowChangingEvent != null)) {
+                    this.EP_DEC_CONTAINER_LISTRowChangingEvent(this, new EP_DEC_CONTAINER_LISTRowChangeEvent(((EP_DEC_CONTAINER_LISTRow)(e.Row)), e.Action));
                 }
             }
             
@@ -155,8 +155,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.qZNg58IXwC != null)) {
-                    this.qZNg58IXwC(this, new EP_DEC_CONTAINER_LISTRowChangeEvent(((EP_DEC_CONTAINER_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_CONTAINER_LISTRowDeletedEvent != null)) {
+                    this.EP_DEC_CONTAINER_LISTRowDeletedEvent(this, new EP_DEC_CONTAINER_LISTRowChangeEvent(((EP_DEC_CONTAINER_LISTRow)(e.Row)), e.Action));
                 }
             }
             
@@ -164,8 +164,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.EwhglEsprD != null)) {
-                    this.EwhglEsprD(this, new EP_DEC_CONTAINER_LISTRowChangeEvent(((EP_DEC_CONTAINER_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_CONTAINER_LISTRowDeletingEvent != null)) {
+                    this.EP_DEC_CONTAINER_LISTRowDeletingEvent(this, new EP_DEC_CONTAINER_LISTRowChangeEvent(((EP_DEC_CONTAINER_LISTRow)(e.Row)), e.Action));
                 }
             }
             

@@ -16,11 +16,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             public event EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler EP_DEC_DECGOODSLIMITVIN_ITEMRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.I4lEeG7hf0 = ((EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler)(global::System.Delegate.Combine(this.I4lEeG7hf0, value)));
+                    this.EP_DEC_DECGOODSLIMITVIN_ITEMRowChangingEvent = ((EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler)(global::System.Delegate.Combine(this.EP_DEC_DECGOODSLIMITVIN_ITEMRowChangingEvent, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.I4lEeG7hf0 = ((EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler)(global::System.Delegate.Remove(this.I4lEeG7hf0, value)));
+                    this.EP_DEC_DECGOODSLIMITVIN_ITEMRowChangingEvent = ((EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler)(global::System.Delegate.Remove(this.EP_DEC_DECGOODSLIMITVIN_ITEMRowChangingEvent, value)));
                 }
             }
             
@@ -30,11 +30,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             public event EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler EP_DEC_DECGOODSLIMITVIN_ITEMRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.JIOETamoMd = ((EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler)(global::System.Delegate.Combine(this.JIOETamoMd, value)));
+                    this.EP_DEC_DECGOODSLIMITVIN_ITEMRowDeletedEvent = ((EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler)(global::System.Delegate.Combine(this.EP_DEC_DECGOODSLIMITVIN_ITEMRowDeletedEvent, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.JIOETamoMd = ((EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler)(global::System.Delegate.Remove(this.JIOETamoMd, value)));
+                    this.EP_DEC_DECGOODSLIMITVIN_ITEMRowDeletedEvent = ((EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler)(global::System.Delegate.Remove(this.EP_DEC_DECGOODSLIMITVIN_ITEMRowDeletedEvent, value)));
                 }
             }
             
@@ -44,11 +44,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             public event EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler EP_DEC_DECGOODSLIMITVIN_ITEMRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.uHVEdBs2lr = ((EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler)(global::System.Delegate.Combine(this.uHVEdBs2lr, value)));
+                    this.EP_DEC_DECGOODSLIMITVIN_ITEMRowDeletingEvent = ((EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler)(global::System.Delegate.Combine(this.EP_DEC_DECGOODSLIMITVIN_ITEMRowDeletingEvent, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.uHVEdBs2lr = ((EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler)(global::System.Delegate.Remove(this.uHVEdBs2lr, value)));
+                    this.EP_DEC_DECGOODSLIMITVIN_ITEMRowDeletingEvent = ((EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler)(global::System.Delegate.Remove(this.EP_DEC_DECGOODSLIMITVIN_ITEMRowDeletingEvent, value)));
                 }
             }
             
@@ -108,61 +108,61 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal void InitVars() {
-                this.A53E7hm1ZW = base.Columns["GoodsNo"];
-                this.FIkEZRLI5d = base.Columns["DecGLNo"];
-                this.RqKE5M1K8b = base.Columns["LicenceNo"];
-                this.CJQEltHOdl = base.Columns["LicTypeCode"];
-                this.a28Ec9mgJv = base.Columns["VinNo"];
-                this.olGEu4wL61 = base.Columns["BillLadDate"];
-                this.mmYECxgl2W = base.Columns["QualityQgp"];
-                this.LcmEkAXt32 = base.Columns["MotorNo"];
-                this.YVZEiFS9YW = base.Columns["VinCode"];
-                this.RG2ER71t07 = base.Columns["ChassisNo"];
-                this.h6vEf1CAGN = base.Columns["InvoiceNum"];
-                this.WyWErmshsM = base.Columns["ProdCnnm"];
-                this.Q8dE2mbKE7 = base.Columns["ProdEnnm"];
-                this.NRiEyTXr3f = base.Columns["ModelEn"];
-                this.s2tEQ8oAP2 = base.Columns["PricePerUnit"];
-                this.eaMEX7oOV1 = base.Columns["InvoiceNo"];
-                this.aX8ED1QQZr = base.Columns["ParentKey"];
+                this.columnGoodsNo = base.Columns["GoodsNo"];
+                this.columnDecGLNo = base.Columns["DecGLNo"];
+                this.columnLicenceNo = base.Columns["LicenceNo"];
+                this.columnLicTypeCode = base.Columns["LicTypeCode"];
+                this.columnVinNo = base.Columns["VinNo"];
+                this.columnBillLadDate = base.Columns["BillLadDate"];
+                this.columnQualityQgp = base.Columns["QualityQgp"];
+                this.columnMotorNo = base.Columns["MotorNo"];
+                this.columnVinCode = base.Columns["VinCode"];
+                this.columnChassisNo = base.Columns["ChassisNo"];
+                this.columnInvoiceNum = base.Columns["InvoiceNum"];
+                this.columnProdCnnm = base.Columns["ProdCnnm"];
+                this.columnProdEnnm = base.Columns["ProdEnnm"];
+                this.columnModelEn = base.Columns["ModelEn"];
+                this.columnPricePerUnit = base.Columns["PricePerUnit"];
+                this.columnInvoiceNo = base.Columns["InvoiceNo"];
+                this.columnParentKey = base.Columns["ParentKey"];
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
-                this.A53E7hm1ZW = new global::System.Data.DataColumn("GoodsNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.A53E7hm1ZW);
-                this.FIkEZRLI5d = new global::System.Data.DataColumn("DecGLNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.FIkEZRLI5d);
-                this.RqKE5M1K8b = new global::System.Data.DataColumn("LicenceNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.RqKE5M1K8b);
-                this.CJQEltHOdl = new global::System.Data.DataColumn("LicTypeCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.CJQEltHOdl);
-                this.a28Ec9mgJv = new global::System.Data.DataColumn("VinNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.a28Ec9mgJv);
-                this.olGEu4wL61 = new global::System.Data.DataColumn("BillLadDate", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.olGEu4wL61);
-                this.mmYECxgl2W = new global::System.Data.DataColumn("QualityQgp", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.mmYECxgl2W);
-                this.LcmEkAXt32 = new global::System.Data.DataColumn("MotorNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.LcmEkAXt32);
-                this.YVZEiFS9YW = new global::System.Data.DataColumn("VinCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.YVZEiFS9YW);
-                this.RG2ER71t07 = new global::System.Data.DataColumn("ChassisNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.RG2ER71t07);
-                this.h6vEf1CAGN = new global::System.Data.DataColumn("InvoiceNum", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.h6vEf1CAGN);
-                this.WyWErmshsM = new global::System.Data.DataColumn("ProdCnnm", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.WyWErmshsM);
-                this.Q8dE2mbKE7 = new global::System.Data.DataColumn("ProdEnnm", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.Q8dE2mbKE7);
-                this.NRiEyTXr3f = new global::System.Data.DataColumn("ModelEn", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.NRiEyTXr3f);
-                this.s2tEQ8oAP2 = new global::System.Data.DataColumn("PricePerUnit", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.s2tEQ8oAP2);
-                this.eaMEX7oOV1 = new global::System.Data.DataColumn("InvoiceNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.eaMEX7oOV1);
-                this.aX8ED1QQZr = new global::System.Data.DataColumn("ParentKey", typeof(int), null, global::System.Data.MappingType.Hidden);
-                base.Columns.Add(this.aX8ED1QQZr);
+                this.columnGoodsNo = new global::System.Data.DataColumn("GoodsNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsNo);
+                this.columnDecGLNo = new global::System.Data.DataColumn("DecGLNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDecGLNo);
+                this.columnLicenceNo = new global::System.Data.DataColumn("LicenceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLicenceNo);
+                this.columnLicTypeCode = new global::System.Data.DataColumn("LicTypeCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLicTypeCode);
+                this.columnVinNo = new global::System.Data.DataColumn("VinNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVinNo);
+                this.columnBillLadDate = new global::System.Data.DataColumn("BillLadDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBillLadDate);
+                this.columnQualityQgp = new global::System.Data.DataColumn("QualityQgp", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQualityQgp);
+                this.columnMotorNo = new global::System.Data.DataColumn("MotorNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMotorNo);
+                this.columnVinCode = new global::System.Data.DataColumn("VinCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVinCode);
+                this.columnChassisNo = new global::System.Data.DataColumn("ChassisNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChassisNo);
+                this.columnInvoiceNum = new global::System.Data.DataColumn("InvoiceNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceNum);
+                this.columnProdCnnm = new global::System.Data.DataColumn("ProdCnnm", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProdCnnm);
+                this.columnProdEnnm = new global::System.Data.DataColumn("ProdEnnm", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProdEnnm);
+                this.columnModelEn = new global::System.Data.DataColumn("ModelEn", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModelEn);
+                this.columnPricePerUnit = new global::System.Data.DataColumn("PricePerUnit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPricePerUnit);
+                this.columnInvoiceNo = new global::System.Data.DataColumn("InvoiceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceNo);
+                this.columnParentKey = new global::System.Data.DataColumn("ParentKey", typeof(int), null, global::System.Data.MappingType.Hidden);
+                base.Columns.Add(this.columnParentKey);
             }
             
             /// <summary>
@@ -186,32 +186,32 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.qK3ExvVOW7 != null)) {
-                    this.qK3ExvVOW7(this, new EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEvent(((EP_DEC_DECGOODSLIMITVIN_ITEMRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECGOODSLIMITVIN_ITEMRowChangedEvent != null)) {
+                    this.EP_DEC_DECGOODSLIMITVIN_ITEMRowChangedEvent(this, new EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEvent(((EP_DEC_DECGOODSLIMITVIN_ITEMRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.I4lEeG7hf0 != null)) {
-                    this.I4lEeG7hf0(this, new EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEvent(((EP_DEC_DECGOODSLIMITVIN_ITEMRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECGOODSLIMITVIN_ITEMRowChangingEvent != null)) {
+                    this.EP_DEC_DECGOODSLIMITVIN_ITEMRowChangingEvent(this, new EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEvent(((EP_DEC_DECGOODSLIMITVIN_ITEMRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.JIOETamoMd != null)) {
-                    this.JIOETamoMd(this, new EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEvent(((EP_DEC_DECGOODSLIMITVIN_ITEMRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECGOODSLIMITVIN_ITEMRowDeletedEvent != null)) {
+                    this.EP_DEC_DECGOODSLIMITVIN_ITEMRowDeletedEvent(this, new EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEvent(((EP_DEC_DECGOODSLIMITVIN_ITEMRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.uHVEdBs2lr != null)) {
-                    this.uHVEdBs2lr(this, new EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEvent(((EP_DEC_DECGOODSLIMITVIN_ITEMRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECGOODSLIMITVIN_ITEMRowDeletingEvent != null)) {
+                    this.EP_DEC_DECGOODSLIMITVIN_ITEMRowDeletingEvent(this, new EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEvent(((EP_DEC_DECGOODSLIMITVIN_ITEMRow)(e.Row)), e.Action));
                 }
             }
             

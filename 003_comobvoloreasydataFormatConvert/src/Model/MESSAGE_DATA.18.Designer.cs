@@ -314,33 +314,33 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.QGOavetCYd != null))
+                if ((this.EP_DEC_DECCOPPROMISE_ITEMRowChangedEvent != null))
                 {
-                    this.QGOavetCYd(this, new EP_DEC_DECCOPPROMISE_ITEMRowChangeEvent(((EP_DEC_DECCOPPROMISE_ITEMRow)(e.Row)), e.Action));
+                    this.EP_DEC_DECCOPPROMISE_ITEMRowChangedEvent(this, new EP_DEC_DECCOPPROMISE_ITEMRowChangeEvent(((EP_DEC_DECCOPPROMISE_ITEMRow)(e.Row)), e.Action));
                 }
             }
         
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.zxpajSvK9B != null))
+                if ((this.EP_DEC_DECCOPPROMISE_ITEMRowChangingEvent != null))
                 {
-                    this.zxpajSvK9B(this, new EP_DEC_DECCOPPROMISE_ITEMRowChangeEvent(((EP_DEC_DECCOPPROMISE_ITEMRow)(e.Row)), e.Action));
+                    this.EP_DEC_DECCOPPROMISE_ITEMRowChangingEvent(this, new EP_DEC_DECCOPPROMISE_ITEMRowChangeEvent(((EP_DEC_DECCOPPROMISE_ITEMRow)(e.Row)), e.Action));
                 }
             }
         
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.OG5a3xu3Vh != null))
+                if ((this.EP_DEC_DECCOPPROMISE_ITEMRowDeletedEvent != null))
                 {
-                    this.OG5a3xu3Vh(this, new EP_DEC_DECCOPPROMISE_ITEMRowChangeEvent(((EP_DEC_DECCOPPROMISE_ITEMRow)(e.Row)), e.Action));
+                    this.EP_DEC_DECCOPPROMISE_ITEMRowDeletedEvent(this, new EP_DEC_DECCOPPROMISE_ITEMRowChangeEvent(((EP_DEC_DECCOPPROMISE_ITEMRow)(e.Row)), e.Action));
                 }
             }
         
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.OEXabB6mSy != null))
+                if ((this.EP_DEC_DECCOPPROMISE_ITEMRowDeletingEvent != null))
                 {
-                    this.OEXabB6mSy(this, new EP_DEC_DECCOPPROMISE_ITEMRowChangeEvent(((EP_DEC_DECCOPPROMISE_ITEMRow)(e.Row)), e.Action));
+                    this.EP_DEC_DECCOPPROMISE_ITEMRowDeletingEvent(this, new EP_DEC_DECCOPPROMISE_ITEMRowChangeEvent(((EP_DEC_DECCOPPROMISE_ITEMRow)(e.Row)), e.Action));
                 }
             }
         

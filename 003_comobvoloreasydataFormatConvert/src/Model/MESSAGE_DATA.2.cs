@@ -16,203 +16,203 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 // construction.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.nF3bRdoLd4;
+                    return this.columnPRE_ENTRY_ID;
                 }
             }
 
             internal global::System.Data.DataColumn TRADE_COColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.aP8bfFLU8x;
+                    return this.columnTRADE_CO;
                 }
             }
 
             internal global::System.Data.DataColumn TRADE_NAMEColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.MIdbrUrvBH;
+                    return this.columnTRADE_NAME;
                 }
             }
 
             internal global::System.Data.DataColumn DISTRICT_CODEColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.eLvb2drkGB;
+                    return this.columnDISTRICT_CODE;
                 }
             }
 
             internal global::System.Data.DataColumn OWNER_CODEColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.oRxbyo9IXM;
+                    return this.columnOWNER_CODE;
                 }
             }
 
             internal global::System.Data.DataColumn OWNER_NAMEColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.NjTbQshNmn;
+                    return this.columnOWNER_NAME;
                 }
             }
 
             internal global::System.Data.DataColumn AGENT_CODEColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.ivIbXqE4dF;
+                    return this.columnAGENT_CODE;
                 }
             }
 
             internal global::System.Data.DataColumn AGENT_NAMEColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.ihnbDLErIo;
+                    return this.columnAGENT_NAME;
                 }
             }
 
             internal global::System.Data.DataColumn TRAF_MODEColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.GQJbxHtcyO;
+                    return this.columnTRAF_MODE;
                 }
             }
 
             internal global::System.Data.DataColumn I_E_PORTColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.zH4beS13RT;
+                    return this.columnI_E_PORT;
                 }
             }
 
             internal global::System.Data.DataColumn DISTINATE_PORTColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.XEobT5mDdj;
+                    return this.columnDISTINATE_PORT;
                 }
             }
 
             internal global::System.Data.DataColumn TRAF_NAMEColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.QdMbdKdMNd;
+                    return this.columnTRAF_NAME;
                 }
             }
 
             internal global::System.Data.DataColumn CONTR_NOColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.AGPbLJ2nEO;
+                    return this.columnCONTR_NO;
                 }
             }
 
             internal global::System.Data.DataColumn IN_RATIOColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.N2tbskuaCw;
+                    return this.columnIN_RATIO;
                 }
             }
 
             internal global::System.Data.DataColumn BILL_NOColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.XJgbohr75C;
+                    return this.columnBILL_NO;
                 }
             }
 
             internal global::System.Data.DataColumn TRADE_COUNTRYColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.vicbJkBdhH;
+                    return this.columnTRADE_COUNTRY;
                 }
             }
 
             internal global::System.Data.DataColumn TRADE_MODEColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.Tc9bw4mrJT;
+                    return this.columnTRADE_MODE;
                 }
             }
 
             internal global::System.Data.DataColumn CUT_MODEColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.VZib69RSaR;
+                    return this.columnCUT_MODE;
                 }
             }
 
             internal global::System.Data.DataColumn PAY_MODEColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.L4RbSWdNCD;
+                    return this.columnPAY_MODE;
                 }
             }
 
             internal global::System.Data.DataColumn TRANS_MODEColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.xiBbU1Rnpq;
+                    return this.columnTRANS_MODE;
                 }
             }
 
             internal global::System.Data.DataColumn PAY_WAYColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.aYWbGtWBJe;
+                    return this.columnPAY_WAY;
                 }
             }
 
             internal global::System.Data.DataColumn FEE_MARKColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.R85bzvtjjE;
+                    return this.columnFEE_MARK;
                 }
             }
 
             internal global::System.Data.DataColumn FEE_CURRColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.VyXW12KdKH;
+                    return this.columnFEE_CURR;
                 }
             }
 
             internal global::System.Data.DataColumn FEE_RATEColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.xU4WY3hNaG;
+                    return this.columnFEE_RATE;
                 }
             }
 
             internal global::System.Data.DataColumn OTHER_MARKColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.qHLWNbBrOa;
+                    return this.columnOTHER_MARK;
                 }
             }
 
             internal global::System.Data.DataColumn OTHER_CURRColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.pw5WhjBnAn;
+                    return this.columnOTHER_CURR;
                 }
             }
 
             internal global::System.Data.DataColumn OTHER_RATEColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.ctEW8cVEvo;
+                    return this.columnOTHER_RATE;
                 }
             }
 
             internal global::System.Data.DataColumn INSUR_MARKColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.ThHWpmxdrX;
+                    return this.columnINSUR_MARK;
                 }
             }
 
             internal global::System.Data.DataColumn INSUR_CURRColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.F2RWAyq00c;
+                    return this.columnINSUR_CURR;
                 }
             }
 
@@ -233,13 +233,13 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 add {
                     // Combine with a null current handler simply returns the new value, so the
                     // first subscriber needs no special case.
-                    this.c1uW0DoElw = ((EP_DEC_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.c1uW0DoElw, value)));
+                    this.EP_DEC_HEADRowChangedEvent = ((EP_DEC_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.EP_DEC_HEADRowChangedEvent, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     // Remove leaves the list unchanged if the handler was never added. It yields
                     // null once the last handler is gone.
-                    this.c1uW0DoElw = ((EP_DEC_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.c1uW0DoElw, value)));
+                    this.EP_DEC_HEADRowChangedEvent = ((EP_DEC_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.EP_DEC_HEADRowChangedEvent, value)));
                 }
             }
 
@@ -248,11 +248,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 // and Deleting events below.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.e5aWn5UB1K = ((EP_DEC_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.e5aWn5UB1K, value)));
+                    this.EP_DEC_HEADRowChangingEvent = ((EP_DEC_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.EP_DEC_HEADRowChangingEvent, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.e5aWn5UB1K = ((EP_DEC_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.e5aWn5UB1K, value)));
+                    this.EP_DEC_HEADRowChangingEvent = ((EP_DEC_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.EP_DEC_HEADRowChangingEvent, value)));
                 }
             }
 
@@ -270,11 +270,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             public event EP_DEC_HEADRowChangeEventHandler EP_DEC_HEADRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dEqWFxBFZ4 = ((EP_DEC_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.dEqWFxBFZ4, value)));
+                    this.EP_DEC_HEADRowDeletingEvent = ((EP_DEC_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.EP_DEC_HEADRowDeletingEvent, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dEqWFxBFZ4 = ((EP_DEC_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.dEqWFxBFZ4, value)));
+                    this.EP_DEC_HEADRowDeletingEvent = ((EP_DEC_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.EP_DEC_HEADRowDeletingEvent, value)));
                 }
             }
             

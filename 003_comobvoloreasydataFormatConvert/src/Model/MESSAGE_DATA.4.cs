@@ -63,33 +63,33 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             internal void InitVars() {
                 // The lookups are by column name, so these names must match the ones used in
                 // InitClass exactly. A missing name leaves the field null.
-                this.oKZWgGCX2L = base.Columns["COUNT"];
-                this.niHWq4K61A = base.Columns["EP_DEC_LIST_Id"];
-                this.OJcWMgAV3R = base.Columns["EP_DEC_ROOT_Id"];
+                this.columnCOUNT = base.Columns["COUNT"];
+                this.columnEP_DEC_LIST_Id = base.Columns["EP_DEC_LIST_Id"];
+                this.columnEP_DEC_ROOT_Id = base.Columns["EP_DEC_ROOT_Id"];
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
                 // Attribute mapping writes COUNT as an XML attribute of the list element, not as a
                 // child element.
-                this.oKZWgGCX2L = new DataColumn("COUNT", typeof(string), null, System.Data.MappingType.Attribute);
-                base.Columns.Add(this.oKZWgGCX2L);
+                this.columnCOUNT = new DataColumn("COUNT", typeof(string), null, System.Data.MappingType.Attribute);
+                base.Columns.Add(this.columnCOUNT);
                 // Hidden mapping keeps the generated id out of the XML written by the DataSet. It
                 // exists only to link rows in memory.
-                this.niHWq4K61A = new DataColumn("EP_DEC_LIST_Id", typeof(int), null, System.Data.MappingType.Hidden);
-                base.Columns.Add(this.niHWq4K61A);
-                this.OJcWMgAV3R = new DataColumn("EP_DEC_ROOT_Id", typeof(int), null, System.Data.MappingType.Hidden);
-                base.Columns.Add(this.OJcWMgAV3R);
+                this.columnEP_DEC_LIST_Id = new DataColumn("EP_DEC_LIST_Id", typeof(int), null, System.Data.MappingType.Hidden);
+                base.Columns.Add(this.columnEP_DEC_LIST_Id);
+                this.columnEP_DEC_ROOT_Id = new DataColumn("EP_DEC_ROOT_Id", typeof(int), null, System.Data.MappingType.Hidden);
+                base.Columns.Add(this.columnEP_DEC_ROOT_Id);
                 // Marks EP_DEC_LIST_Id as the primary key. Child rows in EP_DEC_LIST_ITEM link to
                 // it through EP_DEC_LIST_Id.
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
-                                this.niHWq4K61A}, true));
-                this.oKZWgGCX2L.Namespace = "";
+                                this.columnEP_DEC_LIST_Id}, true));
+                this.columnCOUNT.Namespace = "";
                 // With ADO.NET's default seed 0 and step 1, rows added in turn get ids 0, 1, 2.
                 // The ids are unique only within this table instance.
-                this.niHWq4K61A.AutoIncrement = true;
-                this.niHWq4K61A.AllowDBNull = false;
-                this.niHWq4K61A.Unique = true;
+                this.columnEP_DEC_LIST_Id.AutoIncrement = true;
+                this.columnEP_DEC_LIST_Id.AllowDBNull = false;
+                this.columnEP_DEC_LIST_Id.Unique = true;
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -116,8 +116,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 // The base handlers run first, then the typed event. The cast holds because every
                 // row in this table is created by NewRowFromBuilder as an EP_DEC_LISTRow.
                 base.OnRowChanged(e);
-                if ((this.aFqWP0Ty9B != null)) {
-                    this.aFqWP0Ty9B(this, new EP_DEC_LISTRowChangeEvent(((EP_DEC_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_LISTRowChangedEvent != null)) {
+                    this.EP_DEC_LISTRowChangedEvent(this, new EP_DEC_LISTRowChangeEvent(((EP_DEC_LISTRow)(e.Row)), e.Action));
                 }
             }
             
@@ -126,16 +126,16 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 // The typed event is raised after the base call, so handlers see the proposed
                 // change before it is committed.
                 base.OnRowChanging(e);
-                if ((this.ItLWO46cR6 != null)) {
-                    this.ItLWO46cR6(this, new EP_DEC_LISTRowChangeEvent(((EP_DEC_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_LISTRowChangingEvent != null)) {
+                    this.EP_DEC_LISTRowChangingEvent(this, new EP_DEC_LISTRowChangeEvent(((EP_DEC_LISTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.KKDWEKoZ5h != null)) {
-                    this.KKDWEKoZ5h(this, new EP_DEC_LISTRowChangeEvent(((EP_DEC_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_LISTRowDeletedEvent != null)) {
+                    this.EP_DEC_LISTRowDeletedEvent(this, new EP_DEC_LISTRowChangeEvent(((EP_DEC_LISTRow)(e.Row)), e.Action));
                 }
             }
             
@@ -143,8 +143,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 // Fires before the row is marked deleted, while its values can still be read.
                 base.OnRowDeleting(e);
-                if ((this.cjhWKQT56E != null)) {
-                    this.cjhWKQT56E(this, new EP_DEC_LISTRowChangeEvent(((EP_DEC_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_LISTRowDeletingEvent != null)) {
+                    this.EP_DEC_LISTRowDeletingEvent(this, new EP_DEC_LISTRowChangeEvent(((EP_DEC_LISTRow)(e.Row)), e.Action));
                 }
             }
             

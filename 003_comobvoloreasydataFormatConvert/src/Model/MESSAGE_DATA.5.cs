@@ -8,37 +8,37 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             
             public event EP_DEC_DECREQUESTCERT_ITEMRowChangeEventHandler EP_DEC_DECREQUESTCERT_ITEMRowChanged {
                 add {
-                    this.uYwPXTE6Wt += value;
+                    this.EP_DEC_DECREQUESTCERT_ITEMRowChangedEvent += value;
                 }
                 remove {
-                    this.uYwPXTE6Wt -= value;
+                    this.EP_DEC_DECREQUESTCERT_ITEMRowChangedEvent -= value;
                 }
             }
             
             public event EP_DEC_DECREQUESTCERT_ITEMRowChangeEventHandler EP_DEC_DECREQUESTCERT_ITEMRowChanging {
                 add {
-                    this.k4YPDa9tHN += value;
+                    this.EP_DEC_DECREQUESTCERT_ITEMRowChangingEvent += value;
                 }
                 remove {
-                    this.k4YPDa9tHN -= value;
+                    this.EP_DEC_DECREQUESTCERT_ITEMRowChangingEvent -= value;
                 }
             }
             
             public event EP_DEC_DECREQUESTCERT_ITEMRowChangeEventHandler EP_DEC_DECREQUESTCERT_ITEMRowDeleted {
                 add {
-                    this.NLePxuWuvr += value;
+                    this.EP_DEC_DECREQUESTCERT_ITEMRowDeletedEvent += value;
                 }
                 remove {
-                    this.NLePxuWuvr -= value;
+                    this.EP_DEC_DECREQUESTCERT_ITEMRowDeletedEvent -= value;
                 }
             }
             
             public event EP_DEC_DECREQUESTCERT_ITEMRowChangeEventHandler EP_DEC_DECREQUESTCERT_ITEMRowDeleting {
                 add {
-                    this.XlkPeCcmmi += value;
+                    this.EP_DEC_DECREQUESTCERT_ITEMRowDeletingEvent += value;
                 }
                 remove {
-                    this.XlkPeCcmmi -= value;
+                    this.EP_DEC_DECREQUESTCERT_ITEMRowDeletingEvent -= value;
                 }
             }
             
@@ -90,26 +90,26 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             /// field ends up null.
             /// </summary>
             internal void InitVars() {
-                this.aM7PfBm0sC = base.Columns["G_No"];
-                this.FrNPrQWYOP = base.Columns["AppCertCode"];
-                this.qiaP2l8qYS = base.Columns["ApplOri"];
-                this.tpiPyXN5l5 = base.Columns["ApplCopyQuan"];
-                this.gwHPQ52RuI = base.Columns["EP_DEC_DECREQUESTCERT_LIST_Id"];
+                this.columnG_No = base.Columns["G_No"];
+                this.columnAppCertCode = base.Columns["AppCertCode"];
+                this.columnApplOri = base.Columns["ApplOri"];
+                this.columnApplCopyQuan = base.Columns["ApplCopyQuan"];
+                this.columnEP_DEC_DECREQUESTCERT_LIST_Id = base.Columns["EP_DEC_DECREQUESTCERT_LIST_Id"];
             }
             
             private void InitClass() {
-                this.aM7PfBm0sC = new DataColumn("G_No", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.aM7PfBm0sC);
-                this.FrNPrQWYOP = new DataColumn("AppCertCode", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.FrNPrQWYOP);
-                this.qiaP2l8qYS = new DataColumn("ApplOri", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.qiaP2l8qYS);
-                this.tpiPyXN5l5 = new DataColumn("ApplCopyQuan", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.tpiPyXN5l5);
+                this.columnG_No = new DataColumn("G_No", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnG_No);
+                this.columnAppCertCode = new DataColumn("AppCertCode", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAppCertCode);
+                this.columnApplOri = new DataColumn("ApplOri", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApplOri);
+                this.columnApplCopyQuan = new DataColumn("ApplCopyQuan", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApplCopyQuan);
                 // Hidden mapping keeps the parent link out of element and attribute XML output;
                 // the int type must match the parent list key it is matched against.
-                this.gwHPQ52RuI = new DataColumn("EP_DEC_DECREQUESTCERT_LIST_Id", typeof(int), null, System.Data.MappingType.Hidden);
-                base.Columns.Add(this.gwHPQ52RuI);
+                this.columnEP_DEC_DECREQUESTCERT_LIST_Id = new DataColumn("EP_DEC_DECREQUESTCERT_LIST_Id", typeof(int), null, System.Data.MappingType.Hidden);
+                base.Columns.Add(this.columnEP_DEC_DECREQUESTCERT_LIST_Id);
             }
             
             public EP_DEC_DECREQUESTCERT_ITEMRow NewEP_DEC_DECREQUESTCERT_ITEMRow() {
@@ -136,22 +136,22 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 base.OnRowChanged(e);
                 // Typed handlers get the row cast to the item row type; NewRowFromBuilder ensures
                 // every row of this table has that type.
-                if ((this.uYwPXTE6Wt != null)) {
-                    this.uYwPXTE6Wt(this, new EP_DEC_DECREQUESTCERT_ITEMRowChangeEvent(((EP_DEC_DECREQUESTCERT_ITEMRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECREQUESTCERT_ITEMRowChangedEvent != null)) {
+                    this.EP_DEC_DECREQUESTCERT_ITEMRowChangedEvent(this, new EP_DEC_DECREQUESTCERT_ITEMRowChangeEvent(((EP_DEC_DECREQUESTCERT_ITEMRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.k4YPDa9tHN != null)) {
-                    this.k4YPDa9tHN(this, new EP_DEC_DECREQUESTCERT_ITEMRowChangeEvent(((EP_DEC_DECREQUESTCERT_ITEMRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECREQUESTCERT_ITEMRowChangingEvent != null)) {
+                    this.EP_DEC_DECREQUESTCERT_ITEMRowChangingEvent(this, new EP_DEC_DECREQUESTCERT_ITEMRowChangeEvent(((EP_DEC_DECREQUESTCERT_ITEMRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.NLePxuWuvr != null)) {
-                    this.NLePxuWuvr(this, new EP_DEC_DECREQUESTCERT_ITEMRowChangeEvent(((EP_DEC_DECREQUESTCERT_ITEMRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECREQUESTCERT_ITEMRowDeletedEvent != null)) {
+                    this.EP_DEC_DECREQUESTCERT_ITEMRowDeletedEvent(this, new EP_DEC_DECREQUESTCERT_ITEMRowChangeEvent(((EP_DEC_DECREQUESTCERT_ITEMRow)(e.Row)), e.Action));
                 }
             }
             
@@ -160,8 +160,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             /// </summary>
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.XlkPeCcmmi != null)) {
-                    this.XlkPeCcmmi(this, new EP_DEC_DECREQUESTCERT_ITEMRowChangeEvent(((EP_DEC_DECREQUESTCERT_ITEMRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECREQUESTCERT_ITEMRowDeletingEvent != null)) {
+                    this.EP_DEC_DECREQUESTCERT_ITEMRowDeletingEvent(this, new EP_DEC_DECREQUESTCERT_ITEMRowChangeEvent(((EP_DEC_DECREQUESTCERT_ITEMRow)(e.Row)), e.Action));
                 }
             }
             

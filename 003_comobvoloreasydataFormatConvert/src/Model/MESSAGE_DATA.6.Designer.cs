@@ -270,11 +270,11 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 			
 			private global::System.Data.DataColumn columnSTATUSDESC;
 			
-			private EP_DEC_HEADRowChangeEventHandler e5aWn5UB1K;
+			private EP_DEC_HEADRowChangeEventHandler EP_DEC_HEADRowChangingEvent;
 			
-			private EP_DEC_HEADRowChangeEventHandler c1uW0DoElw;
+			private EP_DEC_HEADRowChangeEventHandler EP_DEC_HEADRowChangedEvent;
 			
-			private EP_DEC_HEADRowChangeEventHandler dEqWFxBFZ4;
+			private EP_DEC_HEADRowChangeEventHandler EP_DEC_HEADRowDeletingEvent;
 			
 			private EP_DEC_HEADRowChangeEventHandler PLTWHYK98E;
 			

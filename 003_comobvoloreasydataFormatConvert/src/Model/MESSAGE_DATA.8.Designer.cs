@@ -16,64 +16,64 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             ///</summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
-                this.nF3bRdoLd4 = new global::System.Data.DataColumn("PRE_ENTRY_ID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.nF3bRdoLd4);
-                this.aP8bfFLU8x = new global::System.Data.DataColumn("TRADE_CO", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.aP8bfFLU8x);
-                this.MIdbrUrvBH = new global::System.Data.DataColumn("TRADE_NAME", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.MIdbrUrvBH);
-                this.eLvb2drkGB = new global::System.Data.DataColumn("DISTRICT_CODE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.eLvb2drkGB);
-                this.oRxbyo9IXM = new global::System.Data.DataColumn("OWNER_CODE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.oRxbyo9IXM);
-                this.NjTbQshNmn = new global::System.Data.DataColumn("OWNER_NAME", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.NjTbQshNmn);
-                this.ivIbXqE4dF = new global::System.Data.DataColumn("AGENT_CODE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ivIbXqE4dF);
-                this.ihnbDLErIo = new global::System.Data.DataColumn("AGENT_NAME", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ihnbDLErIo);
-                this.GQJbxHtcyO = new global::System.Data.DataColumn("TRAF_MODE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.GQJbxHtcyO);
-                this.zH4beS13RT = new global::System.Data.DataColumn("I_E_PORT", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.zH4beS13RT);
-                this.XEobT5mDdj = new global::System.Data.DataColumn("DISTINATE_PORT", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.XEobT5mDdj);
-                this.QdMbdKdMNd = new global::System.Data.DataColumn("TRAF_NAME", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.QdMbdKdMNd);
-                this.AGPbLJ2nEO = new global::System.Data.DataColumn("CONTR_NO", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.AGPbLJ2nEO);
-                this.N2tbskuaCw = new global::System.Data.DataColumn("IN_RATIO", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.N2tbskuaCw);
-                this.XJgbohr75C = new global::System.Data.DataColumn("BILL_NO", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.XJgbohr75C);
-                this.vicbJkBdhH = new global::System.Data.DataColumn("TRADE_COUNTRY", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vicbJkBdhH);
-                this.Tc9bw4mrJT = new global::System.Data.DataColumn("TRADE_MODE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.Tc9bw4mrJT);
-                this.VZib69RSaR = new global::System.Data.DataColumn("CUT_MODE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.VZib69RSaR);
-                this.L4RbSWdNCD = new global::System.Data.DataColumn("PAY_MODE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.L4RbSWdNCD);
-                this.xiBbU1Rnpq = new global::System.Data.DataColumn("TRANS_MODE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.xiBbU1Rnpq);
-                this.aYWbGtWBJe = new global::System.Data.DataColumn("PAY_WAY", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.aYWbGtWBJe);
-                this.R85bzvtjjE = new global::System.Data.DataColumn("FEE_MARK", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.R85bzvtjjE);
-                this.VyXW12KdKH = new global::System.Data.DataColumn("FEE_CURR", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.VyXW12KdKH);
-                this.xU4WY3hNaG = new global::System.Data.DataColumn("FEE_RATE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.xU4WY3hNaG);
-                this.qHLWNbBrOa = new global::System.Data.DataColumn("OTHER_MARK", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.qHLWNbBrOa);
-                this.pw5WhjBnAn = new global::System.Data.DataColumn("OTHER_CURR", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.pw5WhjBnAn);
-                this.ctEW8cVEvo = new global::System.Data.DataColumn("OTHER_RATE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ctEW8cVEvo);
-                this.ThHWpmxdrX = new global::System.Data.DataColumn("INSUR_MARK", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ThHWpmxdrX);
-                this.F2RWAyq00c = new global::System.Data.DataColumn("INSUR_CURR", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.F2RWAyq00c);
+                this.columnPRE_ENTRY_ID = new global::System.Data.DataColumn("PRE_ENTRY_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPRE_ENTRY_ID);
+                this.columnTRADE_CO = new global::System.Data.DataColumn("TRADE_CO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTRADE_CO);
+                this.columnTRADE_NAME = new global::System.Data.DataColumn("TRADE_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTRADE_NAME);
+                this.columnDISTRICT_CODE = new global::System.Data.DataColumn("DISTRICT_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDISTRICT_CODE);
+                this.columnOWNER_CODE = new global::System.Data.DataColumn("OWNER_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOWNER_CODE);
+                this.columnOWNER_NAME = new global::System.Data.DataColumn("OWNER_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOWNER_NAME);
+                this.columnAGENT_CODE = new global::System.Data.DataColumn("AGENT_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAGENT_CODE);
+                this.columnAGENT_NAME = new global::System.Data.DataColumn("AGENT_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAGENT_NAME);
+                this.columnTRAF_MODE = new global::System.Data.DataColumn("TRAF_MODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTRAF_MODE);
+                this.columnI_E_PORT = new global::System.Data.DataColumn("I_E_PORT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_E_PORT);
+                this.columnDISTINATE_PORT = new global::System.Data.DataColumn("DISTINATE_PORT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDISTINATE_PORT);
+                this.columnTRAF_NAME = new global::System.Data.DataColumn("TRAF_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTRAF_NAME);
+                this.columnCONTR_NO = new global::System.Data.DataColumn("CONTR_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCONTR_NO);
+                this.columnIN_RATIO = new global::System.Data.DataColumn("IN_RATIO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIN_RATIO);
+                this.columnBILL_NO = new global::System.Data.DataColumn("BILL_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBILL_NO);
+                this.columnTRADE_COUNTRY = new global::System.Data.DataColumn("TRADE_COUNTRY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTRADE_COUNTRY);
+                this.columnTRADE_MODE = new global::System.Data.DataColumn("TRADE_MODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTRADE_MODE);
+                this.columnCUT_MODE = new global::System.Data.DataColumn("CUT_MODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCUT_MODE);
+                this.columnPAY_MODE = new global::System.Data.DataColumn("PAY_MODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPAY_MODE);
+                this.columnTRANS_MODE = new global::System.Data.DataColumn("TRANS_MODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTRANS_MODE);
+                this.columnPAY_WAY = new global::System.Data.DataColumn("PAY_WAY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPAY_WAY);
+                this.columnFEE_MARK = new global::System.Data.DataColumn("FEE_MARK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFEE_MARK);
+                this.columnFEE_CURR = new global::System.Data.DataColumn("FEE_CURR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFEE_CURR);
+                this.columnFEE_RATE = new global::System.Data.DataColumn("FEE_RATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFEE_RATE);
+                this.columnOTHER_MARK = new global::System.Data.DataColumn("OTHER_MARK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOTHER_MARK);
+                this.columnOTHER_CURR = new global::System.Data.DataColumn("OTHER_CURR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOTHER_CURR);
+                this.columnOTHER_RATE = new global::System.Data.DataColumn("OTHER_RATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOTHER_RATE);
+                this.columnINSUR_MARK = new global::System.Data.DataColumn("INSUR_MARK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINSUR_MARK);
+                this.columnINSUR_CURR = new global::System.Data.DataColumn("INSUR_CURR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINSUR_CURR);
                 this.columnINSUR_RATE = new global::System.Data.DataColumn("INSUR_RATE", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnINSUR_RATE);
                 this.columnPACK_NO = new global::System.Data.DataColumn("PACK_NO", typeof(string), null, global::System.Data.MappingType.Element);
@@ -222,16 +222,16 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.c1uW0DoElw != null)) {
-                    this.c1uW0DoElw(this, new EP_DEC_HEADRowChangeEvent(((EP_DEC_HEADRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_HEADRowChangedEvent != null)) {
+                    this.EP_DEC_HEADRowChangedEvent(this, new EP_DEC_HEADRowChangeEvent(((EP_DEC_HEADRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.e5aWn5UB1K != null)) {
-                    this.e5aWn5UB1K(this, new EP_DEC_HEADRowChangeEvent(((EP_DEC_HEADRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_HEADRowChangingEvent != null)) {
+                    this.EP_DEC_HEADRowChangingEvent(this, new EP_DEC_HEADRowChangeEvent(((EP_DEC_HEADRow)(e.Row)), e.Action));
                 }
             }
             
@@ -246,8 +246,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dEqWFxBFZ4 != null)) {
-                    this.dEqWFxBFZ4(this, new EP_DEC_HEADRowChangeEvent(((EP_DEC_HEADRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_HEADRowDeletingEvent != null)) {
+                    this.EP_DEC_HEADRowDeletingEvent(this, new EP_DEC_HEADRowChangeEvent(((EP_DEC_HEADRow)(e.Row)), e.Action));
                 }
             }
             

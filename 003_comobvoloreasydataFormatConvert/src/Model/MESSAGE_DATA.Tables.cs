@@ -161,9 +161,9 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         /// MESSAGE_DATA.6.Designer.cs.
         /// </summary>
         public partial class EP_DEC_HEADDataTable {
-            private DataColumn nF3bRdoLd4, aP8bfFLU8x, MIdbrUrvBH, eLvb2drkGB, oRxbyo9IXM, NjTbQshNmn, ivIbXqE4dF, ihnbDLErIo, GQJbxHtcyO, zH4beS13RT, XEobT5mDdj, QdMbdKdMNd, AGPbLJ2nEO;
-            private DataColumn N2tbskuaCw, XJgbohr75C, vicbJkBdhH, Tc9bw4mrJT, VZib69RSaR, L4RbSWdNCD, xiBbU1Rnpq, aYWbGtWBJe, R85bzvtjjE, VyXW12KdKH, xU4WY3hNaG, qHLWNbBrOa, pw5WhjBnAn;
-            private DataColumn ctEW8cVEvo, ThHWpmxdrX, F2RWAyq00c, columnINSUR_RATE, columnPACK_NO, columnGROSS_WT, columnNET_WT, columnLICENSE_NO, columnAPPR_NO, columnMANUAL_NO;
+            private DataColumn columnPRE_ENTRY_ID, columnTRADE_CO, columnTRADE_NAME, columnDISTRICT_CODE, columnOWNER_CODE, columnOWNER_NAME, columnAGENT_CODE, columnAGENT_NAME, columnTRAF_MODE, columnI_E_PORT, columnDISTINATE_PORT, columnTRAF_NAME, columnCONTR_NO;
+            private DataColumn columnIN_RATIO, columnBILL_NO, columnTRADE_COUNTRY, columnTRADE_MODE, columnCUT_MODE, columnPAY_MODE, columnTRANS_MODE, columnPAY_WAY, columnFEE_MARK, columnFEE_CURR, columnFEE_RATE, columnOTHER_MARK, columnOTHER_CURR;
+            private DataColumn columnOTHER_RATE, columnINSUR_MARK, columnINSUR_CURR, columnINSUR_RATE, columnPACK_NO, columnGROSS_WT, columnNET_WT, columnLICENSE_NO, columnAPPR_NO, columnMANUAL_NO;
             private DataColumn columnI_E_DATE, columnWRAP_TYPE, columnNOTE_S, columnD_DATE, columnEX_SOURCE, columnVOYAGE_NO, columnIE_FLAG, columnPRDTID, columnSTORENO, columnRAMANUALNO;
             private DataColumn columnRADECLNO, columnMEMO, columnTRADE_CO_SCC, columnAGENT_CODE_SCC, columnOWNER_CODE_SCC, columnTRADE_AREA_CODE, columnDECL_PORT, columnEDI_NO;
             private DataColumn columnPROMISE_ITMES, columnOverseasConsignorCode, columnOverseasConsignorEname, columnOverseasConsigneeCode, columnOverseasConsigneeEname;
@@ -239,35 +239,35 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             internal DataColumn DeclCiqCodeColumn { get { return this.columnDeclCiqCode; } }
             internal DataColumn GetEP_DEC_ROOT_IdColumn() { return this.columnEP_DEC_ROOT_Id; }
             internal void InitVars() {
-                this.nF3bRdoLd4 = base.Columns["PRE_ENTRY_ID"];
-                this.aP8bfFLU8x = base.Columns["TRADE_CO"];
-                this.MIdbrUrvBH = base.Columns["TRADE_NAME"];
-                this.eLvb2drkGB = base.Columns["DISTRICT_CODE"];
-                this.oRxbyo9IXM = base.Columns["OWNER_CODE"];
-                this.NjTbQshNmn = base.Columns["OWNER_NAME"];
-                this.ivIbXqE4dF = base.Columns["AGENT_CODE"];
-                this.ihnbDLErIo = base.Columns["AGENT_NAME"];
-                this.GQJbxHtcyO = base.Columns["TRAF_MODE"];
-                this.zH4beS13RT = base.Columns["I_E_PORT"];
-                this.XEobT5mDdj = base.Columns["DISTINATE_PORT"];
-                this.QdMbdKdMNd = base.Columns["TRAF_NAME"];
-                this.AGPbLJ2nEO = base.Columns["CONTR_NO"];
-                this.N2tbskuaCw = base.Columns["IN_RATIO"];
-                this.XJgbohr75C = base.Columns["BILL_NO"];
-                this.vicbJkBdhH = base.Columns["TRADE_COUNTRY"];
-                this.Tc9bw4mrJT = base.Columns["TRADE_MODE"];
-                this.VZib69RSaR = base.Columns["CUT_MODE"];
-                this.L4RbSWdNCD = base.Columns["PAY_MODE"];
-                this.xiBbU1Rnpq = base.Columns["TRANS_MODE"];
-                this.aYWbGtWBJe = base.Columns["PAY_WAY"];
-                this.R85bzvtjjE = base.Columns["FEE_MARK"];
-                this.VyXW12KdKH = base.Columns["FEE_CURR"];
-                this.xU4WY3hNaG = base.Columns["FEE_RATE"];
-                this.qHLWNbBrOa = base.Columns["OTHER_MARK"];
-                this.pw5WhjBnAn = base.Columns["OTHER_CURR"];
-                this.ctEW8cVEvo = base.Columns["OTHER_RATE"];
-                this.ThHWpmxdrX = base.Columns["INSUR_MARK"];
-                this.F2RWAyq00c = base.Columns["INSUR_CURR"];
+                this.columnPRE_ENTRY_ID = base.Columns["PRE_ENTRY_ID"];
+                this.columnTRADE_CO = base.Columns["TRADE_CO"];
+                this.columnTRADE_NAME = base.Columns["TRADE_NAME"];
+                this.columnDISTRICT_CODE = base.Columns["DISTRICT_CODE"];
+                this.columnOWNER_CODE = base.Columns["OWNER_CODE"];
+                this.columnOWNER_NAME = base.Columns["OWNER_NAME"];
+                this.columnAGENT_CODE = base.Columns["AGENT_CODE"];
+                this.columnAGENT_NAME = base.Columns["AGENT_NAME"];
+                this.columnTRAF_MODE = base.Columns["TRAF_MODE"];
+                this.columnI_E_PORT = base.Columns["I_E_PORT"];
+                this.columnDISTINATE_PORT = base.Columns["DISTINATE_PORT"];
+                this.columnTRAF_NAME = base.Columns["TRAF_NAME"];
+                this.columnCONTR_NO = base.Columns["CONTR_NO"];
+                this.columnIN_RATIO = base.Columns["IN_RATIO"];
+                this.columnBILL_NO = base.Columns["BILL_NO"];
+                this.columnTRADE_COUNTRY = base.Columns["TRADE_COUNTRY"];
+                this.columnTRADE_MODE = base.Columns["TRADE_MODE"];
+                this.columnCUT_MODE = base.Columns["CUT_MODE"];
+                this.columnPAY_MODE = base.Columns["PAY_MODE"];
+                this.columnTRANS_MODE = base.Columns["TRANS_MODE"];
+                this.columnPAY_WAY = base.Columns["PAY_WAY"];
+                this.columnFEE_MARK = base.Columns["FEE_MARK"];
+                this.columnFEE_CURR = base.Columns["FEE_CURR"];
+                this.columnFEE_RATE = base.Columns["FEE_RATE"];
+                this.columnOTHER_MARK = base.Columns["OTHER_MARK"];
+                this.columnOTHER_CURR = base.Columns["OTHER_CURR"];
+                this.columnOTHER_RATE = base.Columns["OTHER_RATE"];
+                this.columnINSUR_MARK = base.Columns["INSUR_MARK"];
+                this.columnINSUR_CURR = base.Columns["INSUR_CURR"];
                 this.columnINSUR_RATE = base.Columns["INSUR_RATE"];
                 this.columnPACK_NO = base.Columns["PACK_NO"];
                 this.columnGROSS_WT = base.Columns["GROSS_WT"];
@@ -336,13 +336,13 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         }
 
         public partial class EP_DEC_LISTDataTable {
-            private DataColumn oKZWgGCX2L, niHWq4K61A, OJcWMgAV3R;
-            private EP_DEC_LISTRowChangeEventHandler aFqWP0Ty9B, ItLWO46cR6, KKDWEKoZ5h, cjhWKQT56E;
+            private DataColumn columnCOUNT, columnEP_DEC_LIST_Id, columnEP_DEC_ROOT_Id;
+            private EP_DEC_LISTRowChangeEventHandler EP_DEC_LISTRowChangedEvent, EP_DEC_LISTRowChangingEvent, EP_DEC_LISTRowDeletedEvent, EP_DEC_LISTRowDeletingEvent;
             public EP_DEC_LISTDataTable() : base("EP_DEC_LIST") { this.InitClass(); }
             internal EP_DEC_LISTDataTable(DataTable table) : base(table.TableName) { InitTableFrom(this, table); }
-            internal DataColumn COUNTColumn { get { return this.oKZWgGCX2L; } }
-            internal DataColumn GetEP_DEC_LIST_IdColumn() { return this.niHWq4K61A; }
-            internal DataColumn GetEP_DEC_ROOT_IdColumn() { return this.OJcWMgAV3R; }
+            internal DataColumn COUNTColumn { get { return this.columnCOUNT; } }
+            internal DataColumn GetEP_DEC_LIST_IdColumn() { return this.columnEP_DEC_LIST_Id; }
+            internal DataColumn GetEP_DEC_ROOT_IdColumn() { return this.columnEP_DEC_ROOT_Id; }
         }
 
         /// <summary>
@@ -416,13 +416,13 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         /// key and _PARENT the link to EP_DEC_ROOT.
         /// </summary>
         public partial class EP_DEC_CONTAINER_LISTDataTable {
-            private DataColumn PLugKDk2al, i8igIEnfsh, R8GgaD6wfX;
-            private EP_DEC_CONTAINER_LISTRowChangeEventHandler dA3gZ8eT6U, EwhglEsprD, qZNg58IXwC;
+            private DataColumn column_NAME, column_INDEX, column_PARENT;
+            private EP_DEC_CONTAINER_LISTRowChangeEventHandler EP_DEC_CONTAINER_LISTRowChangingEvent, EP_DEC_CONTAINER_LISTRowDeletingEvent, EP_DEC_CONTAINER_LISTRowDeletedEvent;
             public EP_DEC_CONTAINER_LISTDataTable() : base("EP_DEC_CONTAINER_LIST") { this.InitClass(); }
             internal EP_DEC_CONTAINER_LISTDataTable(DataTable table) : base(table.TableName) { InitTableFrom(this, table); }
-            internal DataColumn COUNTColumn { get { return this.PLugKDk2al; } }
-            internal DataColumn GetEP_DEC_CONTAINER_LIST_IdColumn() { return this.i8igIEnfsh; }
-            internal DataColumn GetEP_DEC_ROOT_IdColumn() { return this.R8GgaD6wfX; }
+            internal DataColumn COUNTColumn { get { return this.column_NAME; } }
+            internal DataColumn GetEP_DEC_CONTAINER_LIST_IdColumn() { return this.column_INDEX; }
+            internal DataColumn GetEP_DEC_ROOT_IdColumn() { return this.column_PARENT; }
         }
 
         public partial class EP_DEC_CONTAINER_ITEMDataTable {
@@ -434,15 +434,15 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         public class EP_DEC_CONTAINER_ITEMRow : DataRow { internal EP_DEC_CONTAINER_ITEMRow(DataRowBuilder rb) : base(rb) { } }
 
         public partial class EP_DEC_DECREQUESTCERT_ITEMDataTable {
-            private DataColumn aM7PfBm0sC, FrNPrQWYOP, qiaP2l8qYS, tpiPyXN5l5, gwHPQ52RuI;
-            private EP_DEC_DECREQUESTCERT_ITEMRowChangeEventHandler uYwPXTE6Wt, k4YPDa9tHN, NLePxuWuvr, XlkPeCcmmi;
+            private DataColumn columnG_No, columnAppCertCode, columnApplOri, columnApplCopyQuan, columnEP_DEC_DECREQUESTCERT_LIST_Id;
+            private EP_DEC_DECREQUESTCERT_ITEMRowChangeEventHandler EP_DEC_DECREQUESTCERT_ITEMRowChangedEvent, EP_DEC_DECREQUESTCERT_ITEMRowChangingEvent, EP_DEC_DECREQUESTCERT_ITEMRowDeletedEvent, EP_DEC_DECREQUESTCERT_ITEMRowDeletingEvent;
             public EP_DEC_DECREQUESTCERT_ITEMDataTable() : base("EP_DEC_DECREQUESTCERT_ITEM") { this.InitClass(); }
             internal EP_DEC_DECREQUESTCERT_ITEMDataTable(DataTable table) : base(table.TableName) { InitTableFrom(this, table); }
-            internal DataColumn G_NoColumn { get { return this.aM7PfBm0sC; } }
-            internal DataColumn AppCertCodeColumn { get { return this.FrNPrQWYOP; } }
-            internal DataColumn ApplOriColumn { get { return this.qiaP2l8qYS; } }
-            internal DataColumn ApplCopyQuanColumn { get { return this.tpiPyXN5l5; } }
-            internal DataColumn GetEP_DEC_DECREQUESTCERT_LIST_IdColumn() { return this.gwHPQ52RuI; }
+            internal DataColumn G_NoColumn { get { return this.columnG_No; } }
+            internal DataColumn AppCertCodeColumn { get { return this.columnAppCertCode; } }
+            internal DataColumn ApplOriColumn { get { return this.columnApplOri; } }
+            internal DataColumn ApplCopyQuanColumn { get { return this.columnApplCopyQuan; } }
+            internal DataColumn GetEP_DEC_DECREQUESTCERT_LIST_IdColumn() { return this.columnEP_DEC_DECREQUESTCERT_LIST_Id; }
         }
 
         /// <summary>
@@ -465,38 +465,38 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         }
 
         public partial class EP_DEC_DECGOODSLIMITVIN_ITEMDataTable {
-            private DataColumn A53E7hm1ZW, FIkEZRLI5d, RqKE5M1K8b, CJQEltHOdl, a28Ec9mgJv, olGEu4wL61, mmYECxgl2W, LcmEkAXt32, YVZEiFS9YW;
-            private DataColumn RG2ER71t07, h6vEf1CAGN, WyWErmshsM, Q8dE2mbKE7, NRiEyTXr3f, s2tEQ8oAP2, eaMEX7oOV1, aX8ED1QQZr;
-            private EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler I4lEeG7hf0, JIOETamoMd, uHVEdBs2lr, qK3ExvVOW7;
+            private DataColumn columnGoodsNo, columnDecGLNo, columnLicenceNo, columnLicTypeCode, columnVinNo, columnBillLadDate, columnQualityQgp, columnMotorNo, columnVinCode;
+            private DataColumn columnChassisNo, columnInvoiceNum, columnProdCnnm, columnProdEnnm, columnModelEn, columnPricePerUnit, columnInvoiceNo, columnParentKey;
+            private EP_DEC_DECGOODSLIMITVIN_ITEMRowChangeEventHandler EP_DEC_DECGOODSLIMITVIN_ITEMRowChangingEvent, EP_DEC_DECGOODSLIMITVIN_ITEMRowDeletedEvent, EP_DEC_DECGOODSLIMITVIN_ITEMRowDeletingEvent, EP_DEC_DECGOODSLIMITVIN_ITEMRowChangedEvent;
             public EP_DEC_DECGOODSLIMITVIN_ITEMDataTable() : base("EP_DEC_DECGOODSLIMITVIN_ITEM") { this.InitClass(); }
             internal EP_DEC_DECGOODSLIMITVIN_ITEMDataTable(DataTable table) : base(table.TableName) { InitTableFrom(this, table); }
-            internal DataColumn GoodsNoColumn { get { return this.A53E7hm1ZW; } }
-            internal DataColumn DecGLNoColumn { get { return this.FIkEZRLI5d; } }
-            internal DataColumn LicenceNoColumn { get { return this.RqKE5M1K8b; } }
-            internal DataColumn LicTypeCodeColumn { get { return this.CJQEltHOdl; } }
-            internal DataColumn VinNoColumn { get { return this.a28Ec9mgJv; } }
-            internal DataColumn BillLadDateColumn { get { return this.olGEu4wL61; } }
-            internal DataColumn QualityQgpColumn { get { return this.mmYECxgl2W; } }
-            internal DataColumn MotorNoColumn { get { return this.LcmEkAXt32; } }
-            internal DataColumn VinCodeColumn { get { return this.YVZEiFS9YW; } }
-            internal DataColumn ChassisNoColumn { get { return this.RG2ER71t07; } }
-            internal DataColumn InvoiceNumColumn { get { return this.h6vEf1CAGN; } }
-            internal DataColumn ProdCnnmColumn { get { return this.WyWErmshsM; } }
-            internal DataColumn ProdEnnmColumn { get { return this.Q8dE2mbKE7; } }
-            internal DataColumn ModelEnColumn { get { return this.NRiEyTXr3f; } }
-            internal DataColumn PricePerUnitColumn { get { return this.s2tEQ8oAP2; } }
-            internal DataColumn InvoiceNoColumn { get { return this.eaMEX7oOV1; } }
-            internal DataColumn GetEP_DEC_DECGOODSLIMITVIN_LIST_IdColumn() { return this.aX8ED1QQZr; }
+            internal DataColumn GoodsNoColumn { get { return this.columnGoodsNo; } }
+            internal DataColumn DecGLNoColumn { get { return this.columnDecGLNo; } }
+            internal DataColumn LicenceNoColumn { get { return this.columnLicenceNo; } }
+            internal DataColumn LicTypeCodeColumn { get { return this.columnLicTypeCode; } }
+            internal DataColumn VinNoColumn { get { return this.columnVinNo; } }
+            internal DataColumn BillLadDateColumn { get { return this.columnBillLadDate; } }
+            internal DataColumn QualityQgpColumn { get { return this.columnQualityQgp; } }
+            internal DataColumn MotorNoColumn { get { return this.columnMotorNo; } }
+            internal DataColumn VinCodeColumn { get { return this.columnVinCode; } }
+            internal DataColumn ChassisNoColumn { get { return this.columnChassisNo; } }
+            internal DataColumn InvoiceNumColumn { get { return this.columnInvoiceNum; } }
+            internal DataColumn ProdCnnmColumn { get { return this.columnProdCnnm; } }
+            internal DataColumn ProdEnnmColumn { get { return this.columnProdEnnm; } }
+            internal DataColumn ModelEnColumn { get { return this.columnModelEn; } }
+            internal DataColumn PricePerUnitColumn { get { return this.columnPricePerUnit; } }
+            internal DataColumn InvoiceNoColumn { get { return this.columnInvoiceNo; } }
+            internal DataColumn GetEP_DEC_DECGOODSLIMITVIN_LIST_IdColumn() { return this.columnParentKey; }
         }
 
         public partial class EP_DEC_DECUSER_LISTDataTable {
-            private DataColumn Y8dI3iDMm6, mW6Ibe18K2, IDEIWTb1Rg;
-            private EP_DEC_DECUSER_LISTRowChangeEventHandler C8mI4Bk9Bv, E1hIBEJbMr, lvCIgGhaFf, A6RIqPMMbs;
+            private DataColumn columnCOUNT, columnID, columnParent_ID;
+            private EP_DEC_DECUSER_LISTRowChangeEventHandler EP_DEC_DECUSER_LISTRowChangedEvent, EP_DEC_DECUSER_LISTRowChangingEvent, EP_DEC_DECUSER_LISTRowDeletedEvent, EP_DEC_DECUSER_LISTRowDeletingEvent;
             public EP_DEC_DECUSER_LISTDataTable() : base("EP_DEC_DECUSER_LIST") { this.InitClass(); }
             internal EP_DEC_DECUSER_LISTDataTable(DataTable table) : base(table.TableName) { InitTableFrom(this, table); }
-            internal DataColumn COUNTColumn { get { return this.Y8dI3iDMm6; } }
-            internal DataColumn GetEP_DEC_DECUSER_LIST_IdColumn() { return this.mW6Ibe18K2; }
-            internal DataColumn GetEP_DEC_ROOT_IdColumn() { return this.IDEIWTb1Rg; }
+            internal DataColumn COUNTColumn { get { return this.columnCOUNT; } }
+            internal DataColumn GetEP_DEC_DECUSER_LIST_IdColumn() { return this.columnID; }
+            internal DataColumn GetEP_DEC_ROOT_IdColumn() { return this.columnParent_ID; }
         }
 
         public partial class EP_DEC_DECUSER_ITEMDataTable {
@@ -507,7 +507,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
         public partial class EP_DEC_DECCOPPROMISE_ITEMDataTable {
             private DataColumn columnPROMISE_NO, columnDeclarationMaterialCode, columnEP_DEC_DECCOPPROMISE_LIST_Id;
-            private EP_DEC_DECCOPPROMISE_ITEMRowChangeEventHandler QGOavetCYd, zxpajSvK9B, OG5a3xu3Vh, OEXabB6mSy;
+            private EP_DEC_DECCOPPROMISE_ITEMRowChangeEventHandler EP_DEC_DECCOPPROMISE_ITEMRowChangedEvent, EP_DEC_DECCOPPROMISE_ITEMRowChangingEvent, EP_DEC_DECCOPPROMISE_ITEMRowDeletedEvent, EP_DEC_DECCOPPROMISE_ITEMRowDeletingEvent;
             public EP_DEC_DECCOPPROMISE_ITEMDataTable() : base("EP_DEC_DECCOPPROMISE_ITEM") { this.InitClass(); }
             internal EP_DEC_DECCOPPROMISE_ITEMDataTable(DataTable table) : base(table.TableName) { InitTableFrom(this, table); }
             internal DataColumn PROMISE_NO() { return this.columnPROMISE_NO; }

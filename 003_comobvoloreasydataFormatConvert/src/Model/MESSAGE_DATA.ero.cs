@@ -177,9 +177,9 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             internal void InitVars() {
                 // Columns are found by name, so these names must match the ones given in
                 // InitClass.
-                this.Y8dI3iDMm6 = base.Columns["COUNT"];
-                this.mW6Ibe18K2 = base.Columns["ID"];
-                this.IDEIWTb1Rg = base.Columns["Parent_ID"];
+                this.columnCOUNT = base.Columns["COUNT"];
+                this.columnID = base.Columns["ID"];
+                this.columnParent_ID = base.Columns["Parent_ID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -187,28 +187,28 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             private void InitClass() {
                 // Attribute mapping writes COUNT as an XML attribute of the list element rather
                 // than as a child element.
-                this.Y8dI3iDMm6 = new global::System.Data.DataColumn("COUNT", typeof(string), null, global::System.Data.MappingType.Attribute);
-                base.Columns.Add(this.Y8dI3iDMm6);
+                this.columnCOUNT = new global::System.Data.DataColumn("COUNT", typeof(string), null, global::System.Data.MappingType.Attribute);
+                base.Columns.Add(this.columnCOUNT);
                 // Hidden mapping keeps ID out of the message XML; it exists only to link list rows
                 // to their items.
-                this.mW6Ibe18K2 = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Hidden);
-                base.Columns.Add(this.mW6Ibe18K2);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Hidden);
+                base.Columns.Add(this.columnID);
                 // Hidden as well: Parent_ID links this row to its root row and is not written to
                 // the XML.
-                this.IDEIWTb1Rg = new global::System.Data.DataColumn("Parent_ID", typeof(int), null, global::System.Data.MappingType.Hidden);
-                base.Columns.Add(this.IDEIWTb1Rg);
+                this.columnParent_ID = new global::System.Data.DataColumn("Parent_ID", typeof(int), null, global::System.Data.MappingType.Hidden);
+                base.Columns.Add(this.columnParent_ID);
                 // The final true marks this unique constraint as the table's primary key on ID.
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.mW6Ibe18K2}, true));
+                                this.columnID}, true));
                 // An empty namespace writes COUNT as an unqualified attribute.
-                this.Y8dI3iDMm6.Namespace = "";
+                this.columnCOUNT.Namespace = "";
                 // With AutoIncrement, ID is filled in on add when no value is given, so rows built
                 // with a null ID still get a key.
-                this.mW6Ibe18K2.AutoIncrement = true;
+                this.columnID.AutoIncrement = true;
                 // ID may never be DBNull; together with Unique, every list row has a distinct key
                 // for its items to point at.
-                this.mW6Ibe18K2.AllowDBNull = false;
-                this.mW6Ibe18K2.Unique = true;
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -238,8 +238,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 // The base event fires first, then the typed handler. The handler field is read
                 // once for the null test and again for the call.
                 base.OnRowChanged(e);
-                if ((this.C8mI4Bk9Bv != null)) {
-                    this.C8mI4Bk9Bv(this, new EP_DEC_DECUSER_LISTRowChangeEvent(((EP_DEC_DECUSER_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECUSER_LISTRowChangedEvent != null)) {
+                    this.EP_DEC_DECUSER_LISTRowChangedEvent(this, new EP_DEC_DECUSER_LISTRowChangeEvent(((EP_DEC_DECUSER_LISTRow)(e.Row)), e.Action));
                 }
             }
             
@@ -249,8 +249,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
                 // Raised before the change is committed; an exception from a handler here stops
                 // the change.
                 base.OnRowChanging(e);
-                if ((this.E1hIBEJbMr != null)) {
-                    this.E1hIBEJbMr(this, new EP_DEC_DECUSER_LISTRowChangeEvent(((EP_DEC_DECUSER_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECUSER_LISTRowChangingEvent != null)) {
+                    this.EP_DEC_DECUSER_LISTRowChangingEvent(this, new EP_DEC_DECUSER_LISTRowChangeEvent(((EP_DEC_DECUSER_LISTRow)(e.Row)), e.Action));
                 }
             }
             
@@ -259,8 +259,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 // Raised after the row is marked deleted, so reading its current values may throw.
                 base.OnRowDeleted(e);
-                if ((this.lvCIgGhaFf != null)) {
-                    this.lvCIgGhaFf(this, new EP_DEC_DECUSER_LISTRowChangeEvent(((EP_DEC_DECUSER_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECUSER_LISTRowDeletedEvent != null)) {
+                    this.EP_DEC_DECUSER_LISTRowDeletedEvent(this, new EP_DEC_DECUSER_LISTRowChangeEvent(((EP_DEC_DECUSER_LISTRow)(e.Row)), e.Action));
                 }
             }
             
@@ -269,8 +269,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 // Raised before deletion while the row's values can still be read.
-                if ((this.A6RIqPMMbs != null)) {
-                    this.A6RIqPMMbs(this, new EP_DEC_DECUSER_LISTRowChangeEvent(((EP_DEC_DECUSER_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_DEC_DECUSER_LISTRowDeletingEvent != null)) {
+                    this.EP_DEC_DECUSER_LISTRowDeletingEvent(this, new EP_DEC_DECUSER_LISTRowChangeEvent(((EP_DEC_DECUSER_LISTRow)(e.Row)), e.Action));
                 }
             }
             

@@ -597,13 +597,13 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             
             private global::System.Data.DataColumn columnInvtSeq;
             
-            private EP_TRN_BILL_LISTRowChangeEventHandler ucN8MTrRGX;
+            private EP_TRN_BILL_LISTRowChangeEventHandler EP_TRN_BILL_LISTRowChangingEvent;
             
-            private EP_TRN_BILL_LISTRowChangeEventHandler sks8qu8KHw;
+            private EP_TRN_BILL_LISTRowChangeEventHandler EP_TRN_BILL_LISTRowChangedEvent;
             
-            private EP_TRN_BILL_LISTRowChangeEventHandler XHj8O4p2b3;
+            private EP_TRN_BILL_LISTRowChangeEventHandler EP_TRN_BILL_LISTRowDeletingEvent;
             
-            private EP_TRN_BILL_LISTRowChangeEventHandler zZf8PSWL0B;
+            private EP_TRN_BILL_LISTRowChangeEventHandler EP_TRN_BILL_LISTRowDeletedEvent;
             
             [global::System.ComponentModel.Browsable(false)]
             public int Count {

@@ -17,7 +17,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             public void SetCOP_NONull() {
                 // Convert.DBNull is how an ADO.NET column is set to null. A column with
                 // AllowDBNull false throws here.
-                this[this.YkjNK7E0Un.COP_NOColumn()] = global::System.Convert.DBNull;
+                this[this.tablePRE_TRN_INFO_ITEM.COP_NOColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -25,61 +25,61 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             public bool IsSEND_TRADE_CODENull() {
                 // IsNull should be checked before reading the typed property, because reading a
                 // DBNull value through the typed accessor fails the cast.
-                return this.IsNull(this.YkjNK7E0Un.SEND_TRADE_CODEColumn());
+                return this.IsNull(this.tablePRE_TRN_INFO_ITEM.SEND_TRADE_CODEColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
             public void SetSEND_TRADE_CODENull() {
-                this[this.YkjNK7E0Un.SEND_TRADE_CODEColumn()] = global::System.Convert.DBNull;
+                this[this.tablePRE_TRN_INFO_ITEM.SEND_TRADE_CODEColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
             public bool IsRECEIVE_TRADE_CODENull() {
-                return this.IsNull(this.YkjNK7E0Un.RECEIVE_TRADE_CODEColumn());
+                return this.IsNull(this.tablePRE_TRN_INFO_ITEM.RECEIVE_TRADE_CODEColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
             public void SetRECEIVE_TRADE_CODENull() {
-                this[this.YkjNK7E0Un.RECEIVE_TRADE_CODEColumn()] = global::System.Convert.DBNull;
+                this[this.tablePRE_TRN_INFO_ITEM.RECEIVE_TRADE_CODEColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
             public bool IsUSER_INFONull() {
-                return this.IsNull(this.YkjNK7E0Un.USER_INFOColumn());
+                return this.IsNull(this.tablePRE_TRN_INFO_ITEM.USER_INFOColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
             public void SetUSER_INFONull() {
-                this[this.YkjNK7E0Un.USER_INFOColumn()] = global::System.Convert.DBNull;
+                this[this.tablePRE_TRN_INFO_ITEM.USER_INFOColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
             public bool IsDEC_TYPENull() {
-                return this.IsNull(this.YkjNK7E0Un.DEC_TYPEColumn());
+                return this.IsNull(this.tablePRE_TRN_INFO_ITEM.DEC_TYPEColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
             public void SetDEC_TYPENull() {
-                this[this.YkjNK7E0Un.DEC_TYPEColumn()] = global::System.Convert.DBNull;
+                this[this.tablePRE_TRN_INFO_ITEM.DEC_TYPEColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
             public bool IsSTATUSNull() {
-                return this.IsNull(this.YkjNK7E0Un.STATUSColumn());
+                return this.IsNull(this.tablePRE_TRN_INFO_ITEM.STATUSColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
             public void SetSTATUSNull() {
-                this[this.YkjNK7E0Un.STATUSColumn()] = global::System.Convert.DBNull;
+                this[this.tablePRE_TRN_INFO_ITEM.STATUSColumn()] = global::System.Convert.DBNull;
             }
         }
         

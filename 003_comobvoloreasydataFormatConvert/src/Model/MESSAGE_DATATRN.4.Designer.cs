@@ -11,44 +11,44 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             public event EP_TRN_GOODS_LISTRowChangeEventHandler EP_TRN_GOODS_LISTRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.MPrp5wBCSW += value;
+                    this.EP_TRN_GOODS_LISTRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.MPrp5wBCSW -= value;
+                    this.EP_TRN_GOODS_LISTRowChangedEvent -= value;
                 }
             }
             
             public event EP_TRN_GOODS_LISTRowChangeEventHandler EP_TRN_GOODS_LISTRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.GVfplPQ2HQ += value;
+                    this.EP_TRN_GOODS_LISTRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.GVfplPQ2HQ -= value;
+                    this.EP_TRN_GOODS_LISTRowChangingEvent -= value;
                 }
             }
             
             public event EP_TRN_GOODS_LISTRowChangeEventHandler EP_TRN_GOODS_LISTRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.rSvpc9cHGr += value;
+                    this.EP_TRN_GOODS_LISTRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.rSvpc9cHGr -= value;
+                    this.EP_TRN_GOODS_LISTRowDeletedEvent -= value;
                 }
             }
             
             public event EP_TRN_GOODS_LISTRowChangeEventHandler EP_TRN_GOODS_LISTRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.X2qpuJXEHI += value;
+                    this.EP_TRN_GOODS_LISTRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.X2qpuJXEHI -= value;
+                    this.EP_TRN_GOODS_LISTRowDeletingEvent -= value;
                 }
             }
 
@@ -89,25 +89,25 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal void InitVars() {
-                this.HQUpadSOwO = base.Columns["LISTNAME"];
-                this.zoTp7YRx7y = base.Columns["EP_TRN_GOODS_IST_ID"];
-                this.MfCpZ63WfB = base.Columns["COUNT"];
+                this.columnLISTNAME = base.Columns["LISTNAME"];
+                this.columnEP_TRN_GOODS_IST_ID = base.Columns["EP_TRN_GOODS_IST_ID"];
+                this.columnCOUNT = base.Columns["COUNT"];
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
-                this.HQUpadSOwO = new global::System.Data.DataColumn("LISTNAME", typeof(string), null, global::System.Data.MappingType.Attribute);
-                base.Columns.Add(this.HQUpadSOwO);
-                this.zoTp7YRx7y = new global::System.Data.DataColumn("EP_TRN_GOODS_IST_ID", typeof(int), null, global::System.Data.MappingType.Hidden);
-                base.Columns.Add(this.zoTp7YRx7y);
-                this.MfCpZ63WfB = new global::System.Data.DataColumn("COUNT", typeof(int), null, global::System.Data.MappingType.Hidden);
-                base.Columns.Add(this.MfCpZ63WfB);
+                this.columnLISTNAME = new global::System.Data.DataColumn("LISTNAME", typeof(string), null, global::System.Data.MappingType.Attribute);
+                base.Columns.Add(this.columnLISTNAME);
+                this.columnEP_TRN_GOODS_IST_ID = new global::System.Data.DataColumn("EP_TRN_GOODS_IST_ID", typeof(int), null, global::System.Data.MappingType.Hidden);
+                base.Columns.Add(this.columnEP_TRN_GOODS_IST_ID);
+                this.columnCOUNT = new global::System.Data.DataColumn("COUNT", typeof(int), null, global::System.Data.MappingType.Hidden);
+                base.Columns.Add(this.columnCOUNT);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.zoTp7YRx7y}, true));
-                this.HQUpadSOwO.Namespace = "";
-                this.zoTp7YRx7y.AutoIncrement = true;
-                this.zoTp7YRx7y.AllowDBNull = false;
-                this.zoTp7YRx7y.Unique = true;
+                                this.columnEP_TRN_GOODS_IST_ID}, true));
+                this.columnLISTNAME.Namespace = "";
+                this.columnEP_TRN_GOODS_IST_ID.AutoIncrement = true;
+                this.columnEP_TRN_GOODS_IST_ID.AllowDBNull = false;
+                this.columnEP_TRN_GOODS_IST_ID.Unique = true;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -128,32 +128,32 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.MPrp5wBCSW != null)) {
-                    this.MPrp5wBCSW(this, new EP_TRN_GOODS_LISTRowChangeEvent(((EP_TRN_GOODS_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_TRN_GOODS_LISTRowChangedEvent != null)) {
+                    this.EP_TRN_GOODS_LISTRowChangedEvent(this, new EP_TRN_GOODS_LISTRowChangeEvent(((EP_TRN_GOODS_LISTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.GVfplPQ2HQ != null)) {
-                    this.GVfplPQ2HQ(this, new EP_TRN_GOODS_LISTRowChangeEvent(((EP_TRN_GOODS_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_TRN_GOODS_LISTRowChangingEvent != null)) {
+                    this.EP_TRN_GOODS_LISTRowChangingEvent(this, new EP_TRN_GOODS_LISTRowChangeEvent(((EP_TRN_GOODS_LISTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.rSvpc9cHGr != null)) {
-                    this.rSvpc9cHGr(this, new EP_TRN_GOODS_LISTRowChangeEvent(((EP_TRN_GOODS_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_TRN_GOODS_LISTRowDeletedEvent != null)) {
+                    this.EP_TRN_GOODS_LISTRowDeletedEvent(this, new EP_TRN_GOODS_LISTRowChangeEvent(((EP_TRN_GOODS_LISTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.X2qpuJXEHI != null)) {
-                    this.X2qpuJXEHI(this, new EP_TRN_GOODS_LISTRowChangeEvent(((EP_TRN_GOODS_LISTRow)(e.Row)), e.Action));
+                if ((this.EP_TRN_GOODS_LISTRowDeletingEvent != null)) {
+                    this.EP_TRN_GOODS_LISTRowDeletingEvent(this, new EP_TRN_GOODS_LISTRowChangeEvent(((EP_TRN_GOODS_LISTRow)(e.Row)), e.Action));
                 }
             }
             

@@ -242,8 +242,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.Lfd0W3u5le != null)) {
-                    this.Lfd0W3u5le(this, new EP_TRN_CONTAINER_ITEMRowChangeEvent(((EP_TRN_CONTAINER_ITEMRow)(e.Row)), e.Action));
+                if ((this.EP_TRN_CONTAINER_ITEMRowDeletedEvent != null)) {
+                    this.EP_TRN_CONTAINER_ITEMRowDeletedEvent(this, new EP_TRN_CONTAINER_ITEMRowChangeEvent(((EP_TRN_CONTAINER_ITEMRow)(e.Row)), e.Action));
                 }
             }
             
@@ -251,8 +251,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.Icf04enl4u != null)) {
-                    this.Icf04enl4u(this, new EP_TRN_CONTAINER_ITEMRowChangeEvent(((EP_TRN_CONTAINER_ITEMRow)(e.Row)), e.Action));
+                if ((this.EP_TRN_CONTAINER_ITEMRowDeletingEvent != null)) {
+                    this.EP_TRN_CONTAINER_ITEMRowDeletingEvent(this, new EP_TRN_CONTAINER_ITEMRowChangeEvent(((EP_TRN_CONTAINER_ITEMRow)(e.Row)), e.Action));
                 }
             }
 

@@ -146,8 +146,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         }
         
         public partial class PRE_TRN_INFO_ITEMRow {
-            private PRE_TRN_INFO_ITEMDataTable YkjNK7E0Un;
-            internal PRE_TRN_INFO_ITEMRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.YkjNK7E0Un = ((PRE_TRN_INFO_ITEMDataTable)(this.Table)); }
+            private PRE_TRN_INFO_ITEMDataTable tablePRE_TRN_INFO_ITEM;
+            internal PRE_TRN_INFO_ITEMRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tablePRE_TRN_INFO_ITEM = ((PRE_TRN_INFO_ITEMDataTable)(this.Table)); }
         }
         
         public partial class EP_TRN_ROOTDataTable {
@@ -188,14 +188,14 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         /// InitVars, so the columns carry placeholder names.
         /// </summary>
         public partial class EP_TRN_BILL_LISTDataTable {
-            private global::System.Data.DataColumn ixZ84NFgZp;
-            private global::System.Data.DataColumn f9f8B7OqE0;
-            private global::System.Data.DataColumn IKh8g6MdiY;
+            private global::System.Data.DataColumn columnCOUNT;
+            private global::System.Data.DataColumn columnHEAD_BILL_ID;
+            private global::System.Data.DataColumn columnHEAD_ROOT;
             public EP_TRN_BILL_LISTDataTable() : base("EP_TRN_BILL_LIST") { this.InitClass(); }
             internal EP_TRN_BILL_LISTDataTable(global::System.Data.DataTable table) : base(table.TableName) { }
-            internal global::System.Data.DataColumn j5d8VDbB01() { return this.ixZ84NFgZp; }
-            internal global::System.Data.DataColumn HEAD_BILL_IDColumn { get { return this.f9f8B7OqE0; } }
-            internal global::System.Data.DataColumn HEAD_ROOTColumn { get { return this.IKh8g6MdiY; } }
+            internal global::System.Data.DataColumn COUNTColumn() { return this.columnCOUNT; }
+            internal global::System.Data.DataColumn HEAD_BILL_IDColumn { get { return this.columnHEAD_BILL_ID; } }
+            internal global::System.Data.DataColumn HEAD_ROOTColumn { get { return this.columnHEAD_ROOT; } }
         }
         
         public partial class EP_TRN_BILL_ITEMDataTable {
@@ -250,19 +250,19 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         }
         
         public partial class EP_TRN_GOODS_LISTDataTable {
-            private global::System.Data.DataColumn HQUpadSOwO;
-            private global::System.Data.DataColumn zoTp7YRx7y;
-            private global::System.Data.DataColumn MfCpZ63WfB;
-            private EP_TRN_GOODS_LISTRowChangeEventHandler MPrp5wBCSW;
-            private EP_TRN_GOODS_LISTRowChangeEventHandler GVfplPQ2HQ;
-            private EP_TRN_GOODS_LISTRowChangeEventHandler rSvpc9cHGr;
-            private EP_TRN_GOODS_LISTRowChangeEventHandler X2qpuJXEHI;
+            private global::System.Data.DataColumn columnLISTNAME;
+            private global::System.Data.DataColumn columnEP_TRN_GOODS_IST_ID;
+            private global::System.Data.DataColumn columnCOUNT;
+            private EP_TRN_GOODS_LISTRowChangeEventHandler EP_TRN_GOODS_LISTRowChangedEvent;
+            private EP_TRN_GOODS_LISTRowChangeEventHandler EP_TRN_GOODS_LISTRowChangingEvent;
+            private EP_TRN_GOODS_LISTRowChangeEventHandler EP_TRN_GOODS_LISTRowDeletedEvent;
+            private EP_TRN_GOODS_LISTRowChangeEventHandler EP_TRN_GOODS_LISTRowDeletingEvent;
             public EP_TRN_GOODS_LISTDataTable() : base("EP_TRN_GOODS_LIST") { this.InitClass(); }
             internal EP_TRN_GOODS_LISTDataTable(global::System.Data.DataTable table) : base(table.TableName) { }
             // AddEP_TRN_GOODS_LISTRow writes COUNT into the first column and the root key into the last.
-            internal global::System.Data.DataColumn COUNTColumn { get { return this.HQUpadSOwO; } }
-            internal global::System.Data.DataColumn TRN_GOODS_IDColumn { get { return this.zoTp7YRx7y; } }
-            internal global::System.Data.DataColumn TRN_HEAD_ID0Column { get { return this.MfCpZ63WfB; } }
+            internal global::System.Data.DataColumn COUNTColumn { get { return this.columnLISTNAME; } }
+            internal global::System.Data.DataColumn TRN_GOODS_IDColumn { get { return this.columnEP_TRN_GOODS_IST_ID; } }
+            internal global::System.Data.DataColumn TRN_HEAD_ID0Column { get { return this.columnCOUNT; } }
         }
         
         public partial class EP_TRN_GOODS_ITEMDataTable {
@@ -324,8 +324,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             private global::System.Data.DataColumn columnSEAL_NUM;
             private global::System.Data.DataColumn columnSEAL_NO;
             private global::System.Data.DataColumn columnTRA_CON_ID;
-            private EP_TRN_CONTAINER_ITEMRowChangeEventHandler Lfd0W3u5le;
-            private EP_TRN_CONTAINER_ITEMRowChangeEventHandler Icf04enl4u;
+            private EP_TRN_CONTAINER_ITEMRowChangeEventHandler EP_TRN_CONTAINER_ITEMRowDeletedEvent;
+            private EP_TRN_CONTAINER_ITEMRowChangeEventHandler EP_TRN_CONTAINER_ITEMRowDeletingEvent;
             public EP_TRN_CONTAINER_ITEMDataTable() : base("EP_TRN_CONTAINER_ITEM") { this.InitClass(); }
             internal EP_TRN_CONTAINER_ITEMDataTable(global::System.Data.DataTable table) : base(table.TableName) { }
             internal global::System.Data.DataColumn SERIALNUMColumn { get { return this.columnSERIALNUM; } }
