@@ -24,9 +24,9 @@ namespace com.obvolor.easydata.view
         private ColumnHeader columnHeader3;
         private LinkLabel lkLblHelp;
         private ListView listView1;
-        private OdbcCommand oleDbInsertCommand1;
-        private OdbcCommand oleDbSelectCommand1;
-        private OdbcDataAdapter oleDbDataAdapter1;
+        private OdbcCommand odbcInsertCommand1;
+        private OdbcCommand odbcSelectCommand1;
+        private OdbcDataAdapter odbcDataAdapter1;
         private RichTextBox richTextBox1;
 
         public frmLogMng()
@@ -118,9 +118,9 @@ namespace com.obvolor.easydata.view
             this.columnHeader1 = new ColumnHeader();
             this.columnHeader2 = new ColumnHeader();
             this.columnHeader3 = new ColumnHeader();
-            this.oleDbDataAdapter1 = new OdbcDataAdapter();
-            this.oleDbInsertCommand1 = new OdbcCommand();
-            this.oleDbSelectCommand1 = new OdbcCommand();
+            this.odbcDataAdapter1 = new OdbcDataAdapter();
+            this.odbcInsertCommand1 = new OdbcCommand();
+            this.odbcSelectCommand1 = new OdbcCommand();
             this.groupBox3 = new GroupBox();
             this.richTextBox1 = new RichTextBox();
             this.btnDel = new Button();
@@ -167,16 +167,16 @@ namespace com.obvolor.easydata.view
             this.columnHeader3.Text = "大小";
             this.columnHeader3.TextAlign = HorizontalAlignment.Right;
             this.columnHeader3.Width = 0x5b;
-            this.oleDbDataAdapter1.InsertCommand = this.oleDbInsertCommand1;
-            this.oleDbDataAdapter1.SelectCommand = this.oleDbSelectCommand1;
-            this.oleDbDataAdapter1.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] { new System.Data.Common.DataTableMapping("Table", "Log", new System.Data.Common.DataColumnMapping[] { new System.Data.Common.DataColumnMapping("Id", "Id"), new System.Data.Common.DataColumnMapping("Date", "Date"), new System.Data.Common.DataColumnMapping("Level", "Level"), new System.Data.Common.DataColumnMapping("Logger", "Logger"), new System.Data.Common.DataColumnMapping("Message", "Message"), new System.Data.Common.DataColumnMapping("Exception", "Exception") }) });
-            this.oleDbInsertCommand1.CommandText = "INSERT INTO [Log] (Date, [Level], Logger, Message, Exception) VALUES (?, ?, ?, ?, ?); SELECT Id, Date, [Level], Logger, Message, Exception FROM [Log]";
-            this.oleDbInsertCommand1.Parameters.Add(new OdbcParameter("Date", OdbcType.Date, 8, "Date"));
-            this.oleDbInsertCommand1.Parameters.Add(new OdbcParameter("Level", OdbcType.VarChar, 50, "Level"));
-            this.oleDbInsertCommand1.Parameters.Add(new OdbcParameter("Logger", OdbcType.VarChar, 0xff, "Logger"));
-            this.oleDbInsertCommand1.Parameters.Add(new OdbcParameter("Message", OdbcType.VarChar, 0xfa0, "Message"));
-            this.oleDbInsertCommand1.Parameters.Add(new OdbcParameter("Exception", OdbcType.VarChar, 0x7d0, "Exception"));
-            this.oleDbSelectCommand1.CommandText = "SELECT Id, Date, [Level], Logger, Message, Exception FROM [Log]";
+            this.odbcDataAdapter1.InsertCommand = this.odbcInsertCommand1;
+            this.odbcDataAdapter1.SelectCommand = this.odbcSelectCommand1;
+            this.odbcDataAdapter1.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] { new System.Data.Common.DataTableMapping("Table", "Log", new System.Data.Common.DataColumnMapping[] { new System.Data.Common.DataColumnMapping("Id", "Id"), new System.Data.Common.DataColumnMapping("Date", "Date"), new System.Data.Common.DataColumnMapping("Level", "Level"), new System.Data.Common.DataColumnMapping("Logger", "Logger"), new System.Data.Common.DataColumnMapping("Message", "Message"), new System.Data.Common.DataColumnMapping("Exception", "Exception") }) });
+            this.odbcInsertCommand1.CommandText = "INSERT INTO [Log] (Date, [Level], Logger, Message, Exception) VALUES (?, ?, ?, ?, ?); SELECT Id, Date, [Level], Logger, Message, Exception FROM [Log]";
+            this.odbcInsertCommand1.Parameters.Add(new OdbcParameter("Date", OdbcType.Date, 8, "Date"));
+            this.odbcInsertCommand1.Parameters.Add(new OdbcParameter("Level", OdbcType.VarChar, 50, "Level"));
+            this.odbcInsertCommand1.Parameters.Add(new OdbcParameter("Logger", OdbcType.VarChar, 0xff, "Logger"));
+            this.odbcInsertCommand1.Parameters.Add(new OdbcParameter("Message", OdbcType.VarChar, 0xfa0, "Message"));
+            this.odbcInsertCommand1.Parameters.Add(new OdbcParameter("Exception", OdbcType.VarChar, 0x7d0, "Exception"));
+            this.odbcSelectCommand1.CommandText = "SELECT Id, Date, [Level], Logger, Message, Exception FROM [Log]";
             this.groupBox3.Controls.Add(this.richTextBox1);
             this.groupBox3.Location = new Point(0x170, 0);
             this.groupBox3.Name = "groupBox3";

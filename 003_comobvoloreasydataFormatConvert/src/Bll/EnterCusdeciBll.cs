@@ -183,31 +183,31 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                     if (Constants.Cus_OverCopy == true)
                         {
                             string clearOldCmdString = "delete from EXPORT_FORM_HEAD_REL where pre_entry_id=?";
-                            OdbcCommand tmpOleCommand = m_objCon.CreateCommand();
+                            OdbcCommand tmpOdbcCommand = m_objCon.CreateCommand();
                             // ODBC parameters are positional: the "?" is bound by order and the
                             // "@pre_entry_id" name is ignored. One command object is reused for
                             // all five deletes because each statement has exactly one "?" bound to
                             // the same value.
-                            tmpOleCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
-                            tmpOleCommand.Transaction = m_objTransaction;
-                            tmpOleCommand.CommandText = clearOldCmdString;
-                            tmpOleCommand.ExecuteNonQuery();
+                            tmpOdbcCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
+                            tmpOdbcCommand.Transaction = m_objTransaction;
+                            tmpOdbcCommand.CommandText = clearOldCmdString;
+                            tmpOdbcCommand.ExecuteNonQuery();
                             clearOldCmdString = "delete from EXPORT_FORM_LIST_REL where pre_entry_id=?";
-                            tmpOleCommand.Transaction = m_objTransaction;
-                            tmpOleCommand.CommandText = clearOldCmdString;
-                            tmpOleCommand.ExecuteNonQuery();
+                            tmpOdbcCommand.Transaction = m_objTransaction;
+                            tmpOdbcCommand.CommandText = clearOldCmdString;
+                            tmpOdbcCommand.ExecuteNonQuery();
                             clearOldCmdString = "delete from EXPORT_FORM_CONTAINER_REL where pre_entry_id=?";
-                            tmpOleCommand.Transaction = m_objTransaction;
-                            tmpOleCommand.CommandText = clearOldCmdString;
-                            tmpOleCommand.ExecuteNonQuery();
+                            tmpOdbcCommand.Transaction = m_objTransaction;
+                            tmpOdbcCommand.CommandText = clearOldCmdString;
+                            tmpOdbcCommand.ExecuteNonQuery();
                             clearOldCmdString = "delete from EXPORT_FORM_CERT_REL where pre_entry_id=?";
-                            tmpOleCommand.Transaction = m_objTransaction;
-                            tmpOleCommand.CommandText = clearOldCmdString;
-                            tmpOleCommand.ExecuteNonQuery();
+                            tmpOdbcCommand.Transaction = m_objTransaction;
+                            tmpOdbcCommand.CommandText = clearOldCmdString;
+                            tmpOdbcCommand.ExecuteNonQuery();
                             clearOldCmdString = "delete from EXPORT_FORM_RESULT_REL where pre_entry_id=?";
-                            tmpOleCommand.Transaction = m_objTransaction;
-                            tmpOleCommand.CommandText = clearOldCmdString;
-                            tmpOleCommand.ExecuteNonQuery();
+                            tmpOdbcCommand.Transaction = m_objTransaction;
+                            tmpOdbcCommand.CommandText = clearOldCmdString;
+                            tmpOdbcCommand.ExecuteNonQuery();
                         }
 
                         //报关单表头
@@ -217,7 +217,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         // The command builder generates the INSERT from the select's table and
                         // columns when Update runs. Only one table may be named in the select, and
                         // the builder must stay attached to the adapter until Update.
-                        OdbcCommandBuilder tmpOleCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
+                        OdbcCommandBuilder tmpOdbcCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
                         // On a connection with an open transaction, ODBC rejects commands that
                         // are not enlisted in it. For that reason the transaction is set before
                         // Fill and Update.
@@ -420,7 +420,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         tpmSqlString = "select * from EXPORT_FORM_LIST_REL where pre_entry_id=?";
                         tmpOdbcDataAdapter = new OdbcDataAdapter(tpmSqlString, m_objCon);
                         tmpOdbcDataAdapter.SelectCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
-                        tmpOleCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
+                        tmpOdbcCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
                         tmpOdbcDataAdapter.SelectCommand.Transaction = m_objTransaction;
                         tmpOdbcDataAdapter.Fill(tmpDataSet, "EXPORT_FORM_LIST_REL");
                         XmlNode Bodys = root_Node.SelectSingleNode("EP_DEC_LIST");
@@ -523,7 +523,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         tpmSqlString = "select * from EXPORT_FORM_CONTAINER_REL where pre_entry_id=?";
                         tmpOdbcDataAdapter = new OdbcDataAdapter(tpmSqlString, m_objCon);
                         tmpOdbcDataAdapter.SelectCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
-                        tmpOleCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
+                        tmpOdbcCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
                         tmpOdbcDataAdapter.SelectCommand.Transaction = m_objTransaction;
                         tmpOdbcDataAdapter.Fill(tmpDataSet, "EXPORT_FORM_CONTAINER_REL");
                         XmlNode Containers = root_Node.SelectSingleNode("EP_DEC_CONTAINER_LIST");
@@ -567,7 +567,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         tpmSqlString = "select * from EXPORT_FORM_CERT_REL where pre_entry_id=?";
                         tmpOdbcDataAdapter = new OdbcDataAdapter(tpmSqlString, m_objCon);
                         tmpOdbcDataAdapter.SelectCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
-                        tmpOleCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
+                        tmpOdbcCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
                         tmpOdbcDataAdapter.SelectCommand.Transaction = m_objTransaction;
                         tmpOdbcDataAdapter.Fill(tmpDataSet, "EXPORT_FORM_CERT_REL");
                         XmlNode Certs = root_Node.SelectSingleNode("EP_DEC_CERT_LIST");
@@ -607,7 +607,7 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         tpmSqlString = "select * from EXPORT_FORM_RESULT_REL where pre_entry_id=?";
                         tmpOdbcDataAdapter = new OdbcDataAdapter(tpmSqlString, m_objCon);
                         tmpOdbcDataAdapter.SelectCommand.Parameters.AddWithValue("@pre_entry_id", entryId);
-                        tmpOleCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
+                        tmpOdbcCommandBuilder = new OdbcCommandBuilder(tmpOdbcDataAdapter);
                         tmpOdbcDataAdapter.SelectCommand.Transaction = m_objTransaction;
                         tmpOdbcDataAdapter.Fill(tmpDataSet, "EXPORT_FORM_RESULT_REL");
                         XmlNode Results = root_Node.SelectSingleNode("EP_DEC_RESULT_LIST");

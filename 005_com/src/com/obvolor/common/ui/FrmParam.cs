@@ -162,13 +162,13 @@ namespace com.obvolor.common.ui
 
 		private void FrmParam_Load(object sender, System.EventArgs e)
 		{
-			System.Data.Odbc.OdbcConnection oleDBConnection=mMainTextBox.OleConnection;
+			System.Data.Odbc.OdbcConnection odbcConnection=mMainTextBox.OleConnection;
 			// The connection belongs to the owner text box. It is opened only when closed, and the
 			// finally block closes it either way.
-			if(oleDBConnection.State==ConnectionState.Closed) oleDBConnection.Open();
+			if(odbcConnection.State==ConnectionState.Closed) odbcConnection.Open();
 			try{
 				paramDataSet=new DataSet();
-				System.Data.Odbc.OdbcDataAdapter myTableAdapter=new System.Data.Odbc.OdbcDataAdapter(mMainTextBox.SqlString, oleDBConnection);
+				System.Data.Odbc.OdbcDataAdapter myTableAdapter=new System.Data.Odbc.OdbcDataAdapter(mMainTextBox.SqlString, odbcConnection);
 				myTableAdapter.Fill(paramDataSet,"ParamTable");
 				dtgList.DataSource = paramDataSet.Tables[0];
 				// dgrFormat casts DataSource to DataTable, so it must run before TextChanged
@@ -184,7 +184,7 @@ namespace com.obvolor.common.ui
 			finally
 			{
 				try{
-					oleDBConnection.Close();
+					odbcConnection.Close();
 				}
 				catch{}
 			}
