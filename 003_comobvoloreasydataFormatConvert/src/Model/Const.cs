@@ -1,7 +1,7 @@
 namespace com.obvolor.easydata.FormatConvert.Model {
     /// <summary>
     /// Column and relation names used by EP_DEC_RESULT_LIST and EP_DEC_DECCOPPROMISE_ITEM of
-    /// MESSAGE_DATA (MESSAGE_DATA.18.Designer.cs).
+    /// MESSAGE_DATA (MESSAGE_DATA.EP_DEC_RESULT_LIST.EP_DEC_DECCOPPROMISE_ITEM.Designer.cs).
     /// </summary>
     internal static class Const {
         internal const string COUNT = "COUNT";

@@ -72,7 +72,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         private DataRelation relationMESSAGE_BODY_EP_DEC_ROOT;
 
         /// <summary>
-        /// InitClass (MESSAGE_DATA.3.Designer.cs) takes the DataSet name, namespace, locale and
+        /// InitClass (MESSAGE_DATA.InitClass.Designer.cs) takes the DataSet name, namespace, locale and
         /// constraint names from hidden strings; whatever it throws leaves this constructor.
         /// </summary>
         public MESSAGE_DATA() {
@@ -156,9 +156,9 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
         /// <summary>
         /// EP_DEC_HEAD: the 92 columns of AddEP_DEC_HEADRow in the same order, then the link
-        /// column EP_DEC_ROOT_Id (InitClass in MESSAGE_DATA.8.Designer.cs). The first 29 fields
-        /// keep the names MESSAGE_DATA.2.cs reads; STATUS uses columnSTATUS of
-        /// MESSAGE_DATA.6.Designer.cs.
+        /// column EP_DEC_ROOT_Id (InitClass in MESSAGE_DATA.EP_DEC_HEADDataTable.InitClass.Designer.cs). The first 29 fields
+        /// keep the names MESSAGE_DATA.EP_DEC_HEADDataTable.cs reads; STATUS uses columnSTATUS of
+        /// MESSAGE_DATA.EP_DEC_HEADDataTable.Columns.Designer.cs.
         /// </summary>
         public partial class EP_DEC_HEADDataTable {
             private DataColumn columnPRE_ENTRY_ID, columnTRADE_CO, columnTRADE_NAME, columnDISTRICT_CODE, columnOWNER_CODE, columnOWNER_NAME, columnAGENT_CODE, columnAGENT_NAME, columnTRAF_MODE, columnI_E_PORT, columnDISTINATE_PORT, columnTRAF_NAME, columnCONTR_NO;
@@ -347,8 +347,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
 
         /// <summary>
         /// EP_DEC_LIST_ITEM: the 54 columns of AddEP_DEC_LIST_ITEMRow, then EP_DEC_LIST_Id
-        /// (InitClass in MESSAGE_DATA.12.Designer.cs). DECL_PRICE, GOODS_ID, NET_WT and
-        /// EP_DEC_LIST_Id use the fields of MESSAGE_DATA.4.cs.
+        /// (InitClass in MESSAGE_DATA.EP_DEC_LIST_ITEMDataTable.EP_DEC_LIST_ITEMRow.Designer.cs). DECL_PRICE, GOODS_ID, NET_WT and
+        /// EP_DEC_LIST_Id use the fields of MESSAGE_DATA.EP_DEC_LIST.EP_DEC_LIST_ITEMDataTable.cs.
         /// </summary>
         public partial class EP_DEC_LIST_ITEMDataTable {
             private DataColumn columnG_NO, columnCONTR_ITEM, columnCODE_T, columnCODE_S, columnG_NAME, columnG_MODEL, columnORIGIN_COUNTRY, columnG_QTY, columnG_UNIT, columnQTY_1;
@@ -446,7 +446,7 @@ namespace com.obvolor.easydata.FormatConvert.Model {
         }
 
         /// <summary>
-        /// The column names of MESSAGE_DATA.5.cs are shifted by one: the string attribute named
+        /// The column names of MESSAGE_DATA.EP_DEC_DECREQUESTCERT_ITEM.cs are shifted by one: the string attribute named
         /// EP_DEC_ROOT_Id holds COUNT, Id is the list key and the int EP_DEC_DECGOODSLIMIT_Id is
         /// the link to EP_DEC_ROOT.
         /// </summary>
