@@ -19,7 +19,7 @@ need_build() {
         \( -name '*.cs' -o -name '*.csproj' -o -name '*.resx' -o -name '*.props' \) -newer build/EasyData/EasyData.dll -print -quit)" ]
 }
 if need_build; then
-    for p in 004_comobvoloreasydataview/EasyData.csproj 001_EASYInterface/EASYInterface.csproj stubs/PlatformServices/PlatformServices.csproj; do
+    for p in com.obvolor.easydata.view/EasyData.csproj EASYInterface/EASYInterface.csproj stubs/PlatformServices/PlatformServices.csproj; do
         flock /tmp/easydata-build.lock dotnet build "$p" -nologo -v q
     done
 fi
@@ -29,7 +29,7 @@ fi
 mkdir -p "$RUN/PlugIn/EasyData" "$RUN/Data" "$RUN/ftp"
 cp build/EPCF/EPCF.exe build/EPCF/EPCF.exe.config "$RUN/"
 cp build/EasyData/*.dll build/EASYInterface/EASYInterface.dll "$RUN/PlugIn/EasyData/"
-cp -rn 004_comobvoloreasydataview/PlugIn/EasyData/. "$RUN/PlugIn/EasyData/"
+cp -rn com.obvolor.easydata.view/PlugIn/EasyData/. "$RUN/PlugIn/EasyData/"
 [ -e "$RUN/PlugIn/EASYDATA" ] || ln -s EasyData "$RUN/PlugIn/EASYDATA"
 cp -n stubs/PlatformServices/PlatformData.xml "$RUN/PlatformData.xml"
 

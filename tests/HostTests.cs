@@ -30,7 +30,7 @@ namespace EasyData.Tests
 			string run = Path.Combine(Path.GetTempPath(), "hosttests-" + Guid.NewGuid().ToString("N"));
 			string plugIn = Path.Combine(run, "PlugIn", "EasyData");
 			Directory.CreateDirectory(run);
-			Sh("cp", "-r", Path.Combine(Repo, "004_comobvoloreasydataview", "PlugIn"), run);
+			Sh("cp", "-r", Path.Combine(Repo, "com.obvolor.easydata.view", "PlugIn"), run);
 			foreach (string dll in new[] { "EasyData.dll", "com.obvolor.easydata.Common.dll", "com.obvolor.easydata.FormatConvert.dll" })
 				File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dll), Path.Combine(plugIn, dll));
 			Sh("ln", "-s", "EasyData", Path.Combine(run, "PlugIn", "EASYDATA"));

@@ -13,7 +13,7 @@ namespace EasyData.Tests
 	{
 		/// <summary>The schema the plug-in ships.</summary>
 		public static readonly string Shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..",
-			"004_comobvoloreasydataview", "PlugIn", "EasyData", "EasyDataDBUpdate.XML");
+			"com.obvolor.easydata.view", "PlugIn", "EasyData", "EasyDataDBUpdate.XML");
 		protected readonly string db = Path.Combine(Path.GetTempPath(), "platformtests-" + Guid.NewGuid().ToString("N"));
 		readonly HttpListener services;
 

@@ -36,7 +36,7 @@ namespace EasyData.Tests
 		public void DialogShowsStatusRefusesZeroIntervalAndSavesAValidOne()
 		{
 			string dir = Directory.CreateDirectory(Path.Combine(db + "-run", "PlugIn", "EASYDATA", "AppSetting")).FullName, file = Path.Combine(dir, "AppSetting.xml");
-			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../004_comobvoloreasydataview/PlugIn/EasyData/AppSetting/AppSetting.xml"), file);
+			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../com.obvolor.easydata.view/PlugIn/EasyData/AppSetting/AppSetting.xml"), file);
 			Constants.Application_Path = db + "-run";
 			Constants.DllSel = typeof(EASYInterface.EasyData).Assembly.Location;
 			Constants.Hbook_DbStrConn = "";

@@ -25,7 +25,7 @@ namespace EasyData.Tests
 
 		public WindowTests()
 		{
-			string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "004_comobvoloreasydataview", "PlugIn", "EasyData");
+			string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "com.obvolor.easydata.view", "PlugIn", "EasyData");
 			string plugin = Path.Combine(run, "PlugIn", "EasyData");
 			Directory.CreateDirectory(Path.Combine(plugin, "AppSetting", "DataBase"));
 			File.Copy(Path.Combine(shipped, "AppSetting", "AppSetting.xml"), Path.Combine(plugin, "AppSetting", "AppSetting.xml"));
