@@ -73,6 +73,7 @@ namespace EasyData.Tests
 		public void FrmParamFiltersAndOkPutsPickedRowIntoBoxUntilAnotherCodeIsTyped()
 		{
 			Box b = CurrBox();
+			b.SqlString = "select CURR_CODE, CURR_NAME, rowid from CURR"; // the filter reads a number column as text
 			using (FrmParam f = new FrmParam(b))
 			{
 				f.Show();
