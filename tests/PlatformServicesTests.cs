@@ -18,6 +18,9 @@ namespace EasyData.Tests
 			Assert.Equal("127.0.0.1|2121|easydata|/send|/recv|/tt", Sql("select ftpurl||'|'||ftpport||'|'||ftpuser||'|'||fsmldir||'|'||hqmldir||'|'||TmpOrgTRN from ftpinfo"));
 			Assert.Equal("24", Sql("select mYjzz from xSysType where mYazt='BGJTLXX'").ToString());
 			Assert.False(bll.NeedUpFTP());
+			// A second refresh replaces the gateway rows instead of adding to them.
+			Assert.True(bll.UpFTP(out err), err);
+			Assert.Equal(1L, Convert.ToInt64(Sql("select count(*) from ftpinfo")));
 
 			Sql("update xSysType set mzCRQSJ=? where mYazt='BGJTLXX'", DateTime.Now.AddHours(-25).ToString());
 			Assert.True(bll.NeedUpFTP());

@@ -203,11 +203,11 @@ namespace com.obvolor.easydata.Common
         public static string GetValue(string TableName, string Condition, string ValueField)
         {
             string wstrReturn = "";
+            OdbcConnection wobjConn = getConnection();
 
             try
             {
                 string wstrSql = "select " + ValueField + " from " + TableName + " where " + Condition;
-                OdbcConnection wobjConn = getConnection();
                 wobjConn.Open();
                 OdbcDataAdapter wobjda = new OdbcDataAdapter(wstrSql, wobjConn);
                 DataSet wobjdTable = new DataSet();
@@ -221,6 +221,10 @@ namespace com.obvolor.easydata.Common
             {
                 LogFactory wobjLog = new LogFactory();
                 wobjLog.Log(0, "获取表：" + TableName + "," + "字段：" + ValueField + ",查询条件：" + Condition + ",出错，信息：" + ex.Message);
+            }
+            finally
+            {
+                wobjConn.Close();
             }
             return wstrReturn;
         }

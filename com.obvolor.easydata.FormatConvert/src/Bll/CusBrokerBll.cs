@@ -578,9 +578,8 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 
                         DataRow drHead = dsDocument.Tables["Table"].Rows[0];
 
-                        // The seconds timestamp makes repeat runs produce new names. The
-                        // fixed-width layout of the name is relied on when the id is read back in
-                        // the send loop.
+                        // The seconds timestamp makes repeat runs produce new names. The id is
+                        // read back from the name's fourth part in the send loop.
                         fileName = "CUSDECI_" + tradeCode + "_" + strBroker + "_" + drHead["Pre_entry_id"].ToString() + "_" + drHead["Ie_flag"].ToString() + "_" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".xml";
                         filePath = Constants.TempPath + @"\" + fileName;
 
@@ -733,12 +732,11 @@ namespace com.obvolor.easydata.FormatConvert.Bll
 
                     if (content.Length > 0)
                     {
-                        // Takes the 18 characters at offset 30 of the name as the entry id. This
-                        // holds only for the name built in ExportCusdeci, "CUSDECI_" + trade code
-                        // + "_" + broker code + "_" + id, when both codes are 10 characters: 8 +
-                        // 10 + 1 + 10 + 1 = 30. A file whose name is shorter than 48 characters
-                        // throws here, and the outer catch logs it for that file.
-                        preEntryId = file.Name.Substring(30, 18);
+                        // Takes the fourth part of the name as the entry id, as ExportCusdeci
+                        // builds it: "CUSDECI_" + trade code + "_" + broker code + "_" + id. A
+                        // file whose name has fewer parts throws here, and the outer catch logs
+                        // it for that file.
+                        preEntryId = file.Name.Split('_')[3];
                         for (int k = 0; k < fileCountList.Count; k++)
                         {
                             string[] fileCount = (string[])fileCountList[k];

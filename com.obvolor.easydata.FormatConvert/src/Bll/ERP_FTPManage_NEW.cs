@@ -187,6 +187,10 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                 cmm.CommandText = strsql;
                 cmm.ExecuteNonQuery();
 
+                strsql = "delete from ftpinfo";
+                cmm.CommandText = strsql;
+                cmm.ExecuteNonQuery();
+
                 strsql = "select * from ftpinfo";
                  da = new OdbcDataAdapter(strsql, conn);
                 cb = new OdbcCommandBuilder(da);

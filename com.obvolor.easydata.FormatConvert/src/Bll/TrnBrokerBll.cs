@@ -494,14 +494,11 @@ namespace com.obvolor.easydata.FormatConvert.Bll
                         ShowInfo("查询是否有不发送单证");
                         if (FileMessageStr.Length > 0)
                         {
-                            // The Trans_Pre_Id is cut out of the file name by position. The name
-                            // is built as "EPTRN_" + BrokerID + "_" + key + "_" + Trans_Pre_Id +
-                            // "_" + timestamp. "EPTRN_" is 6 characters, so the id starts at
-                            // offset 33 only when BrokerID and key together are 25 characters
-                            // long. The id must also be exactly 18 characters. If the file is
-                            // empty, sendMessageStr stays "" and the status updates below match on
-                            // an empty id.
-                            sendMessageStr = filetmp.Name.Substring(33, 18);
+                            // The Trans_Pre_Id is the fourth part of the file name, built as
+                            // "EPTRN_" + BrokerID + "_" + key + "_" + Trans_Pre_Id + "_" +
+                            // timestamp. If the file is empty, sendMessageStr stays "" and the
+                            // status updates below match on an empty id.
+                            sendMessageStr = filetmp.Name.Split('_')[3];
                         }
 
                         Msgbl = loadMsgToFtpServer(filetmp);

@@ -386,9 +386,8 @@ namespace com.obvolor.easydata.FormatConvert.Model {
             
             public EP_DEC_DECGOODSLIMIT_LISTRow AddEP_DEC_DECGOODSLIMIT_LISTRow(string COUNT, EP_DEC_ROOTRow parentEP_DEC_ROOTRowByEP_DEC_ROOT_EP_DEC_DECGOODSLIMIT_LIST) {
                 EP_DEC_DECGOODSLIMIT_LISTRow rowEP_DEC_DECGOODSLIMIT_LISTRow = ((EP_DEC_DECGOODSLIMIT_LISTRow)(this.NewRow()));
-                // Values follow InitClass column order: EP_DEC_ROOT_Id, Id,
-                // EP_DEC_DECGOODSLIMIT_Id. Only three entries are given, so
-                // EP_DEC_DECGOODSLIMIT_Id stays null.
+                // Values follow InitClass column order: EP_DEC_ROOT_Id (it holds COUNT), Id,
+                // EP_DEC_DECGOODSLIMIT_Id (the link to EP_DEC_ROOT, see MESSAGE_DATA.Tables.cs).
                 object[] columnValuesArray = new object[] {
                         COUNT,
                         null,
