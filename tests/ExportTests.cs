@@ -93,7 +93,7 @@ namespace EasyData.Tests
 		[Fact]
 		public void ExportEpTrnWritesElementsInTemplateOrderAndSendsTheMessage()
 		{
-			const string inputer = "31012300"; // an inputer id shorter than 15 characters still lets the id be read back from the file name
+			const string inputer = "31012300"; // the id is read back from the file name whatever the inputer id's length
 			DataSet ds = new DataSet("Trn");
 			Table(ds, "EP_TRN_HEAD", "Status Rt_ItemRn_S InputerId ChgTmsCnt EntryId I_E_FLAG TRANS_NO Trans_Pre_Id", new object[] { "0", "I", inputer, "1", "", "E", "T01", PreId });
 			Table(ds, "EP_TRN_BILL_ITEM", "Trans_Pre_Id");
